@@ -7,7 +7,7 @@ using GTA;
 using GTA.Native;
 using GTA.Math;
 
-public class buildamission : GTA.Script
+public partial class buildamission : GTA.Script
 {
 	/// <summary>
 	/// The mission step currently running. It is overwritten with the caller's flow once this

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using GTA;
-using GTA.UI;
 using GTA.Math;
 using GTA.Native;
 
@@ -16,7 +15,6 @@ public partial class buildamission : Script
         /// builds its Objectives.txt path from it, so it must hold the running mission's folder
         /// before any of these methods reaches its stage.
         /// </summary>
-        string TITLE;
 
 
         //Objective Variables
@@ -26,9 +24,7 @@ public partial class buildamission : Script
         /// letter case from the locals each CheckObjectiveN reads into. The checks below read and
         /// pass those locals and never write these lists.
         /// </summary>
-        List<int> my_Objectivepeds_Task;
         List<bool> my_Objectiveped_Has_Pickup;
-        List<string> my_Objectiveped_Pickup_Type;
         List<bool> my_Objectiveped_kill_all_actors;
         List<string> my_Objectiveped_Pickup_Text;
 

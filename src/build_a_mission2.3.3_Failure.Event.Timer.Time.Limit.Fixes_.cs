@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using GTA;
 using GTA.Native;
 using GTA.Math;
-using GTA.UI;
 
 using NativeUI;
 

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using GTA;
 using GTA.Native;
 using NativeUI;
-using SHVDN;
-using BAM.HELPER;
 
 public partial class buildamission : Script
 {

@@ -5,7 +5,6 @@ using GTA;
 using GTA.Native;
 using GTA.Math;
 using System.Timers;
-using GTA.UI;
 using NativeUI;
 public partial class buildamission : Script
 {

@@ -9,7 +9,7 @@ using NativeUI;
 using GTA.Math;
 using System.Media;
 
-public class buildamission : GTA.Script 
+public partial class buildamission : GTA.Script 
 {
     /// <summary>
     /// This runs when a list item value changes in a UIMenu. For the selected objective and actor,

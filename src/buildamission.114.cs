@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 
 using System.Windows.Forms;
-using GTA.UI;
 using GTA;
 using GTA.Math;
 using GTA.Native;

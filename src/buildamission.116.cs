@@ -10,7 +10,7 @@ using NativeUI;
 /// Mission-editor script. This part reacts when the body-armour style option changes while the
 /// player is editing placed actors.
 /// </summary>
-public class buildamission : Script
+public partial class buildamission : Script
 {
 	/// <summary>
 	/// Runs when a list option changes. Only the armour-style row of DeleteActorsMenu is handled

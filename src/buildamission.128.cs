@@ -14,7 +14,6 @@ public partial class buildamission : Script {
     /// <summary>
     /// Title of the mission being loaded, copied from titless by the handlers below.
     /// </summary>
-    string TITLE;
     /// <summary>
     /// Parallel to loadMissionButtons: the title at position N belongs to button N.
     /// </summary>

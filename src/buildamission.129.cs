@@ -11,17 +11,14 @@ public partial class buildamission : Script
     /// Entry i is the button that loads titless[i]. Both lists must hold an entry at every index
     /// used below (121 to 160), so each needs at least 161 entries.
     /// </summary>
-    List<UIMenuItem> loadMissionButtons = new List<UIMenuItem>();
     /// <summary>
     /// Holds the chosen title. Each handler assigns it before the empty check, so a refused empty
     /// title still replaces the previous one.
     /// </summary>
-    string TITLE;
     /// <summary>
     /// Indexed in step with loadMissionButtons, so the same position in both lists must describe
     /// the same mission.
     /// </summary>
-    List<string> titless = new List<string>();
     /// <summary>
     /// Handles the button at index 160. Each handler's name number is its list index plus 100 (260
     /// - 100 = 160), and it must use that same index in both lists or the button loads another

@@ -12,58 +12,15 @@ public partial class buildamission : Script
 	/// Twenty separate vehicle groups, my_vecs0 to my_vecs19. Each one is paired by index with the
 	/// int list of the same number below.
 	/// </summary>
-	List<Vehicle> my_vecs0 = new List<Vehicle>();
-	List<Vehicle> my_vecs1 = new List<Vehicle>();
-	List<Vehicle> my_vecs2 = new List<Vehicle>();
-	List<Vehicle> my_vecs3 = new List<Vehicle>();
-	List<Vehicle> my_vecs4 = new List<Vehicle>();
-	List<Vehicle> my_vecs5 = new List<Vehicle>();
-	List<Vehicle> my_vecs6 = new List<Vehicle>();
-	List<Vehicle> my_vecs7 = new List<Vehicle>();
-	List<Vehicle> my_vecs8 = new List<Vehicle>();
-	List<Vehicle> my_vecs9 = new List<Vehicle>();
-	List<Vehicle> my_vecs10 = new List<Vehicle>();
-	List<Vehicle> my_vecs11 = new List<Vehicle>();
-	List<Vehicle> my_vecs12 = new List<Vehicle>();
-	List<Vehicle> my_vecs13 = new List<Vehicle>();
-	List<Vehicle> my_vecs14 = new List<Vehicle>();
-	List<Vehicle> my_vecs15 = new List<Vehicle>();
-	List<Vehicle> my_vecs16 = new List<Vehicle>();
-	List<Vehicle> my_vecs17 = new List<Vehicle>();
-	List<Vehicle> my_vecs18 = new List<Vehicle>();
-	List<Vehicle> my_vecs19 = new List<Vehicle>();
 	// My int Vectors
-	List<int> my_vecsNumber0 = new List<int>();
-	List<int> my_vecsNumber1 = new List<int>();
-	List<int> my_vecsNumber2 = new List<int>();
-	List<int> my_vecsNumber3 = new List<int>();
-	List<int> my_vecsNumber4 = new List<int>();
-	List<int> my_vecsNumber5 = new List<int>();
-	List<int> my_vecsNumber6 = new List<int>();
-	List<int> my_vecsNumber7 = new List<int>();
-	List<int> my_vecsNumber8 = new List<int>();
-	List<int> my_vecsNumber9 = new List<int>();
-	List<int> my_vecsNumber10 = new List<int>();
-	List<int> my_vecsNumber11 = new List<int>();
-	List<int> my_vecsNumber12 = new List<int>();
-	List<int> my_vecsNumber13 = new List<int>();
-	List<int> my_vecsNumber14 = new List<int>();
-	List<int> my_vecsNumber15 = new List<int>();
-	List<int> my_vecsNumber16 = new List<int>();
-	List<int> my_vecsNumber17 = new List<int>();
-	List<int> my_vecsNumber18 = new List<int>();
-	List<int> my_vecsNumber19 = new List<int>();
 
 	/// <summary>
 	/// Goes up by one each time a get-in-vehicle objective is completed here.
 	/// </summary>
-	int MisstionIndex;
 
 	/// <summary>
 	/// Only the last element is read here, and it is taken as the task currently active.
 	/// </summary>
-	List<int> my_Objectivepeds_Task = new List<int>();
-	List<string> my_Objectiveped_Pickup_Type = new List<string>();
 
 	/// <summary>
 	/// Runs one check of the get-in-vehicle objective across the twenty vehicle groups. Only flow

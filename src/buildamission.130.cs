@@ -11,17 +11,14 @@ public partial class buildamission : Script
         /// Buttons of the saved-mission list. The handlers here read slots 81 to 120, so the list
         /// needs at least 121 entries once newMenu fires.
         /// </summary>
-        List<UIMenuItem> loadMissionButtons;
         /// <summary>
         /// Title of the mission last picked. Each load handler overwrites it with its slot from
         /// titless.
         /// </summary>
-        string TITLE;
         /// <summary>
         /// Saved titles, indexed in step with loadMissionButtons: titless[n] is the title for
         /// loadMissionButtons[n].
         /// </summary>
-        List<string> titless;
 
 
 

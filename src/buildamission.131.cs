@@ -14,17 +14,14 @@ public partial class buildamission : Script
     /// index NN, so OnItemSelect140 owns index 40 and OnItemSelect101 owns index 1. None of these
     /// handlers owns index 0.
     /// </summary>
-    private List<UIMenuItem> loadMissionButtons;
 	/// <summary>
 	/// Title of the mission to build. Each load handler overwrites it with the title stored beside
 	/// its button.
 	/// </summary>
-	private string TITLE;
 	/// <summary>
 	/// Runs parallel to loadMissionButtons: the title at index NN belongs to the button at index
 	/// NN. Reordering one list without the other loads the wrong title.
 	/// </summary>
-	private List<string> titless;
 	/// <summary>
 	/// Loads the saved mission behind button 40. Both lists need at least 41 entries, or List
 	/// indexing throws ArgumentOutOfRangeException once a newMenu selection reaches the button

@@ -9,7 +9,6 @@ using Microsoft.CSharp;
 using System.CodeDom.Compiler;
 using GTA.Math;
 using GTA.Native;
-using GTA.NaturalMotion;
 using NativeUI;
 
 public partial class buildamission:Script

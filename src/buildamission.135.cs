@@ -163,20 +163,18 @@ public partial class buildamission : Script {
 
     #region defConstructor
 
-    private List<Ped> temp_ped;
 
     #endregion
 
     #region main
     float pedheading;
-    private int ped_spawn_distance;
     private int Actor_model_seelected_List;
-    private List<Vector3> my_destinationPos;
+    private List<Vector3> my_destinationPos = new List<Vector3>();
 
 
-    private int MAX_Objectives;
+    private int MAX_Objectives = 20;
     private int EditPlacementMode;
     private int EditMode2ForwardVecMulti;
-    private List<int> ObjectiveNumber;
+    private List<int> ObjectiveNumber = new List<int>();
     #endregion
 }

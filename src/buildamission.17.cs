@@ -11,13 +11,6 @@ using System.Runtime.ConstrainedExecution;
 public partial class buildamission : Script
 {
     #region vars
-    private string TITLE;
-    private List<bool> my_objective_has_destinationPos;
-    private List<int> my_Objectivepeds_Task;
-    private List<bool> my_Objectiveped_Has_Pickup;
-    private List<string> my_Objectiveped_Pickup_Type;
-    private List<bool> my_Objectiveped_kill_all_actors;
-    private List<string> my_Objectiveped_Pickup_Text;
     #endregion
 
     /// <summary>

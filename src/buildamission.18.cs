@@ -8,37 +8,30 @@ using System.Windows.Forms;
 
 public partial class buildamission : Script
 {
-    private string TITLE;
     /// <summary>
     /// Each CheckObjectiveN method declares a local of this name, which hides this list inside
     /// those methods. There the name holds one bool read from the file, not an entry of this list.
     /// </summary>
-    private List<bool> my_objective_has_destinationPos;
     /// <summary>
     /// This list is hidden the same way inside CheckObjectiveN, where a local int of this name
     /// holds the value of my_Objectivepeds_Task[N]Type.
     /// </summary>
-    private List<int> my_Objectivepeds_Task;
     /// <summary>
     /// This list is hidden inside CheckObjectiveN by a local bool of the same name read from
     /// Objectives[N]my_Objectiveped_Has_Pickup.
     /// </summary>
-    private List<bool> my_Objectiveped_Has_Pickup;
     /// <summary>
     /// This list is hidden inside CheckObjectiveN by a local string of the same name. That string
     /// is empty when the key is missing.
     /// </summary>
-    private List<string> my_Objectiveped_Pickup_Type;
     /// <summary>
     /// This list is hidden inside CheckObjectiveN by a local bool of the same name, which is false
     /// when the key is missing.
     /// </summary>
-    private List<bool> my_Objectiveped_kill_all_actors;
     /// <summary>
     /// This list is hidden inside CheckObjectiveN by a local string of the same name. That string
     /// is empty when the key is missing.
     /// </summary>
-    private List<string> my_Objectiveped_Pickup_Text;
 
 
     /// <summary>

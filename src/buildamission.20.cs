@@ -7,13 +7,10 @@ using GTA;
 using GTA.Math;
 using GTA.Native;
 using NativeUI;
-using NativeUI.PauseMenu;
 using Control = GTA.Control;
 
 public partial class buildamission : Script
     {
-        private string TITLE;
-        private int EditPlacementMode;
 
         private void clearmap()
         {

@@ -8,7 +8,6 @@ using NativeUI;
 
 public partial class buildamission : Script
 {
-    private string TITLE;
     /// <summary>
     /// Reads TextMessages8.txt from this mission's folder and shows each message in it, one after
     /// another. The method only returns after every message has been shown and each 200 ms pause

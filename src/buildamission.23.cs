@@ -8,7 +8,6 @@ public partial class buildamission : Script
     /// Names the mission folder under scripts//bam//missions that every ShowTextMessagesNN method
     /// reads its message file from.
     /// </summary>
-    private string TITLE;
 
     /// <summary>
     /// Posts each text message listed in TextMessages13.txt, in index order. A missing file or a

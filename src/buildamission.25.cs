@@ -7,7 +7,7 @@ using GTA.Math;
 using System.IO;
 using System.Drawing;
 
-public class buildamission : Script
+public partial class buildamission : Script
 {
     /// <summary>
     /// Loads stage 13 from the mission folder named by TITLE. Files with index 12 hold this stage's

@@ -1382,7 +1382,7 @@ public partial class buildamission : Script
                     my_peds_seeingRange14.Add(my_peds_seeingRange);
                     my_peds_hearingRange14.Add(my_peds_hearingRange);
                     my_peds_group_numb14.Add(my_peds_group_numb);
-                    my_peds_group_14.Add(my_peds_group_14);
+                    this.my_peds_group_14.Add(my_peds_group_14);
                     my_peds_seatpos14.Add(my_peds_seatpos);
                     my_peds_variation14.Add(my_peds_variation);
                     my_peds_task14.Add(my_loaded_task);

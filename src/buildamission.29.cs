@@ -6,7 +6,6 @@ using System.Timers;
 using GTA;
 using GTA.Math;
 using GTA.Native;
-using GTA.UI;
 using NativeUI;
 
 public partial class buildamission : Script

@@ -10,7 +10,7 @@ using GTA.Native;
 using GTA.Math;
 using NativeUI;
 
-public class buildamission : Script
+public partial class buildamission : Script
 {
     #region Load Objective 3
     private void LoadObjective3()

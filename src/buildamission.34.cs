@@ -4,7 +4,6 @@ using GTA.Native;
 using GTA.Math;
 
 public partial class buildamission : Script {
-  string TITLE = "";
 
   /// <summary>
   /// Plays every shot in Cutscenes0.txt of the current mission folder, in order, while the player

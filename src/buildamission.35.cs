@@ -16,7 +16,6 @@ public partial class buildamission : Script
 
     #region BuildAmission Global variables
 
-    private string TITLE;
 
 
     #endregion

@@ -5,7 +5,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Media;
-using System.Security.Policy;
 using System.Windows.Forms;
 
 public partial class buildamission : Script

@@ -6,7 +6,6 @@ using GTA.Math;
 using System.IO;
 using System.Text.RegularExpressions;
 using NativeUI;
-using BAM.Packages;
 
 public partial class buildamission : Script
 {

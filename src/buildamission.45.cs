@@ -13,7 +13,6 @@ public partial class buildamission : Script
     /// aircraft, 5 watercraft. Any other value, including the initial 0, leaves the model name
     /// empty.
     /// </summary>
-    private int vehicle_model_seelected_List;
 
     /// <summary>
     /// Handles a change on the main vehicle list: marks it as the model source, then respawns with

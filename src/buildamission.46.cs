@@ -3,13 +3,11 @@ using System.Windows.Forms;
 using GTA;
 using GTA.Math;
 using GTA.Native;
-using GTA.UI;
 using NativeUI;
 
 
 public partial class buildamission : Script
 {
-    private int vehicle_model_seelected_List;
 
     /// <summary>
     /// Runs for every list change on any menu, so it checks both the sender and the list item

@@ -13,7 +13,6 @@ public partial class buildamission : Script
     /// <summary>
     /// Heading is in degrees; the default 0 is used for every spawned preview.
     /// </summary>
-    private float pedheading;
     /// <summary>
     /// Distance in game units in front of the player at which the preview appears.
     /// </summary>

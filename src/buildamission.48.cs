@@ -14,7 +14,6 @@ public partial class buildamission : GTA.Script
     /// Chooses which category list supplies the model. 1 to 5 match the five lists read below, in
     /// order. Any other value leaves the model empty, and that empty value is still passed on.
     /// </summary>
-    int vehicle_model_seelected_List;
 
     /// <summary>
     /// Runs on every list change in any menu it is attached to. It reads the current selections

@@ -10,7 +10,6 @@ public partial class buildamission : Script
     // ###############################################
     //                                 EDIT2
     // Youre able to showcase the Vehicles here sorted by user which vehicle list he has chosen.
-    int vehicle_model_seelected_List;
     // Handle list changes
     public void OnListChange28(UIMenu sender, UIMenuListItem list, int index)
     {

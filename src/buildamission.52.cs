@@ -17,7 +17,6 @@ public partial class buildamission : Script
     /// Category code of the list that last fired a handler (1 general, 2 trucks, 3 cycles, 4
     /// aircraft, 5 watercraft); it picks which list supplies the model name.
     /// </summary>
-    int vehicle_model_seelected_List;
 
     public void OnListChange32(UIMenu sender, UIMenuListItem list, int index)
     {

@@ -15,7 +15,6 @@ public partial class buildamission : Script
         /// Which vehicle list a "get" objective reads its model from: 1 is the general list, 2 to 5
         /// the truck, cycle, aircraft and watercraft lists. Both handlers set it to 1.
         /// </summary>
-        int vehicle_model_seelected_List;
         /// <summary>
         /// Shared list-change handler. It acts only when the changed item is the destroy vehicle
         /// list in the destroy menu, so colour or livery changes do not create a vehicle here.

@@ -5,7 +5,6 @@ using GTA.Native;
 using GTA.Math;
 using NativeUI;
 using System.Linq;
-using NativeUI.PauseMenu;
 
 public partial class buildamission : Script
 {
@@ -13,7 +12,6 @@ public partial class buildamission : Script
     /// Records which model list the last spawn came from, with 1 to 5 meaning general, truck,
     /// cycle, aircraft and watercraft lists; the handlers below set it before reading it.
     /// </summary>
-    int vehicle_model_seelected_List = 0;
     public void OnListChange38(UIMenu sender, UIMenuListItem list, int index)
     {
         // Every list change on every menu reaches this handler, so both checks keep it to the

@@ -14,7 +14,6 @@ public partial class buildamission : Script
     /// aircraft, 5 watercraft. Any other value leaves the model name empty when creatVehicle is
     /// called.
     /// </summary>
-    private int vehicle_model_seelected_List;
     /// <summary>
     /// Runs for every list change in any menu, so it acts only when the primary colour list of the
     /// vehicle objective menu changed.

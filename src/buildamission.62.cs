@@ -6,14 +6,10 @@ using GTA.Math;
 using GTA.Native;
 using System.Windows.Forms;
 using NativeUI;
-using buildamission_extentions;
 
 
 public partial class buildamission : Script
 	{
-      private List<Ped> temp_ped;
-      private float pedheading;
-      private int ped_spawn_distance;
       private int Odjective_actor_model_seelected_List;
 	
       /// <summary>

@@ -12,14 +12,10 @@ public partial class buildamission : GTA.Script
      /// These are the spawned preview peds. The handlers delete the last one before adding a new
      /// one.
      /// </summary>
-     private List<Ped> temp_ped;
-     private float pedheading;
-     private int ped_spawn_distance;
      /// <summary>
      /// This holds the number of the actor list the current preview came from, 4 or 5 in these
      /// handlers.
      /// </summary>
-     private int Odjective_actor_model_seelected_List;
 
      /// <summary>
      /// This shows a preview of the actor chosen from list 4. It replaces any earlier preview,

@@ -7,10 +7,6 @@ using NativeUI;
 
 public partial class buildamission : Script
 {
-        private List<Ped> temp_ped;
-        private float pedheading;
-        private int ped_spawn_distance;
-        private int Odjective_actor_model_seelected_List;
 public void OnListChange53(UIMenu sender, UIMenuListItem list, int index)
   {
    // This handler fires for every list change in any menu, so it returns unless the change comes

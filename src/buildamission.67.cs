@@ -8,7 +8,6 @@ using System.Linq;
 
 public partial class buildamission : Script
 {
-    private List<Ped> temp_ped;
     private List<Prop> temp_prop;
 
     /// <summary>

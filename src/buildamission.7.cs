@@ -8,11 +8,9 @@ using NativeUI;
 
 public partial class buildamission : Script
 {
-private List<Blip> my_destination_Blips;
-private List<int> my_destination_points;
-private int MisstionIndex;
-private List<string> my_Objectiveped_Pickup_Type;
-private List<Vehicle> my_ObjectiveVehiclesDestroy;
+private List<Blip> my_destination_Blips = new List<Blip>();
+private List<int> my_destination_points = new List<int>();
+private List<Vehicle> my_ObjectiveVehiclesDestroy = new List<Vehicle>();
 
 /// <summary>
 /// Checks only the first queued target vehicle. When it is dead, the target is released, its blip

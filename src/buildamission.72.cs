@@ -10,7 +10,6 @@ using System.Resources;
 
 using NativeUI;
 using Control = GTA.Control;
-using NativeUI.PauseMenu;
 
 public partial class buildamission : Script
     {

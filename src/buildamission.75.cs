@@ -3,7 +3,6 @@ using System.Linq;
 using System.Timers;
 using System.Windows.Forms;
 using GTA;
-using GTA.UI;
 using GTA.Math;
 using GTA.Native;
 using NativeUI;

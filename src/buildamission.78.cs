@@ -5,7 +5,7 @@ using System.Linq;
 using GTA;
 using NativeUI;
 using GTA.Native;
-public class buildamission : Script
+public partial class buildamission : Script
 {
  /// <summary>
  /// Reacts to list changes on the actor menu and reapplies the chosen outfit mode to the first

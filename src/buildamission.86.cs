@@ -4,7 +4,6 @@ using GTA;
 using GTA.Math;
 using GTA.Native;
 using System.Windows.Forms;
-using GTA.UI;
 using static GTA.Native.Function;
 using static GTA.Native.Hash;
 

@@ -7,7 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-public class buildamission : Script
+public partial class buildamission : Script
 {
     /// <summary>
     /// Runs once per call for the current objective step. It scans twenty parallel prop groups for

@@ -1,7 +1,6 @@
 using System;
 using GTA;
 using System.Windows.Forms;
-using GTA.UI;
 using GTA.Native;
 using NativeUI;
 

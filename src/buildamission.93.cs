@@ -4,7 +4,6 @@ using NativeUI;
 using GTA;
 using GTA.Math;
 using GTA.Native;
-using BAM;
 
 public partial class buildamission : Script
 {

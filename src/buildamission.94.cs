@@ -3,11 +3,9 @@ using System.Windows.Forms;
 using GTA;
 using GTA.Math;
 using GTA.Native;
-using GTA.UI;
 using NativeUI;
 using Control = GTA.Control;
 using int32_t = System.Int32;
-using ScreenEffect = GTA.UI.ScreenEffect;
 
 public partial class buildamission : Script
 {

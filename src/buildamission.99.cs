@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using GTA;
 using GTA.Math;
 using GTA.Native;
-using GTA.UI;
 using NativeUI;
 using Control = GTA.Control;
 using System.Linq;

@@ -3,7 +3,6 @@ using NativeUI;
 
 public partial class buildamission : Script
 {
-    private int vehicle_model_seelected_List;
 
     public void OnListChange42(UIMenu sender, UIMenuListItem list, int index)
     {

@@ -9,12 +9,9 @@ public partial class buildamission : Script
     /// <summary>
     /// One button per slot, indexed the same way as titless.
     /// </summary>
-    private List<UIMenuItem> loadMissionButtons;
     /// <summary>
     /// Title of the last loaded slot; it starts empty.
     /// </summary>
-    private string TITLE = "";
-    private List<string> titless;
 
     /// <summary>
     /// Loads one saved slot: fades out, takes the slot's title into TITLE, activates the mod when

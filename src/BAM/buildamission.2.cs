@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using NativeUI;
 
 
-namespace BAM
-{
     public partial class buildamission : Script
     {
         #region ActorsChageCOMPONENTVARIATIONS
@@ -467,4 +465,3 @@ namespace BAM
         }
             #endregion
     }
-}

@@ -7,9 +7,6 @@ using NativeUI;
 using System.Windows.Forms;  
 using System.Windows;  
 using System.Drawing;
-namespace BAM
-
-{
 	public partial class buildamission : Script
 	{
         /// <summary>
@@ -1015,4 +1012,3 @@ namespace BAM
             }
         }
 	}
-}
