@@ -254,14 +254,18 @@ public partial class buildamission : Script
     partial void BuildActorEditMenu();
     partial void BuildVehicleMenus();
     partial void BuildObjectiveMenus();
-    partial void EditorTick();
+    partial void ActorEditorTick();
+    partial void ActorEditTick();
+    partial void PlacementTick();
     partial void PlayMission();
     partial void CheckMission();
 
     void OnTick(object sender, EventArgs e)
     {
         _menuPool.ProcessMenus();
-        EditorTick();
+        ActorEditorTick();
+        ActorEditTick();
+        PlacementTick();
         PlayMission();
         CheckMission();
     }
