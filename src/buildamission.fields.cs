@@ -1162,7 +1162,7 @@ public partial class buildamission : Script
     List<Pickup> my_pickups_health8 = new List<Pickup>();
     List<Pickup> my_pickups_health9 = new List<Pickup>();
     UIMenuItem place_Get_destination_Button;
-    dynamic playRadio;
+    bool playRadio;
     UIMenuListItem propListItem;
     float prop_heading;
     int seeing_display_timer;

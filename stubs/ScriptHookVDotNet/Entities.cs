@@ -119,7 +119,8 @@ namespace GTA
         public bool IsInVehicle() => CurrentVehicle != null;
         public bool IsInVehicle(Vehicle vehicle) => vehicle != null && CurrentVehicle == vehicle;
 
-        public override void Delete() { Host.LeaveVehicle(this); base.Delete(); }
+        // the game never deletes the player's ped
+        public override void Delete() { if (this == Host.playerPed) return; Host.LeaveVehicle(this); base.Delete(); }
     }
 
     public sealed class Vehicle : Entity

@@ -184,6 +184,7 @@ namespace GTA
                 if (e is Vehicle v) extra += " colors " + v.PrimaryColor + "/" + v.SecondaryColor;
                 if (e is Pickup k) extra += " " + k.Type + " " + k.Value;
                 if (e.AttachedTo != null) extra += " attached to " + e.AttachedTo.Handle;
+                if (e.Alpha != 255) extra += " alpha " + e.Alpha;
                 Blip b = e.CurrentBlip;
                 lines.Add(string.Format(c, "{0} {1} {2} at {3:0.##},{4:0.##},{5:0.##} health {6}{7}{8}", e.Handle, e.Kind, e.Model,
                     e.Position.X, e.Position.Y, e.Position.Z, e.Health, b.Exists() ? " " + b : "", extra));
@@ -195,6 +196,7 @@ namespace GTA
             foreach (var kv in checkpoints)
                 lines.Add(string.Format(c, "{0} Checkpoint at {1:0.##},{2:0.##},{3:0.##}", kv.Key, kv.Value.X, kv.Value.Y, kv.Value.Z));
             lines.Add(string.Format(c, "time {0} clock {1}{2} wanted {3}/{4}", gameTime, ClockTime, ClockPaused ? " paused" : "", wantedLevel, maxWantedLevel));
+            lines.Add("weather " + weather + " radio " + radioStation);
             return lines;
         }
 
