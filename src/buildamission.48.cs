@@ -21,17 +21,17 @@ public partial class buildamission : GTA.Script
     /// </summary>
     public void OnListChange13(UIMenu sender, UIMenuListItem list, int index)
     {
-        // Only a change of the vehicle choice in the destroy-vehicle menu rebuilds the preview.
+        // Only a change of the second colour in the destroy-vehicle menu rebuilds the preview.
         // Changes in other lists are ignored here.
-        if (sender == DISTROYVehicleObjectiveMenu && list == vehicleListItem)
+        if (sender == DISTROYVehicleObjectiveMenu && list == vehicleDistroycolor2ListItem)
         {
             var model = vehicleListItem.IndexToItem(vehicleListItem.Index).ToString();
             string vehicle_modela = "";
-            if (vehicle_model_seelected_List == 1) { vehicle_modela = vehicleListItem.IndexToItem(vehicleListItem.Index).ToString(); }
-            if (vehicle_model_seelected_List == 2) { vehicle_modela = vehicleTruckListItem.IndexToItem(vehicleTruckListItem.Index).ToString(); }
-            if (vehicle_model_seelected_List == 3) { vehicle_modela = vehicleCycleListItem.IndexToItem(vehicleCycleListItem.Index).ToString(); }
-            if (vehicle_model_seelected_List == 4) { vehicle_modela = vehicleAircraftListItem.IndexToItem(vehicleAircraftListItem.Index).ToString(); }
-            if (vehicle_model_seelected_List == 5) { vehicle_modela = vehicleWatercraftListItem.IndexToItem(vehicleWatercraftListItem.Index).ToString(); }
+            if (vehicle_model_seelected_List == 1) { vehicle_modela = vehicleDistroyListItem.IndexToItem(vehicleDistroyListItem.Index).ToString(); }
+            if (vehicle_model_seelected_List == 2) { vehicle_modela = vehicleDistroyTruckListItem.IndexToItem(vehicleDistroyTruckListItem.Index).ToString(); }
+            if (vehicle_model_seelected_List == 3) { vehicle_modela = vehicleDistroyCycleListItem.IndexToItem(vehicleDistroyCycleListItem.Index).ToString(); }
+            if (vehicle_model_seelected_List == 4) { vehicle_modela = vehicleDistroyAircraftListItem.IndexToItem(vehicleDistroyAircraftListItem.Index).ToString(); }
+            if (vehicle_model_seelected_List == 5) { vehicle_modela = vehicleDistroyWatercraftListItem.IndexToItem(vehicleDistroyWatercraftListItem.Index).ToString(); }
             // The colour lists hold VehicleColor values, so they are used directly, with no
             // conversion to text.
             VehicleColor PrimaryColor = (vehicleDistroycolorListItem.IndexToItem(vehicleDistroycolorListItem.Index));

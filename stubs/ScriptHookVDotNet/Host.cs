@@ -181,7 +181,7 @@ namespace GTA
                     if (p.CurrentTask != "") extra += " task " + p.CurrentTask;
                     if (p.Weapons.Current.Hash != Native.WeaponHash.Unarmed) extra += " weapon " + p.Weapons.Current.Hash;
                 }
-                if (e is Vehicle v) extra += " colors " + v.PrimaryColor + "/" + v.SecondaryColor;
+                if (e is Vehicle v) extra += " colors " + v.PrimaryColor + "/" + v.SecondaryColor + " livery " + v.Livery;
                 if (e is Pickup k) extra += " " + k.Type + " " + k.Value;
                 if (e.AttachedTo != null) extra += " attached to " + e.AttachedTo.Handle;
                 Blip b = e.CurrentBlip;
