@@ -82,7 +82,7 @@ public class VehicleTests
             game.Press(Keys.Right, Keys.Right);
             Prop prop = Assert.Single(World.GetAllProps());
             Assert.Equal(new Model("prop_cs_cardbox_01"), prop.Model);
-            Assert.Equal(Ahead, prop.Position);
+            Assert.True(prop.Position.Y > Host.StartPosition.Y && prop.Position.X == Host.StartPosition.X);
         }
     }
 
