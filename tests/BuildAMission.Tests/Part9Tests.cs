@@ -38,6 +38,21 @@ public class Part9Tests
     }
 
     [Fact]
+    public void MissionSettingsAreStoredAndTheRadioPlaysAtOnce()
+    {
+        using (var game = new Session())
+        {
+            game.Start();
+            game.Press(Keys.F5, Keys.Down, Keys.Return, Keys.Right, Keys.Down, Keys.Left, Keys.Down, Keys.Right, Keys.Down, Keys.Right, Keys.Right);
+            Assert.Equal("Clear", game.Field<string>("SetWeather"));
+            Assert.Equal("11", game.Field<string>("SetTime"));
+            Assert.Equal(RadioStation.NonStopPopFM, Game.RadioStation);
+            Assert.Equal("1", game.Field<object>("SetMissionWantedLevel"));
+            Assert.Equal(Weather.ExtraSunny, World.Weather);
+        }
+    }
+
+    [Fact]
     public void MusicIsPreviewedStoppedAndAssignedToAnObjective()
     {
         using (var game = new Session())
