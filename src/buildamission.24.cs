@@ -233,7 +233,7 @@ public partial class buildamission : Script
                 float my_props_property_posY = missionPropData.GetValue<float>("settings", "my_cargobob_Props10[" + q + "]Positiony", 0);
                 float my_props_property_posZ = missionPropData.GetValue<float>("settings", "my_cargobob_Props10[" + q + "]Positionz", 0);
 
-                string my_props_property_Model = missionPropData.GetValue<string>("settings", "my_cargobob_Props10[" + q + "]my_cargobob_Props_model0", "");
+                string my_props_property_Model = missionPropData.GetValue<string>("settings", "my_cargobob_Props10[" + q + "]my_cargobob_Props_model", "");
                 float my_props_property_Heading = missionPropData.GetValue<float>("settings", "my_cargobob_Props10[" + q + "]Heading", 0);
 
                 // The group number is stored alongside each cargo prop and defaults to 1 when the

@@ -218,7 +218,7 @@ public partial class buildamission : Script
                 int Livery = missionVecData.GetValue<int>("settings", "my_vecs19[" + i + "]Livery", 0);
                 VehicleColor vecPrimaryColor = missionVecData.GetValue<VehicleColor>("settings", "my_vecs19[" + i + "]PrimaryColor", VehicleColor.Blue);
                 VehicleColor vecSecondaryColor = missionVecData.GetValue<VehicleColor>("settings", "my_vecs19[" + i + "]SecondaryColor", VehicleColor.Blue);
-                int my_vecsNumber = missionVecData.GetValue<int>("settings", "my_vecs9[" + i + "]my_vecsNumber", 0);
+                int my_vecsNumber = missionVecData.GetValue<int>("settings", "my_vecs19[" + i + "]my_vecsNumber", 0);
                 Vector3 pos;
                 pos.X = x; pos.Y = y; pos.Z = z;
 

@@ -29,7 +29,7 @@ public partial class buildamission : Script
 			VehicleColor my_vec_1_SecondaryColor_8 = missionData.GetValue<VehicleColor> ("settings", "my_vecs[4]" + "SecondaryColor", (VehicleColor)140);
 			string Objective_Preview_1_Weapon_8 = missionData.GetValue<string> ("settings", "Objectives[4]" + "Weapon", "");
 			string Objective_Preview_8_text_8 = missionData.GetValue<string> ("settings", "Objectives[4]" + "Text", "");
-			float Objective_heading_8 = missionData.GetValue<float> ("settings", "my_Objective[4]" + "Heading", 0f);
+			float Objective_heading_8 = missionData.GetValue<float> ("settings", "Objectives[4]" + "Heading", 0f);
 			float Objective_destinationx_8 = missionData.GetValue<float> ("settings", "Objectives[4]" + "my_destinationPosx", 0f);
 			float Objective_destinationy_8 = missionData.GetValue<float> ("settings", "Objectives[4]" + "my_destinationPosy", 0f);
 			float Objective_destinationz = missionData.GetValue<float> ("settings", "Objectives[4]" + "my_destinationPosz", 0f);

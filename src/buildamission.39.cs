@@ -563,7 +563,7 @@ public partial class buildamission : Script
                             #region PROP HATS
                             // Slots 0, 1 and 2 here correspond to the hat, glasses and ear values
                             // read above.
-                            bool is_prop_hats = Function.Call<bool>((Hash)0x2B16A3FF1FCCBDF9, my_p, 0, my_peds_component_hats_index, my_peds_component_hats_texture, 2);
+                            bool is_prop_hats = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_p, 0, my_peds_component_hats_index, my_peds_component_hats_texture, 2);
                             if (is_prop_hats)
                             {
                                 Function.Call(Hash.SET_PED_PROP_INDEX, my_p, 0, my_peds_component_hats_index, my_peds_component_hats_texture, 2);
@@ -571,7 +571,7 @@ public partial class buildamission : Script
                             #endregion
 
                             #region PROP GLASSES
-                            bool is_prop_glasses = Function.Call<bool>((Hash)0x2B16A3FF1FCCBDF9, my_p, 1, my_peds_component_glasses_index, my_peds_component_glasses_texture, 2);
+                            bool is_prop_glasses = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_p, 1, my_peds_component_glasses_index, my_peds_component_glasses_texture, 2);
                             if (is_prop_glasses)
                             {
                                 Function.Call(Hash.SET_PED_PROP_INDEX, my_p, 1, my_peds_component_glasses_index, my_peds_component_glasses_texture, 2);
@@ -579,7 +579,7 @@ public partial class buildamission : Script
                             #endregion
 
                             #region PROP EARS
-                            bool is_prop_ears = Function.Call<bool>((Hash)0x2B16A3FF1FCCBDF9, my_p, 2, my_peds_component_ears_index, my_peds_component_ears_texture, 2);
+                            bool is_prop_ears = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_p, 2, my_peds_component_ears_index, my_peds_component_ears_texture, 2);
                             if (is_prop_ears)
                             {
                                 Function.Call(Hash.SET_PED_PROP_INDEX, my_p, 2, my_peds_component_ears_index, my_peds_component_ears_texture, 2);

@@ -22,7 +22,7 @@ public partial class buildamission
             string my_Objectivepedswep_type = missionData.GetValue<string>("settings", "Objectives[14]Weapon", "");
 
             string Objectives_Text = missionData.GetValue<string>("settings", "Objectives[14]Text", "");
-            float Objective_Heading = missionData.GetValue<float>("settings", "my_Objective[14]Heading", 0);
+            float Objective_Heading = missionData.GetValue<float>("settings", "Objectives[14]Heading", 0);
             float destinationPosX = missionData.GetValue<float>("settings", "Objectives[14]my_destinationPosx", 0);
             float destinationPosY = missionData.GetValue<float>("settings", "Objectives[14]my_destinationPosy", 0);
             float destinationPosZ = missionData.GetValue<float>("settings", "Objectives[14]my_destinationPosz", 0);

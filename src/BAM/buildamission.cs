@@ -50,7 +50,7 @@ using System.Drawing;
                     // This objective's own wanted setting is not applied here. It is handed to
                     // Objevtives further down.
                     string ObjectivesWantedLevel = missionData.GetValue<string>("settings", "Objectives[" + 12 + "]ObjectiveWantedLevel", "No Change");
-                    string ObjectivesWantedLevelPrev = missionData.GetValue<string>("settings", "Objectives[" + 10 + "]ObjectiveWantedLevel", "No Change"); // save the previous objective setting So we can remove the wanted settings of that objective without removing what we did with out mission settings.
+                    string ObjectivesWantedLevelPrev = missionData.GetValue<string>("settings", "Objectives[" + 11 + "]ObjectiveWantedLevel", "No Change"); // save the previous objective setting So we can remove the wanted settings of that objective without removing what we did with out mission settings.
                     // An empty value is treated the same as a missing key, so the switch below
                     // always gets a known word or a level string.
                     if (ObjectivesWantedLevelPrev == "") { ObjectivesWantedLevelPrev = "No Change"; }

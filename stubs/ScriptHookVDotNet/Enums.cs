@@ -20,6 +20,8 @@ namespace GTA
         SelfRadio = 17, TheLab = 18, RadioOff = 255,
     }
 
+    public enum Relationship { Companion = 0, Respect = 1, Like = 2, Neutral = 3, Dislike = 4, Hate = 5, Pedestrians = 255 }
+
     public enum BlipColor { White = 0, Red = 1, Green = 2, Blue = 3, Yellow = 5, LightRed = 6, Purple = 7, Orange = 17, Pink = 23, Grey = 20 }
 
     public enum BlipSprite

@@ -75,6 +75,13 @@ namespace GTA
             set { foreach (Camera c in Host.cameras) c.IsActive = c == value; Host.renderingCamera = value; }
         }
 
+        // A relationship group is named by the hash of its name; a relationship is set both ways, Neutral where none is set.
+        public static int AddRelationshipGroup(string groupName) => Game.GenerateHash(groupName);
+        public static void SetRelationshipBetweenGroups(Relationship relationship, int group1, int group2)
+        { Host.relationships[Tuple.Create(group1, group2)] = relationship; Host.relationships[Tuple.Create(group2, group1)] = relationship; }
+        public static Relationship GetRelationshipBetweenGroups(int group1, int group2) =>
+            Host.relationships.TryGetValue(Tuple.Create(group1, group2), out Relationship r) ? r : Relationship.Neutral;
+
         public static Ped CreatePed(Model model, Vector3 position, float heading) => model.IsValid ? new Ped(model, position, heading) : null;
         public static Ped CreatePed(Model model, Vector3 position) => CreatePed(model, position, 0);
         public static Vehicle CreateVehicle(Model model, Vector3 position, float heading) => model.IsValid ? new Vehicle(model, position, heading) : null;

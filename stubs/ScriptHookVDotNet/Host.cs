@@ -19,6 +19,8 @@ namespace GTA
         internal static readonly List<Camera> cameras = new List<Camera>();
         internal static readonly Dictionary<int, Vector3> checkpoints = new Dictionary<int, Vector3>();
         internal static readonly HashSet<int> loadedModels = new HashSet<int>();
+        internal static readonly Dictionary<Tuple<int, int>, Relationship> relationships = new Dictionary<Tuple<int, int>, Relationship>();
+        internal static readonly Dictionary<int, List<string>> sequences = new Dictionary<int, List<string>>(); // task sequence id -> its steps
         internal static readonly Random random = new Random();
         internal static int nextHandle, gameTime, timerAStart, wantedLevel, maxWantedLevel, lastSequence, openSequence, lastNotification;
         internal static Ped playerPed;
@@ -47,7 +49,7 @@ namespace GTA
 
         public static void Reset()
         {
-            entities.Clear(); blips.Clear(); cameras.Clear(); checkpoints.Clear(); loadedModels.Clear(); scripts.Clear();
+            entities.Clear(); blips.Clear(); cameras.Clear(); checkpoints.Clear(); loadedModels.Clear(); relationships.Clear(); sequences.Clear(); scripts.Clear();
             Log.Clear(); Frame.Clear(); JustPressed.Clear();
             nextHandle = 0; gameTime = 0; timerAStart = 0; wantedLevel = 0; maxWantedLevel = 5; lastSequence = 0; openSequence = 0; lastNotification = 0;
             radioStation = RadioStation.RadioOff; weather = Weather.ExtraSunny;

@@ -146,7 +146,13 @@ namespace GTA.Native
         private static int Model(object[] a, int i) => Arg(a, i) is string s ? Game.GenerateHash(s) : I(a, i);
         private static unsafe void Write(object[] a, int i, int value) { if (Arg(a, i) is IntPtr p && p != IntPtr.Zero) *(int*)p = value; }
         private static unsafe int Read(object[] a, int i) => Arg(a, i) is IntPtr p && p != IntPtr.Zero ? *(int*)p : I(a, i);
-        private static void Task(object[] a, string name) { Ped p = P(a, 0); if (p != null) p.CurrentTask = name; }
+        // a task for ped 0 inside OPEN/CLOSE_SEQUENCE_TASK is a step of the open sequence
+        private static void Task(object[] a, string name)
+        {
+            Ped p = P(a, 0);
+            if (p != null) p.CurrentTask = name;
+            else if (I(a, 0) == 0 && Host.sequences.TryGetValue(Host.openSequence, out List<string> steps)) steps.Add(name);
+        }
 
         internal static object Run(Hash hash, object[] a)
         {
@@ -187,7 +193,7 @@ namespace GTA.Native
                     return P(a, 0) != null && PropValid(I(a, 1), I(a, 2), I(a, 3));
                 case Hash.GET_RENDERING_CAM: return Host.renderingCamera == null ? -1 : Host.renderingCamera.Handle;
                 case Hash.TIMERA: return Host.gameTime - Host.timerAStart;
-                case Hash.OPEN_SEQUENCE_TASK: { int id = ++Host.lastSequence; Write(a, 0, id); Host.openSequence = id; return 0; }
+                case Hash.OPEN_SEQUENCE_TASK: { int id = ++Host.lastSequence; Write(a, 0, id); Host.openSequence = id; Host.sequences[id] = new List<string>(); return 0; }
                 case Hash.CLOSE_SEQUENCE_TASK: Host.openSequence = 0; return 0;
                 case Hash.CLEAR_SEQUENCE_TASK: Write(a, 0, 0); return 0;
                 case Hash.CREATE_CHECKPOINT:
@@ -242,6 +248,11 @@ namespace GTA.Native
                 }
                 case Hash.RENDER_SCRIPT_CAMS:
                     World.RenderingCamera = B(a, 0) ? Host.lastActivatedCamera : null;
+                    if (World.RenderingCamera != null)
+                    {
+                        Camera cam = World.RenderingCamera;
+                        Host.Show(string.Format(CultureInfo.InvariantCulture, "camera: {0:0.##},{1:0.##},{2:0.##} rotation {3:0.##}", cam.Position.X, cam.Position.Y, cam.Position.Z, cam.Rotation.Z));
+                    }
                     return 0;
                 case Hash.TASK_ENTER_VEHICLE:
                 {
@@ -253,7 +264,12 @@ namespace GTA.Native
                     return 0;
                 }
                 case Hash.TASK_LEAVE_VEHICLE: { Task(a, "TASK_LEAVE_VEHICLE"); Ped p = P(a, 0); if (p != null) Host.LeaveVehicle(p); return 0; }
-                case Hash.TASK_PERFORM_SEQUENCE: Task(a, "sequence " + Read(a, 1)); return 0;
+                case Hash.TASK_PERFORM_SEQUENCE:
+                {
+                    int id = Read(a, 1);
+                    Task(a, "sequence " + id + (Host.sequences.TryGetValue(id, out List<string> steps) && steps.Count > 0 ? ": " + string.Join(", ", steps) : ""));
+                    return 0;
+                }
                 case Hash.TASK_BOAT_MISSION:
                 case Hash.TASK_GO_STRAIGHT_TO_COORD:
                 case Hash.TASK_GUARD_CURRENT_POSITION:
@@ -268,6 +284,18 @@ namespace GTA.Native
                 case Hash.TASK_VEHICLE_ESCORT:
                 case Hash.TASK_VEHICLE_FOLLOW:
                 case Hash.TASK_VEHICLE_MISSION_PED_TARGET:
+                case Hash.TASK_SET_BLOCKING_OF_NON_TEMPORARY_EVENTS:
+                case Hash.TASK_ACHIEVE_HEADING:
+                case Hash.TASK_COWER:
+                case Hash.TASK_FOLLOW_NAV_MESH_TO_COORD:
+                case Hash.TASK_HANDS_UP:
+                case Hash.TASK_JUMP:
+                case Hash.TASK_PAUSE:
+                case Hash.TASK_PLANE_LAND:
+                case Hash.TASK_REACT_AND_FLEE_PED:
+                case Hash.TASK_STAND_GUARD:
+                case Hash.TASK_USE_MOBILE_PHONE_TIMED:
+                case Hash.TASK_WANDER_IN_AREA:
                     // inside OPEN/CLOSE_SEQUENCE_TASK the ped argument is 0 and nothing is recorded
                     Task(a, hash.ToString());
                     return 0;
