@@ -276,7 +276,7 @@ public partial class buildamission : Script
                         }
 
                         //Put stored data in the list
-                        Objevtives("DeliverActor", "", selectedItemNumber, "PICKUP_WEAPON_PISTOL", VehicleColor.Blue, VehicleColor.Blue, (ObjectiveNumber.Count + 1), my_task, true, newObjective, AddDeliverActorDistanceListItem.Index, my_task, DeliverActor_change_relationship_Button.Checked, false, "", false, temp_objective_actor_Text, wanted_level);
+                        Objevtives("DeliverActor", "", selectedItemNumber, "PICKUP_WEAPON_PISTOL", VehicleColor.Blue, VehicleColor.Blue, (ObjectiveNumber.Count + 1), my_task, true, newObjective, AddDeliverActorDistanceListItem.IndexToItem(AddDeliverActorDistanceListItem.Index), my_task, DeliverActor_change_relationship_Button.Checked, false, "", false, temp_objective_actor_Text, wanted_level);
                         break;
                     case 2:
                         float GroundZ0 = World.GetGroundHeight(player.Position + (player.ForwardVector * EditMode2ForwardVecMulti));
@@ -304,7 +304,7 @@ public partial class buildamission : Script
                         }
 
                         //Put stored data in the list
-                        Objevtives("DeliverActor", "", selectedItemNumber, "PICKUP_WEAPON_PISTOL", VehicleColor.Blue, VehicleColor.Blue, (ObjectiveNumber.Count + 1), temp_vec01, true, newObjective, AddDeliverActorDistanceListItem.Index, temp_vec01, DeliverActor_change_relationship_Button.Checked, false, "", false, temp_objective_actor_Text, wanted_level);
+                        Objevtives("DeliverActor", "", selectedItemNumber, "PICKUP_WEAPON_PISTOL", VehicleColor.Blue, VehicleColor.Blue, (ObjectiveNumber.Count + 1), temp_vec01, true, newObjective, AddDeliverActorDistanceListItem.IndexToItem(AddDeliverActorDistanceListItem.Index), temp_vec01, DeliverActor_change_relationship_Button.Checked, false, "", false, temp_objective_actor_Text, wanted_level);
                         break;
                 }
 
@@ -348,7 +348,7 @@ public partial class buildamission : Script
                 }
 
                 //Put stored data in the list
-                Objevtives("GoToActor", "", selectedItemNumber, "PICKUP_WEAPON_PISTOL", VehicleColor.Blue, VehicleColor.Blue, (ObjectiveNumber.Count + 1), my_task, true, newObjective, AddGotoActorDistanceListItem.Index, my_position_player, GotoActor_change_relationship_Button.Checked, false, "", false, temp_objective_actor_Text, wanted_level);
+                Objevtives("GoToActor", "", selectedItemNumber, "PICKUP_WEAPON_PISTOL", VehicleColor.Blue, VehicleColor.Blue, (ObjectiveNumber.Count + 1), my_task, true, newObjective, AddGotoActorDistanceListItem.IndexToItem(AddGotoActorDistanceListItem.Index), my_position_player, GotoActor_change_relationship_Button.Checked, false, "", false, temp_objective_actor_Text, wanted_level);
 
             }
             else

@@ -1,0 +1,260 @@
+using System.Collections.Generic;
+using System.Drawing;
+using GTA;
+using GTA.Math;
+using NativeUI;
+
+// The objective menus (ObjectivesMenu and its submenus), the placement menu (waypoints, task
+// sequences, cargobob props) and the cutscene menu, and the placement marker they arm.
+public partial class buildamission : Script
+{
+    static List<dynamic> ObjectiveInts(int from, int to, int step = 1) { var l = new List<dynamic>(); for (int i = from; i <= to; i += step) l.Add(i); return l; }
+    static List<dynamic> ObjectiveFloats(params float[] values) { var l = new List<dynamic>(); foreach (float f in values) l.Add(f); return l; }
+    static List<dynamic> ObjectiveStrings(params string[] values) { var l = new List<dynamic>(); foreach (string s in values) l.Add(s); return l; }
+    static List<dynamic> WantedChanges() { return ObjectiveStrings("No Change", "0", "1", "2", "3", "4", "5", "Change + Max 0", "Change + Max 1", "Change + Max 2", "Change + Max 3", "Change + Max 4", "Change + Max 5"); }
+
+    UIMenu ObjectiveSubMenu(UIMenu parent, UIMenuItem item, string subtitle)
+    {
+        UIMenu menu = new UIMenu("Build A Mission", subtitle);
+        _menuPool.Add(menu);
+        parent.BindMenuToItem(menu, item);
+        return menu;
+    }
+
+    partial void BuildObjectiveMenus()
+    {
+        max_Waypoints = 20;
+        Prop_spawn_distance = 10f;
+        prop_heading = 0f;
+        EditPlacementMode = 1;
+        EditMode2ForwardVecMulti = 10;
+
+        // Objectives
+        UIMenuItem objectivesButton = new UIMenuItem("Objectives");
+        mainMenu.AddItem(objectivesButton);
+        ObjectivesMenu = ObjectiveSubMenu(mainMenu, objectivesButton, "~b~OBJECTIVES");
+
+        AddGotoactor = new UIMenuItem("Go To Actor");
+        GotoActor = ObjectiveSubMenu(ObjectivesMenu, AddGotoactor, "~b~GO TO ACTOR");
+        AddGotoActorNumberListItem = new UIMenuListItem("Add Objective: Actor Number", ObjectiveInts(0, 19), 0);
+        AddGotoActorDistanceListItem = new UIMenuListItem("Distance", ObjectiveFloats(2f, 3f, 5f, 10f, 15f, 20f, 25f), 0);
+        GotoActor_change_relationship_Button = new UIMenuCheckboxItem("Change Relationship", false);
+        WantedLevelChangeGotoAcrorVehicleListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
+        GotoActor.AddItem(AddGotoActorNumberListItem);
+        GotoActor.AddItem(AddGotoActorDistanceListItem);
+        GotoActor.AddItem(GotoActor_change_relationship_Button);
+        GotoActor.AddItem(WantedLevelChangeGotoAcrorVehicleListItem);
+
+        AddDeliveractor = new UIMenuItem("Deliver Actor");
+        DeliverActor = ObjectiveSubMenu(ObjectivesMenu, AddDeliveractor, "~b~DELIVER ACTOR");
+        AddDeliverActorNumberListItem = new UIMenuListItem("Add Objective: Actor Number", ObjectiveInts(0, 19), 0);
+        AddDeliverActorDistanceListItem = new UIMenuListItem("Distance", ObjectiveFloats(2f, 3f, 5f, 10f, 15f, 20f, 25f), 0);
+        DeliverActor_change_relationship_Button = new UIMenuCheckboxItem("Change Relationship", false);
+        WantedLevelChangeDeliverAcrorVehicleListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
+        DeliverActor.AddItem(AddDeliverActorNumberListItem);
+        DeliverActor.AddItem(AddDeliverActorDistanceListItem);
+        DeliverActor.AddItem(DeliverActor_change_relationship_Button);
+        DeliverActor.AddItem(WantedLevelChangeDeliverAcrorVehicleListItem);
+
+        AddCollectPickup = new UIMenuItem("Collect Pickup");
+        CollectPickup = ObjectiveSubMenu(ObjectivesMenu, AddCollectPickup, "~b~COLLECT PICKUP");
+        AddCollectPickupListItem = new UIMenuListItem("Add Objective: Pickup", ObjectiveStrings("prop_money_bag_01", "prop_cash_case_01", "prop_ld_case_01", "prop_drug_package", "prop_ld_suitcase_01"), 0);
+        CollectPickupShowBlip = new UIMenuCheckboxItem("Show Blip", true);
+        WantedLevelChangeCollectPickupListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
+        CollectPickup.AddItem(AddCollectPickupListItem);
+        CollectPickup.AddItem(CollectPickupShowBlip);
+        CollectPickup.AddItem(WantedLevelChangeCollectPickupListItem);
+
+        AddCollectVehicleTowTruck = new UIMenuItem("Collect Vehicle (Tow Truck)");
+        CollectVehicle_TowTruck = ObjectiveSubMenu(ObjectivesMenu, AddCollectVehicleTowTruck, "~b~COLLECT VEHICLE TOW TRUCK");
+        AddCollectVehicleTowTruckListItem = new UIMenuListItem("Add Objective: Vehicle Number", ObjectiveInts(0, 19), 0);
+        WantedLevelChangeCollectVehicleTowTruckListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
+        CollectVehicle_TowTruck.AddItem(AddCollectVehicleTowTruckListItem);
+        CollectVehicle_TowTruck.AddItem(WantedLevelChangeCollectVehicleTowTruckListItem);
+
+        AddDeliverVehicleTowTruck = new UIMenuItem("Deliver Vehicle (Tow Truck)");
+        DeliverVehicles_TowTruck = ObjectiveSubMenu(ObjectivesMenu, AddDeliverVehicleTowTruck, "~b~DELIVER VEHICLE TOW TRUCK");
+        AddDeliverVehicleTowTruckListItem = new UIMenuListItem("Add Objective: Vehicle Number", ObjectiveInts(0, 19), 0);
+        WantedLevelChangeDeliverVehicleTowTruckListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
+        DeliverVehicles_TowTruck.AddItem(AddDeliverVehicleTowTruckListItem);
+        DeliverVehicles_TowTruck.AddItem(WantedLevelChangeDeliverVehicleTowTruckListItem);
+
+        AddCollectVehicleTrailer = new UIMenuItem("Collect Vehicle (Trailer)");
+        CollectVehicle_Trailer = ObjectiveSubMenu(ObjectivesMenu, AddCollectVehicleTrailer, "~b~COLLECT VEHICLE TRAILER");
+        AddCollectVehicleTrailerListItem = new UIMenuListItem("Add Objective: Vehicle Number", ObjectiveInts(0, 19), 0);
+        WantedLevelChangeCollectVehicleTrailerListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
+        CollectVehicle_Trailer.AddItem(AddCollectVehicleTrailerListItem);
+        CollectVehicle_Trailer.AddItem(WantedLevelChangeCollectVehicleTrailerListItem);
+
+        AddDeliverVehicleTrailer = new UIMenuItem("Deliver Vehicle (Trailer)");
+        DeliverVehicles_Trailer = ObjectiveSubMenu(ObjectivesMenu, AddDeliverVehicleTrailer, "~b~DELIVER VEHICLE TRAILER");
+        AddDeliverVehicleTrailerListItem = new UIMenuListItem("Add Objective: Vehicle Number", ObjectiveInts(0, 19), 0);
+        WantedLevelChangeDeliverVehicleTrailerListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
+        DeliverVehicles_Trailer.AddItem(AddDeliverVehicleTrailerListItem);
+        DeliverVehicles_Trailer.AddItem(WantedLevelChangeDeliverVehicleTrailerListItem);
+
+        AddCollectVehicleCargobob = new UIMenuItem("Collect Vehicle (Cargobob)");
+        CollectVehicle_Cargobob = ObjectiveSubMenu(ObjectivesMenu, AddCollectVehicleCargobob, "~b~COLLECT VEHICLE CARGOBOB");
+        AddCollectVehicleCargobobListItem = new UIMenuListItem("Add Objective: Vehicle Number", ObjectiveInts(0, 19), 0);
+        WantedLevelChangeCollectVehicleCargobobListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
+        CollectVehicle_Cargobob.AddItem(AddCollectVehicleCargobobListItem);
+        CollectVehicle_Cargobob.AddItem(WantedLevelChangeCollectVehicleCargobobListItem);
+
+        AddDeliverVehicleCargobob = new UIMenuItem("Deliver Vehicle (Cargobob)");
+        DeliverVehicles_Cargobob = ObjectiveSubMenu(ObjectivesMenu, AddDeliverVehicleCargobob, "~b~DELIVER VEHICLE CARGOBOB");
+        AddDeliverVehicleCargobobListItem = new UIMenuListItem("Add Objective: Vehicle Number", ObjectiveInts(0, 19), 0);
+        WantedLevelChangeDeliverVehicleCargobobListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
+        DeliverVehicles_Cargobob.AddItem(AddDeliverVehicleCargobobListItem);
+        DeliverVehicles_Cargobob.AddItem(WantedLevelChangeDeliverVehicleCargobobListItem);
+
+        AddCollectContainerCargobob = new UIMenuItem("Collect Container (Cargobob)");
+        Collect_Container_Cargobob = ObjectiveSubMenu(ObjectivesMenu, AddCollectContainerCargobob, "~b~COLLECT CONTAINER CARGOBOB");
+        AddCollectContainerCargobobListItem = new UIMenuListItem("Add Objective: Prop Group", ObjectiveInts(0, 19), 0);
+        WantedLevelChangeCollectContainerCargobobListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
+        Collect_Container_Cargobob.AddItem(AddCollectContainerCargobobListItem);
+        Collect_Container_Cargobob.AddItem(WantedLevelChangeCollectContainerCargobobListItem);
+
+        AddDeliverContainerCargobob = new UIMenuItem("Deliver Container (Cargobob)");
+        Deliver_Container_Cargobob = ObjectiveSubMenu(ObjectivesMenu, AddDeliverContainerCargobob, "~b~DELIVER CONTAINER CARGOBOB");
+        AddDeliverContainerCargobobListItem = new UIMenuListItem("Add Objective: Prop Group", ObjectiveInts(0, 19), 0);
+        WantedLevelChangeDeliverContainerCargobobListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
+        Deliver_Container_Cargobob.AddItem(AddDeliverContainerCargobobListItem);
+        Deliver_Container_Cargobob.AddItem(WantedLevelChangeDeliverContainerCargobobListItem);
+
+        addLeaveAreaButton = new UIMenuItem("Leave Area");
+        LeaveAreaMenu = ObjectiveSubMenu(ObjectivesMenu, addLeaveAreaButton, "~b~LEAVE AREA");
+        LeaveAreaRangeListSelectItem = new UIMenuListItem("Range", ObjectiveFloats(25f, 50f, 75f, 100f, 150f, 200f, 300f, 500f), 0);
+        addLeaveAreaButton2 = new UIMenuItem("Add Objective");
+        LeaveAreaMenu.AddItem(LeaveAreaRangeListSelectItem);
+        LeaveAreaMenu.AddItem(addLeaveAreaButton2);
+
+        UIMenuItem deliverVehicleTextButton = new UIMenuItem("Deliver Vehicle Text");
+        DeliverVehicles = ObjectiveSubMenu(ObjectivesMenu, deliverVehicleTextButton, "~b~DELIVER VEHICLE");
+        objectiveDeliverVehicleTextItem = new UIMenuItem("Enter Text", "~w~If left Blank ~g~Collect ~w~the ~b~Vehicle. ~w~Will Be Used.");
+        DeliverVehicles.AddItem(objectiveDeliverVehicleTextItem);
+
+        AddGetInVehicles = new UIMenuItem("Get In Vehicle");
+        AddDestroyVehicles = new UIMenuItem("Destroy Vehicles");
+        addLoseWantedLevelButton = new UIMenuItem("Lose Wanted Level");
+        ObjectivesMenu.AddItem(AddGetInVehicles);
+        ObjectivesMenu.AddItem(AddDestroyVehicles);
+        ObjectivesMenu.AddItem(addLoseWantedLevelButton);
+
+        // Placement
+        UIMenuItem placementButton = new UIMenuItem("Placement");
+        mainMenu.AddItem(placementButton);
+        PLACEMENTMenu = ObjectiveSubMenu(mainMenu, placementButton, "~b~PLACEMENT");
+
+        menuItemWayPointsbutton = new UIMenuItem("Waypoints");
+        WayPointssMenu = ObjectiveSubMenu(PLACEMENTMenu, menuItemWayPointsbutton, "~b~WAYPOINTS");
+        WaypointPlaceButton = new UIMenuItem("Place Waypoint");
+        WayPointDeleteButton = new UIMenuItem("Delete Last Waypoint");
+        WayPointssMenu.AddItem(WaypointPlaceButton);
+        WayPointssMenu.AddItem(WayPointDeleteButton);
+
+        menuItemTaskSeqsbutton = new UIMenuItem("Task Sequences");
+        TaskSeqsMenu = ObjectiveSubMenu(PLACEMENTMenu, menuItemTaskSeqsbutton, "~b~TASK SEQUENCES");
+        objectiveTaskSeqTypeListItem = new UIMenuListItem("Add Task", ObjectiveStrings("Pause", "BlockNonTemporaryEvents", "UnBlockNonTemporaryEvents", "FollowNavMeshToCoord", "VehicleSubTaskAttack(Player)", "EnterVehicle", "DriveTo", "VehicleFollow(Player)", "VehicleChase(Player)", "DriveWander", "HeliMission(GoTo)", "HeliMission(GoTo/Land)", "HeliMission(FollowPlayer)", "PlaneMissionFly", "PlaneMissionLandStart", "PlaneMissionLandEnd", "PlaneChase(Player)", "AchieveHeading", "Jump", "UseMoblePhone", "Cower", "HandsUp", "HandsUpFacePlayer", "StandGuard", "ReactAndFlee", "WanderInArea"), 0);
+        objectiveTaskSeqListItem = new UIMenuListItem("Task Sequence", ObjectiveInts(0, 19), 0);
+        objectiveTaskSeqTimeListItem = new UIMenuListItem("Minutes", ObjectiveInts(0, 10), 0);
+        objectiveTaskSeqTimeSecondsListItem = new UIMenuListItem("Seconds", ObjectiveInts(0, 59), 0);
+        objectiveTaskSeqWalkSpeedListItem = new UIMenuListItem("Walk Speed", ObjectiveFloats(1f, 1.5f, 2f, 2.5f, 3f), 0);
+        objectiveTaskSeqHeadingListItem = new UIMenuListItem("Heading", ObjectiveFloats(0f, 45f, 90f, 135f, 180f, 225f, 270f, 315f), 0);
+        objectiveTaskSeqWanderGuardListItem = new UIMenuListItem("Wander/Guard Range", ObjectiveFloats(5f, 10f, 15f, 20f, 30f, 50f), 0);
+        objectiveTaskSeqSeatPosListItem = new UIMenuListItem("Seat", ObjectiveInts(-1, 6), 0);
+        objectiveTaskSeqDriveSpeedListItem = new UIMenuListItem("Drive Speed", ObjectiveFloats(5f, 10f, 15f, 20f, 30f, 40f, 50f, 70f, 100f), 0);
+        objectiveTaskSeqDriveToStopRangeListItem = new UIMenuListItem("Stop Range", ObjectiveFloats(1f, 2f, 5f, 10f, 20f), 0);
+        objectiveTaskSeqVecFollowHeliAltListItem = new UIMenuListItem("Heli Altitude", ObjectiveInts(10, 100, 10), 0);
+        TaskSeq_DriveStyle_stopbeforevehicles_Button = new UIMenuCheckboxItem("Stop Before Vehicles", false);
+        TaskSeq_DriveStyle_stopbeforePeds_Button = new UIMenuCheckboxItem("Stop Before Peds", false);
+        TaskSeq_DriveStyle_avoidvehicles_Button = new UIMenuCheckboxItem("Avoid Vehicles", false);
+        TaskSeq_DriveStyle_avoidEmtyvehicles_Button = new UIMenuCheckboxItem("Avoid Empty Vehicles", false);
+        TaskSeq_DriveStyle_avoidpeds_Button = new UIMenuCheckboxItem("Avoid Peds", false);
+        TaskSeq_DriveStyle_avoidObjects_Button = new UIMenuCheckboxItem("Avoid Objects", false);
+        TaskSeq_DriveStyle_stopAtLights_Button = new UIMenuCheckboxItem("Stop At Lights", false);
+        TaskSeq_DriveStyle_useBlinkers_Button = new UIMenuCheckboxItem("Use Blinkers", false);
+        TaskSeq_DriveStyle_allowGoingWrongWay_Button = new UIMenuCheckboxItem("Allow Going Wrong Way", false);
+        TaskSeq_DriveStyle_Reverse_Button = new UIMenuCheckboxItem("Reverse", false);
+        TaskSeq_DriveStyle_takeShortestPath_Button = new UIMenuCheckboxItem("Take Shortest Path", false);
+        TaskSeq_DriveStyle_IgnoreRoads_Button = new UIMenuCheckboxItem("Ignore Roads", false);
+        TaskSeq_DriveStyle_IgnoreAllPathing_Button = new UIMenuCheckboxItem("Ignore All Pathing", false);
+        TaskSeq_DriveStyle_avoidhighways_Button = new UIMenuCheckboxItem("Avoid Highways", false);
+        TaskSeq_Repeat_Button = new UIMenuCheckboxItem("Repeat", false);
+        TaskSeqDeleteButton = new UIMenuItem("Delete Last Task");
+        foreach (UIMenuItem item in new UIMenuItem[] { objectiveTaskSeqTypeListItem, objectiveTaskSeqListItem, objectiveTaskSeqTimeListItem, objectiveTaskSeqTimeSecondsListItem, objectiveTaskSeqWalkSpeedListItem, objectiveTaskSeqHeadingListItem, objectiveTaskSeqWanderGuardListItem, objectiveTaskSeqSeatPosListItem, objectiveTaskSeqDriveSpeedListItem, objectiveTaskSeqDriveToStopRangeListItem, objectiveTaskSeqVecFollowHeliAltListItem,
+            TaskSeq_DriveStyle_stopbeforevehicles_Button, TaskSeq_DriveStyle_stopbeforePeds_Button, TaskSeq_DriveStyle_avoidvehicles_Button, TaskSeq_DriveStyle_avoidEmtyvehicles_Button, TaskSeq_DriveStyle_avoidpeds_Button, TaskSeq_DriveStyle_avoidObjects_Button, TaskSeq_DriveStyle_stopAtLights_Button, TaskSeq_DriveStyle_useBlinkers_Button, TaskSeq_DriveStyle_allowGoingWrongWay_Button, TaskSeq_DriveStyle_Reverse_Button, TaskSeq_DriveStyle_takeShortestPath_Button, TaskSeq_DriveStyle_IgnoreRoads_Button, TaskSeq_DriveStyle_IgnoreAllPathing_Button, TaskSeq_DriveStyle_avoidhighways_Button,
+            TaskSeq_Repeat_Button, TaskSeqDeleteButton })
+        {
+            TaskSeqsMenu.AddItem(item);
+        }
+
+        menuItemCargobobPropbutton = new UIMenuItem("Cargobob Props");
+        CargobobPropsMenu = ObjectiveSubMenu(PLACEMENTMenu, menuItemCargobobPropbutton, "~b~CARGOBOB PROPS");
+        CargobobpropListItem = new UIMenuListItem("Place Prop", ObjectiveStrings("prop_container_01a", "prop_container_05a", "prop_contr_03b_ld", "prop_mil_crate_01", "prop_box_wood02a"), 0);
+        CargobobpropObjectiveSelectListItem = new UIMenuListItem("Objective", ObjectiveInts(0, 19), 0);
+        CargobobpropGroupNumberListItem = new UIMenuListItem("Prop Group", ObjectiveInts(0, 19), 0);
+        CargobobpropDeleteButton = new UIMenuItem("Delete Last Prop");
+        CargobobPropsMenu.AddItem(CargobobpropListItem);
+        CargobobPropsMenu.AddItem(CargobobpropObjectiveSelectListItem);
+        CargobobPropsMenu.AddItem(CargobobpropGroupNumberListItem);
+        CargobobPropsMenu.AddItem(CargobobpropDeleteButton);
+
+        // Cutscenes
+        UIMenuItem cutscenesButton = new UIMenuItem("Cutscenes");
+        mainMenu.AddItem(cutscenesButton);
+        CutscenesMenu = ObjectiveSubMenu(mainMenu, cutscenesButton, "~b~CUTSCENES");
+        CutscenesObjectiveSelectListItem = new UIMenuListItem("Cutscene", ObjectiveInts(0, 19), 0);
+        DeleteCutscenesPointButton = new UIMenuItem("Delete Last Camera Point");
+        CutscenesMenu.AddItem(CutscenesObjectiveSelectListItem);
+        CutscenesMenu.AddItem(DeleteCutscenesPointButton);
+
+        ObjectivesMenu.OnItemSelect += OnItemSelectb125;
+        ObjectivesMenu.OnItemSelect += OnItemSelectb124;
+        ObjectivesMenu.OnItemSelect += OnItemSelectb123;
+        ObjectivesMenu.OnItemSelect += OnItemSelectb122;
+        ObjectivesMenu.OnItemSelect += OnItemSelectb121;
+        ObjectivesMenu.OnItemSelect += OnItemSelectb120;
+        ObjectivesMenu.OnItemSelect += OnItemSelectb119;
+        ObjectivesMenu.OnItemSelect += OnItemSelectb118;
+        ObjectivesMenu.OnItemSelect += OnItemSelectb117;
+        ObjectivesMenu.OnItemSelect += OnItemSelect81;
+        ObjectivesMenu.OnItemSelect += OnItemSelect79;
+        GotoActor.OnItemSelect += OnItemSelect77;
+        DeliverActor.OnItemSelect += OnItemSelect78;
+        CollectPickup.OnItemSelect += OnItemSelect80;
+        CollectVehicle_TowTruck.OnItemSelect += OnItemSelect82;
+        DeliverVehicles_TowTruck.OnItemSelect += OnItemSelect83;
+        DeliverVehicles.OnItemSelect += OnItemSelectb115;
+        LeaveAreaMenu.OnListChange += OnListChange153;
+        LeaveAreaMenu.OnItemSelect += OnItemSelect97;
+        PLACEMENTMenu.OnItemSelect += OnItemSelectb101;
+        PLACEMENTMenu.OnItemSelect += OnItemSelect99;
+        WayPointssMenu.OnItemSelect += OnItemSelectb100;
+        WayPointssMenu.OnItemSelect += OnItemSelect98;
+        TaskSeqsMenu.OnListChange += OnListChange155;
+        TaskSeqsMenu.OnItemSelect += OnItemSelectb103;
+        TaskSeqsMenu.OnItemSelect += OnItemSelectb102;
+        CargobobPropsMenu.OnItemSelect += OnItemSelect96;
+        CutscenesMenu.OnItemSelect += OnItemSelect76;
+
+        // The option lists start as the first task type needs them.
+        OnListChange155(TaskSeqsMenu, objectiveTaskSeqTypeListItem, 0);
+    }
+
+    // While a placement menu is open, the marker shows where the next objective or point goes.
+    partial void PlacementTick()
+    {
+        if (!EditMarker || !_menuPool.IsAnyMenuOpen())
+        {
+            return;
+        }
+        Ped player = Game.Player.Character;
+        Vector3 position = player.Position + (player.ForwardVector * ped_spawn_distance) + (player.RightVector * ped_LR_distance);
+        if (EditPlacementMode == 2)
+        {
+            position = player.Position + player.ForwardVector * EditMode2ForwardVecMulti;
+            position.Z = World.GetGroundHeight(position) + 0.5f;
+        }
+        World.DrawMarker(MarkerType.UpsideDownCone, position, Vector3.Zero, Vector3.Zero, new Vector3(1f, 1f, 1f), Color.Blue, true, true, 2, true, "", "", false);
+    }
+}
