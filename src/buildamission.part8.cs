@@ -24,10 +24,7 @@ public partial class buildamission : Script
     partial void BuildObjectiveMenus()
     {
         max_Waypoints = 20;
-        Prop_spawn_distance = 10f;
-        prop_heading = 0f;
         EditPlacementMode = 1;
-        EditMode2ForwardVecMulti = 10;
 
         // Objectives
         UIMenuItem objectivesButton = new UIMenuItem("Objectives");
@@ -219,22 +216,36 @@ public partial class buildamission : Script
         ObjectivesMenu.OnItemSelect += OnItemSelectb117;
         ObjectivesMenu.OnItemSelect += OnItemSelect81;
         ObjectivesMenu.OnItemSelect += OnItemSelect79;
+        ObjectivesMenu.OnItemSelect += OnItemSelect93;
+        ObjectivesMenu.OnItemSelect += OnItemSelect92;
+        ObjectivesMenu.OnItemSelect += OnItemSelect91;
+        ObjectivesMenu.OnItemSelect += OnItemSelect90;
         GotoActor.OnItemSelect += OnItemSelect77;
         DeliverActor.OnItemSelect += OnItemSelect78;
         CollectPickup.OnItemSelect += OnItemSelect80;
+        CollectPickup.OnListChange += OnListChange70;
         CollectVehicle_TowTruck.OnItemSelect += OnItemSelect82;
         DeliverVehicles_TowTruck.OnItemSelect += OnItemSelect83;
+        CollectVehicle_Trailer.OnItemSelect += OnItemSelect84;
+        DeliverVehicles_Trailer.OnItemSelect += OnItemSelect85;
+        CollectVehicle_Cargobob.OnItemSelect += OnItemSelect86;
+        DeliverVehicles_Cargobob.OnItemSelect += OnItemSelect87;
+        Collect_Container_Cargobob.OnItemSelect += OnItemSelect88;
+        Deliver_Container_Cargobob.OnItemSelect += OnItemSelect89;
         DeliverVehicles.OnItemSelect += OnItemSelectb115;
         LeaveAreaMenu.OnListChange += OnListChange153;
         LeaveAreaMenu.OnItemSelect += OnItemSelect97;
         PLACEMENTMenu.OnItemSelect += OnItemSelectb101;
         PLACEMENTMenu.OnItemSelect += OnItemSelect99;
+        PLACEMENTMenu.OnItemSelect += OnItemSelect94;
         WayPointssMenu.OnItemSelect += OnItemSelectb100;
         WayPointssMenu.OnItemSelect += OnItemSelect98;
         TaskSeqsMenu.OnListChange += OnListChange155;
         TaskSeqsMenu.OnItemSelect += OnItemSelectb103;
         TaskSeqsMenu.OnItemSelect += OnItemSelectb102;
         CargobobPropsMenu.OnItemSelect += OnItemSelect96;
+        CargobobPropsMenu.OnItemSelect += OnItemSelect95;
+        CargobobPropsMenu.OnListChange += OnListChange71;
         CutscenesMenu.OnItemSelect += OnItemSelect76;
 
         // The option lists start as the first task type needs them.

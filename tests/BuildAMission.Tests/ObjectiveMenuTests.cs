@@ -52,7 +52,8 @@ public class ObjectiveMenuTests
     {
         using (var game = Open("Objectives"))
         {
-            var kinds = new[] { "Go To Actor", "Deliver Actor", "Collect Vehicle (Tow Truck)", "Deliver Vehicle (Tow Truck)" };
+            var kinds = new[] { "Go To Actor", "Deliver Actor", "Collect Vehicle (Tow Truck)", "Deliver Vehicle (Tow Truck)", "Collect Vehicle (Trailer)",
+                "Deliver Vehicle (Trailer)", "Collect Vehicle (Cargobob)", "Deliver Vehicle (Cargobob)", "Collect Container (Cargobob)", "Deliver Container (Cargobob)" };
             var objectives = game.Field<List<int>>("ObjectiveNumber");
             var tasks = game.Field<List<int>>("my_Objectivepeds_Task");
             foreach (string kind in kinds)
@@ -65,9 +66,16 @@ public class ObjectiveMenuTests
                 Assert.Equal(2, tasks.Last());
                 game.Press(Keys.Back);
             }
-            Assert.Equal(4, objectives.Count);
             // the deliver objectives mark their destination
-            Assert.Equal(2, Host.Checkpoints.Count);
+            Assert.Equal(5, Host.Checkpoints.Count);
+
+            Select(game, "Collect Pickup");
+            game.Press(Keys.Right);
+            Assert.Equal(new Model("prop_cash_case_01"), Host.Entities.OfType<Prop>().Single().Model);
+            game.Answers.Enqueue("Grab the cash");
+            Assert.Contains("notify: Grab the cash", game.Press(Keys.Return));
+            Assert.Equal(new[] { 11, 0 }, new[] { objectives.Count, tasks.Last() });
+            game.Press(Keys.Back);
 
             Select(game, "Leave Area", "Add Objective");
             while (objectives.Count < 20) game.Press(Keys.Return);
@@ -84,6 +92,32 @@ public class ObjectiveMenuTests
             game.Answers.Enqueue("Bring the van");
             game.Press(Keys.Return);
             Assert.Contains("  description: ~w~If left Blank ~g~Collect ~w~the ~b~Vehicle. ~w~Will Be Used. Currently Entered Text =Bring the van", Host.Frame);
+        }
+    }
+
+    [Fact]
+    public void CargobobPropsArePreviewedPlacedWithAPackageBlipKeptPerObjectiveAndTheLastDeleted()
+    {
+        using (var game = Open("Placement", "Cargobob Props"))
+        {
+            game.Press(Keys.Down, Keys.Right, Keys.Down, Keys.Right, Keys.Right, Keys.Up, Keys.Up, Keys.Right);
+            Prop preview = Host.Entities.OfType<Prop>().Single();
+            Assert.Equal(new Model("prop_container_05a"), preview.Model);
+            game.Press(Keys.Return);
+            Assert.False(preview.Exists());
+            var props = game.Field<List<Prop>>("my_cargobob_Props1");
+            Prop placed = props.Single();
+            Assert.Equal(new Model("prop_container_05a"), placed.Model);
+            Assert.Equal(new Vector3(100, 215, 30), placed.Position);
+            Assert.Equal("Package Blue", placed.CurrentBlip.Sprite + " " + placed.CurrentBlip.Color);
+            Assert.Equal(2, game.Field<List<int>>("my_cargobob_Props_gruop1").Single());
+            Assert.Equal("prop_container_05a", game.Field<List<string>>("my_cargobob_Props_model1").Single());
+            // a new preview stands where the placed one is
+            Assert.Equal(2, Host.Entities.OfType<Prop>().Count());
+
+            Select(game, "Delete Last Prop");
+            Assert.False(placed.Exists());
+            Assert.Empty(props);
         }
     }
 
