@@ -165,7 +165,7 @@ public partial class buildamission : Script
                             
                                     // This ground height feeds only the Z of the spawn point built
                                     // below.
-                                    float zPlane = World.GetGroundHeight(Game.Player.Character.ForwardVector * (float)EditMode2ForwardVecMulti);
+                                    float zPlane = World.GetGroundHeight(player.Position + Game.Player.Character.ForwardVector * (float)EditMode2ForwardVecMulti);
                                     Vector3 spawnActor2 = player.Position + player.ForwardVector * EditMode2ForwardVecMulti;
                                     Vector3 spawnActor3;
                                     spawnActor3.X = spawnActor2.X;
