@@ -129,6 +129,7 @@ public partial class buildamission : Script
         actorMenu.OnItemSelect += OnItemSelect56;
         actorMenu.OnItemSelect += OnItemSelect55;
         actorMenu.OnItemSelect += OnItemSelect54;
+        actorMenu.OnListChange += OnListChange6;
         actorMenu.OnListChange += OnListChange44;
         actorMenu.OnListChange += OnListChange45;
         actorMenu.OnListChange += OnListChange46;
@@ -136,6 +137,11 @@ public partial class buildamission : Script
         actorMenu.OnListChange += OnListChange48;
         actorMenu.OnListChange += OnListChange54;
         actorMenu.OnListChange += OnListChange64;
+        actorMenu.OnListChange += OnListChange65;
+        actorMenu.OnListChange += OnListChange66;
+        actorMenu.OnListChange += OnListChange67;
+        actorMenu.OnListChange += OnListChange68;
+        actorMenu.OnListChange += OnListChange69;
         actorMenu.OnListChange += OnListChange72;
         actorMenu.OnListChange += OnListChange73;
         actorMenu.OnListChange += OnListChange74;

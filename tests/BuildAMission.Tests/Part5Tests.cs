@@ -53,7 +53,7 @@ public class Part5Tests
     }
 
     [Fact]
-    public void TheTaskListChoiceEnablesOneTaskListAndGreysTheOther()
+    public void TheTaskListChoiceGreysTheOtherListAndARangeChangeShowsItsMarkerForAWhile()
     {
         using (var game = Open("Actors"))
         {
@@ -62,6 +62,14 @@ public class Part5Tests
             game.Press(Keys.Right);
             Assert.Contains("Task (List 1) (disabled)", game.Screen);
             Assert.DoesNotContain("Task (List 2) (disabled)", game.Screen);
+
+            GoTo(game, "Gangs");
+            game.Press(Keys.Right);
+            GoTo(game, "Guard Range");
+            game.Press(Keys.Right);
+            Assert.Contains("marker: VerticalCylinder at 100,215,30", game.Screen);
+            game.Ticks(160);
+            Assert.DoesNotContain("marker:", game.Screen);
         }
     }
 
