@@ -24,7 +24,6 @@ public partial class buildamission : Script
     partial void BuildObjectiveMenus()
     {
         max_Waypoints = 20;
-        EditPlacementMode = 1;
 
         // Objectives
         UIMenuItem objectivesButton = new UIMenuItem("Objectives");
