@@ -34,7 +34,7 @@ public class MissionPlayTests
     {
         using (var game = new Session())
         {
-            game.Mission("Docks", "Objectives.txt", "Objectives[0]ObjectiveWantedLevel = Change + Max 2\nObjectives[1]Type = GoToActor\nObjectives[1]Text = Talk to Lester\nmy_Objectivepeds_Task[1]Type = 1\n");
+            game.Mission("Docks", "Objectives.txt", "Objectives[0]ObjectiveWantedLevel = Change + Max 2\nObjectives[1]Type = Checkpoint\nObjectives[1]Text = Go to the docks\n");
             game.Mission("Docks", "my_peds0.txt", "my_peds0Count = 3\n" +
                 "my_peds0[0]Positionx = 10\nmy_peds0[0]Positiony = 20\nmy_peds0[0]Positionz = 30\nmy_peds0[0]Model = a_m_y_business_01\nmy_peds0[0]Task = 1\nmy_peds0[0]Group = 3\nmy_peds0[0]my_peds_group_numb = 1\n" +
                 "my_peds0[1]Positionx = 15\nmy_peds0[1]Model = s_m_y_swat_01\nmy_peds0[1]Task = 20\nmy_peds0[1]my_peds_waypoint = 0\nmy_peds0[1]Group = 1\nmy_peds0[1]Weapon = Pistol\nmy_peds0[1]my_peds_Health = 150\n" +
@@ -93,7 +93,7 @@ public class MissionPlayTests
     {
         using (var game = new Session())
         {
-            game.Mission("Long", "Objectives.txt", "Objectives[1]Type = GoToActor\nObjectives[11]ObjectiveWantedLevel = 3\nObjectives[12]Type = GoToActor\nObjectives[20]Type = DestroyVehicles\nmy_Objectivepeds_Task[20]Type = 20\n");
+            game.Mission("Long", "Objectives.txt", "Objectives[1]Type = Checkpoint\nObjectives[11]ObjectiveWantedLevel = 3\nObjectives[12]Type = Checkpoint\nObjectives[20]Type = Checkpoint\nmy_Objectivepeds_Task[20]Type = 20\n");
             game.Mission("Long", "my_peds11.txt", "my_peds11Count = 1\nmy_peds11[0]Positionx = 40\nmy_peds11[0]Model = a_m_y_business_01\nmy_peds11[0]Group = 1\nmy_peds11[0]Weapon = Knife\n");
             game.Mission("Long", "TextMessages11.txt", "TextMessagescount = 1\nTextMessages[0]my_text_message_sender = Twelve\n");
             game.Mission("Long", "my_vecs19.txt", "my_vecs19Count = 1\nmy_vecs19[0]Positionx = 60\nmy_vecs19[0]Model = banshee\nmy_vecs19[0]my_vecsNumber = 20\n");
@@ -150,7 +150,6 @@ public class MissionPlayTests
     {
         using (var game = new Session())
         {
-            game.Mission("Bare", "Objectives.txt", "Objectives[2]Type = GoToActor\n");
             game.Mission("Bare", "my_peds1.txt", "my_peds1Count = 1\nmy_peds1[0]Model = a_m_y_business_01\n");
             game.Mission("Bare", "my_vecs1.txt", "my_vecs1Count = 1\n");
             game.Start();
