@@ -4,8 +4,8 @@ using GTA;
 using GTA.Math;
 using GTA.Native;
 
-// Mission play: a loaded mission starts, its objectives load in turn; an actor's task sequence,
-// and the cutscenes and text messages of objectives 15 to 20.
+// Mission play: a loaded mission starts and its objectives load in turn; an actor's task sequence;
+// the cutscenes of objectives 15 to 20 and the text messages of objectives 19 and 20.
 public partial class buildamission : Script
 {
     /// <summary>
