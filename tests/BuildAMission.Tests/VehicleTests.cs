@@ -1,4 +1,4 @@
-using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using GTA;
@@ -104,6 +104,25 @@ public class VehicleTests
             game.Press(Keys.Return, Keys.Down, Keys.Return);
             Assert.Equal(Ahead, Assert.Single(Host.Blips).Position);
             Assert.Equal(Ahead, Assert.Single(Host.Checkpoints).Value);
+        }
+    }
+
+    [Fact]
+    public void TheNumberListRenumbersTheVehicleTheObjectiveAndIndexListsPickButNonePastTheLast()
+    {
+        using (var game = new Session())
+        {
+            game.Mission("Yard", "Objectives.txt", "Objectives[1]Type = CollectVehicleTowTruck\nObjectives[1]Text = Tow the mule\nmy_Objectivepeds_Task[1]Type = 2\n");
+            game.Mission("Yard", "my_vecs0.txt", "my_vecs0Count = 2\nmy_vecs0[0]Model = adder\nmy_vecs0[0]my_vecsNumber = 1\nmy_vecs0[1]Model = mule\nmy_vecs0[1]my_vecsNumber = 1\n");
+            game.Start();
+            game.Press(Keys.F5, Keys.Return, Keys.Down, Keys.Return);
+            Assert.Equal(2, World.GetAllVehicles().Length);
+            Open(game, "Edit Vehicles");
+            game.Press(Keys.Down, Keys.Right, Keys.Down, Keys.Right, Keys.Right);
+            Assert.Equal(new[] { 1, 2 }, game.Field<List<int>>("my_vecsNumber0"));
+            game.Press(Keys.Up, Keys.Right, Keys.Down, Keys.Right);
+            Assert.Contains("Vehicle < 2 >", game.Screen);
+            Assert.Equal(new[] { 1, 2 }, game.Field<List<int>>("my_vecsNumber0"));
         }
     }
 }
