@@ -1,4 +1,5 @@
 using GTA;
+using GTA.Math;
 using GTA.Native;
 
 public partial class buildamission : Script
@@ -66,7 +67,7 @@ public partial class buildamission : Script
                             // All four conditions must hold: the player is in a vehicle, that
                             // vehicle has a trailer attached, the listed vehicle has a qualifying
                             // model, and the player is near it.
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle == true) && (currentPedModalIsCorrect == true) && (Game.Player.Character.IsNearEntity(my_vecs0[current_ped_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle == true) && (currentPedModalIsCorrect == true) && (Game.Player.Character.IsNearEntity(my_vecs0[current_ped_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -127,7 +128,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect2 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle2 == true) && (currentPedModalIsCorrect2 == true) && (Game.Player.Character.IsNearEntity(my_vecs1[current_ped2_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle2 == true) && (currentPedModalIsCorrect2 == true) && (Game.Player.Character.IsNearEntity(my_vecs1[current_ped2_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -175,7 +176,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect3 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle3 == true) && (currentPedModalIsCorrect3 == true) && (Game.Player.Character.IsNearEntity(my_vecs2[current_ped3_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle3 == true) && (currentPedModalIsCorrect3 == true) && (Game.Player.Character.IsNearEntity(my_vecs2[current_ped3_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -222,7 +223,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect4 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle4 == true) && (currentPedModalIsCorrect4 == true) && (Game.Player.Character.IsNearEntity(my_vecs3[k_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle4 == true) && (currentPedModalIsCorrect4 == true) && (Game.Player.Character.IsNearEntity(my_vecs3[k_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -268,7 +269,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect5 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle5 == true) && (currentPedModalIsCorrect5 == true) && (Game.Player.Character.IsNearEntity(my_vecs4[k2_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle5 == true) && (currentPedModalIsCorrect5 == true) && (Game.Player.Character.IsNearEntity(my_vecs4[k2_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -313,7 +314,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect6 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle6 == true) && (currentPedModalIsCorrect6 == true) && (Game.Player.Character.IsNearEntity(my_vecs5[k3_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle6 == true) && (currentPedModalIsCorrect6 == true) && (Game.Player.Character.IsNearEntity(my_vecs5[k3_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -358,7 +359,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect7 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle7 == true) && (currentPedModalIsCorrect7 == true) && (Game.Player.Character.IsNearEntity(my_vecs6[c_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle7 == true) && (currentPedModalIsCorrect7 == true) && (Game.Player.Character.IsNearEntity(my_vecs6[c_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -404,7 +405,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect8 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle8 == true) && (currentPedModalIsCorrect8 == true) && (Game.Player.Character.IsNearEntity(my_vecs7[c2_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle8 == true) && (currentPedModalIsCorrect8 == true) && (Game.Player.Character.IsNearEntity(my_vecs7[c2_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -450,7 +451,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect9 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle9 == true) && (currentPedModalIsCorrect9 == true) && (Game.Player.Character.IsNearEntity(my_vecs8[c3_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle9 == true) && (currentPedModalIsCorrect9 == true) && (Game.Player.Character.IsNearEntity(my_vecs8[c3_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -496,7 +497,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect10 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle10 == true) && (currentPedModalIsCorrect10 == true) && (Game.Player.Character.IsNearEntity(my_vecs9[c4_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle10 == true) && (currentPedModalIsCorrect10 == true) && (Game.Player.Character.IsNearEntity(my_vecs9[c4_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -544,7 +545,7 @@ public partial class buildamission : Script
 
                             // The nearness result is used directly here rather than compared with
                             // true, which gives the same outcome as in the other blocks.
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle11 == true) && (currentPedModalIsCorrect11 == true) && (Game.Player.Character.IsNearEntity(my_vecs10[c5_PNI], Game.Player.Character.Position)))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle11 == true) && (currentPedModalIsCorrect11 == true) && (Game.Player.Character.IsNearEntity(my_vecs10[c5_PNI], new Vector3(8, 8, 8))))
                             {
                                 {
                                     int i = 0;
@@ -590,7 +591,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect12 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle12 == true) && (currentPedModalIsCorrect12 == true) && (Game.Player.Character.IsNearEntity(my_vecs11[c6_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle12 == true) && (currentPedModalIsCorrect12 == true) && (Game.Player.Character.IsNearEntity(my_vecs11[c6_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -635,7 +636,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect13 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle13 == true) && (currentPedModalIsCorrect13 == true) && (Game.Player.Character.IsNearEntity(my_vecs12[c7_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle13 == true) && (currentPedModalIsCorrect13 == true) && (Game.Player.Character.IsNearEntity(my_vecs12[c7_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -681,7 +682,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect14 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle14 == true) && (currentPedModalIsCorrect14 == true) && (Game.Player.Character.IsNearEntity(my_vecs13[c8_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle14 == true) && (currentPedModalIsCorrect14 == true) && (Game.Player.Character.IsNearEntity(my_vecs13[c8_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -727,7 +728,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect15 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle15 == true) && (currentPedModalIsCorrect15 == true) && (Game.Player.Character.IsNearEntity(my_vecs14[c9_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle15 == true) && (currentPedModalIsCorrect15 == true) && (Game.Player.Character.IsNearEntity(my_vecs14[c9_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -773,7 +774,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect16 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle16 == true) && (currentPedModalIsCorrect16 == true) && (Game.Player.Character.IsNearEntity(my_vecs15[c10_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle16 == true) && (currentPedModalIsCorrect16 == true) && (Game.Player.Character.IsNearEntity(my_vecs15[c10_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -819,7 +820,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect17 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle17 == true) && (currentPedModalIsCorrect17 == true) && (Game.Player.Character.IsNearEntity(my_vecs16[c11_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle17 == true) && (currentPedModalIsCorrect17 == true) && (Game.Player.Character.IsNearEntity(my_vecs16[c11_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -865,7 +866,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect18 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle18 == true) && (currentPedModalIsCorrect18 == true) && (Game.Player.Character.IsNearEntity(my_vecs17[c12_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle18 == true) && (currentPedModalIsCorrect18 == true) && (Game.Player.Character.IsNearEntity(my_vecs17[c12_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -911,7 +912,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect19 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle19 == true) && (currentPedModalIsCorrect19 == true) && (Game.Player.Character.IsNearEntity(my_vecs18[c13_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle19 == true) && (currentPedModalIsCorrect19 == true) && (Game.Player.Character.IsNearEntity(my_vecs18[c13_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;
@@ -958,7 +959,7 @@ public partial class buildamission : Script
                                 currentPedModalIsCorrect20 = true;
                             }
 
-                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle20 == true) && (currentPedModalIsCorrect20 == true) && (Game.Player.Character.IsNearEntity(my_vecs19[c14_PNI], Game.Player.Character.Position) == true))
+                            if ((Game.Player.Character.IsInVehicle() == true) && (playerIsInVehicle20 == true) && (currentPedModalIsCorrect20 == true) && (Game.Player.Character.IsNearEntity(my_vecs19[c14_PNI], new Vector3(8, 8, 8)) == true))
                             {
                                 {
                                     int i = 0;

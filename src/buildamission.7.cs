@@ -89,7 +89,7 @@ void CheckObjectiveGetVehicle(int flow, string type, string text, float x, float
   // The vehicle counts as taken if the player is inside it. It also counts if the player's vehicle
   // has a trailer attached, the target is a listed model, and the player is near it. The &
   // operands are all evaluated.
-  if (Game.Player.Character.IsInVehicle(my_ObjectiveVehiclesDestroy[i]) || flag3 & flag2 & Game.Player.Character.IsNearEntity(my_ObjectiveVehiclesDestroy[i], Game.Player.Character.Position))
+  if (Game.Player.Character.IsInVehicle(my_ObjectiveVehiclesDestroy[i]) || flag3 & flag2 & Game.Player.Character.IsNearEntity(my_ObjectiveVehiclesDestroy[i], new Vector3(8, 8, 8)))
   {
     ShowObjectiveVehiclesDestroyMarker = false;
     bool flag = my_objective_has_destination;

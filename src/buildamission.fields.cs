@@ -855,7 +855,7 @@ public partial class buildamission : Script
     UIMenuCheckboxItem DeliverActor_change_relationship_Button;
     bool EditMode;
     UIMenu LeaveAreaMenu;
-    dynamic ObjevtivesVehiclesDestroyCount;
+    int ObjevtivesVehiclesDestroyCount;
     bool ShowCombatEngaugeRangeMarker;
     int TotalHealth;
     UIMenuListItem VehicleDeleteOListItem;

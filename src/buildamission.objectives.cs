@@ -8,7 +8,8 @@ public partial class buildamission : Script
     /// <summary>
     /// Builds the objective a loader (or the editor) has just read: its task number is the current
     /// objective for every check, its number counts against MAX_Objectives, and the vehicle of a
-    /// destroy-vehicle or get-vehicle objective is spawned for its check.
+    /// destroy-vehicle or get-vehicle objective is spawned for its check, as are the target actor of an
+    /// Actor objective (model, weapon, position) and the pickup of a CollectPickup objective.
     /// </summary>
     void Objevtives(string type, string model, int task, string weapon, VehicleColor primaryColor, VehicleColor secondaryColor, int number, Vector3 position, bool load, string text, float heading, Vector3 destinationPos, bool has_destinationPos, bool has_pickup, string pickup_type, bool kill_all_actors, string pickup_text, string wantedLevel)
     {
@@ -30,6 +31,45 @@ public partial class buildamission : Script
             vehicle.CurrentBlip.Color = type == "VehicleDestroy" ? BlipColor.Red : BlipColor.Blue;
             my_ObjectiveVehiclesDestroy.Add(vehicle);
             vehicleModel.MarkAsNoLongerNeeded();
+        }
+        if (type == "Actor")
+        {
+            var pedModel = new Model(model);
+            pedModel.Request(250);
+            if (pedModel.IsInCdImage && pedModel.IsValid)
+            {
+                while (!pedModel.IsLoaded) Wait(50);
+                Ped ped = World.CreatePed(pedModel, position, heading);
+                WeaponHash weaponHash;
+                if (System.Enum.TryParse(weapon, out weaponHash))
+                {
+                    ped.Weapons.Give(weaponHash, 1000, true, true);
+                }
+                ped.RelationshipGroup = enemy_group_Relationship_group;
+                Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, ped, 46, true);
+                ped.Task.FightAgainstHatedTargets(30f);
+                ped.AddBlip();
+                ped.CurrentBlip.Color = BlipColor.Red;
+                my_Objectivepeds.Add(ped);
+                pedModel.MarkAsNoLongerNeeded();
+            }
+        }
+        if (type == "CollectPickup")
+        {
+            var pickupModel = new Model(model);
+            pickupModel.Request(250);
+            if (pickupModel.IsInCdImage && pickupModel.IsValid)
+            {
+                while (!pickupModel.IsLoaded) Wait(50);
+                Prop pickup = World.CreateProp(pickupModel, position, Vector3.Zero, true, false);
+                if (has_destinationPos)
+                {
+                    pickup.AddBlip();
+                    pickup.CurrentBlip.Color = BlipColor.Green;
+                }
+                my_ObjectivePickups.Add(pickup);
+                pickupModel.MarkAsNoLongerNeeded();
+            }
         }
     }
 
