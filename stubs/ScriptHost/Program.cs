@@ -71,6 +71,9 @@ namespace ScriptHost
                 case "detach":
                     Host.Detach(Get<Entity>(w[1]));
                     return false;
+                case "wanted":
+                    Game.Player.WantedLevel = int.Parse(w[1], CultureInfo.InvariantCulture);
+                    return false;
                 case "world":
                     foreach (string l in Host.DescribeWorld()) Console.WriteLine("  world: " + l);
                     return false;
@@ -80,7 +83,7 @@ namespace ScriptHost
                 Host.Press(key);
                 return true;
             }
-            Console.WriteLine("  ?: unknown command (keys: F5, Up, Down, Left, Right, Return, Back, ...; tick N; goto X Y Z; kill H; enter H [seat]; leave; attach H1 H2; detach H; world)");
+            Console.WriteLine("  ?: unknown command (keys: F5, Up, Down, Left, Right, Return, Back, ...; tick N; goto X Y Z; kill H; enter H [seat]; leave; attach H1 H2; detach H; wanted N; world)");
             return false;
         }
 
