@@ -173,4 +173,23 @@ public class MissionCheckTests
             Assert.Contains("subtitle: ~y~Mission Passed", Do(game, () => Host.MovePlayer(new Vector3(120, 0, 0))));
         }
     }
+
+    // The hitch test measures nearness with a range, not with the player's position, so it holds below zero too.
+    [Fact]
+    public void ATrailerIsHitchedWhereverOnTheMapItStands()
+    {
+        using (var game = new Session())
+        {
+            game.Mission("West", "Objectives.txt", Obj(1, "CollectVehicleTrailer") + Obj(2, "GetVehicle", -330, more: "my_Objective_pedsModel[2]Type = tanker\n"));
+            game.Mission("West", "my_vecs0.txt", Spawn("my_vecs0", "hauler -310 0", "trailers -315 1"));
+            game.Start();
+            Load(game, "West");
+            Ped player = Game.Player.Character;
+            Vehicle trailer = Find<Vehicle>("trailers");
+            Next(game, 2, () => { Host.PutIntoVehicle(player, Find<Vehicle>("hauler")); Host.Attach(trailer, player.CurrentVehicle); });
+            Host.Detach(trailer);
+            Host.MovePlayer(new Vector3(-330, 0, 0));
+            Assert.Contains("subtitle: ~y~Mission Passed", Do(game, () => Host.Attach(Find<Vehicle>("tanker"), player.CurrentVehicle)));
+        }
+    }
 }
