@@ -46,17 +46,17 @@ public partial class buildamission : Script
         // text.
         if (tab == 0 && actor <= my_peds0.Count - 1)
         {
-            // Reset the outfit before applying the three picks, so a slot whose pick is not valid
-            // shows the default piece and not whatever an earlier pick left there. All three slots
+            // Clear all props before applying the three picks, so a slot whose pick is not valid
+            // stays empty and not with whatever an earlier pick left there. All three slots
             // are re-applied on every change, not just the one that moved.
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds0[actor]);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds0[actor]);
             // Validity is asked for the drawable and colour as a pair, with the same trailing
             // argument that the set call below uses. If the check and the set differ in any
             // argument, the description can say Available for a piece that was never applied.
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds0[actor], 0, prop0, prop0col, 2);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds0[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds0[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds0[actor], 0, prop0, prop0col, 2);
                 // The drawable item and its colour item always get the same text, because the
                 // check covers the pair. The menu cannot show which of the two made it fail.
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
@@ -68,11 +68,11 @@ public partial class buildamission : Script
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
             // Each slot is checked and applied on its own. A slot that is not valid does not stop
-            // the slots after it, and it is left at the default from the reset above.
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds0[actor], 1, prop1, prop1col, 2);
+            // the slots after it, and it is left empty from the clear above.
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds0[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds0[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds0[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -81,10 +81,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds0[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds0[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds0[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds0[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -98,11 +98,11 @@ public partial class buildamission : Script
         // all twenty to keep the tabs alike.
         if (tab == 1 && actor <= my_peds1.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds1[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds1[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds1[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds1[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds1[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds1[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -111,10 +111,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds1[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds1[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds1[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds1[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -123,10 +123,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds1[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds1[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds1[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds1[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -139,11 +139,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds2.
         if (tab == 2 && actor <= my_peds2.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds2[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds2[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds2[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds2[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds2[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds2[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -152,10 +152,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds2[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds2[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds2[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds2[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -164,10 +164,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds2[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds2[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds2[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds2[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -180,11 +180,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds3.
         if (tab == 3 && actor <= my_peds3.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds3[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds3[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds3[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds3[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds3[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds3[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -193,10 +193,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds3[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds3[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds3[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds3[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -205,10 +205,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds3[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds3[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds3[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds3[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -221,11 +221,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds4.
         if (tab == 4 && actor <= my_peds4.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds4[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds4[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds4[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds4[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds4[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds4[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -234,10 +234,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds4[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds4[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds4[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds4[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -246,10 +246,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds4[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds4[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds4[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds4[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -262,11 +262,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds5.
         if (tab == 5 && actor <= my_peds5.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds5[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds5[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds5[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds5[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds5[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds5[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -275,10 +275,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds5[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds5[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds5[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds5[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -287,10 +287,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds5[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds5[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds5[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds5[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -303,11 +303,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds6.
         if (tab == 6 && actor <= my_peds6.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds6[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds6[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds6[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds6[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds6[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds6[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -316,10 +316,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds6[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds6[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds6[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds6[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -328,10 +328,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds6[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds6[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds6[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds6[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -344,11 +344,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds7.
         if (tab == 7 && actor <= my_peds7.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds7[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds7[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds7[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds7[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds7[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds7[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -357,10 +357,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds7[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds7[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds7[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds7[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -369,10 +369,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds7[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds7[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds7[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds7[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -385,11 +385,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds8.
         if (tab == 8 && actor <= my_peds8.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds8[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds8[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds8[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds8[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds8[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds8[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -398,10 +398,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds8[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds8[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds8[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds8[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -410,10 +410,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds8[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds8[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds8[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds8[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -426,11 +426,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds9.
         if (tab == 9 && actor <= my_peds9.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds9[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds9[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds9[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds9[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds9[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds9[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -439,10 +439,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds9[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds9[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds9[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds9[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -451,10 +451,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds9[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds9[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds9[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds9[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -467,11 +467,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds10.
         if (tab == 10 && actor <= my_peds10.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds10[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds10[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds10[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds10[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds10[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds10[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -480,10 +480,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds10[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds10[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds10[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds10[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -492,10 +492,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds10[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds10[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds10[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds10[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -508,11 +508,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds11.
         if (tab == 11 && actor <= my_peds11.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds11[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds11[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds11[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds11[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds11[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds11[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -521,10 +521,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds11[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds11[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds11[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds11[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -533,10 +533,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds11[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds11[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds11[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds11[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -549,11 +549,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds12.
         if (tab == 12 && actor <= my_peds12.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds12[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds12[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds12[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds12[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds12[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds12[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -562,10 +562,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds12[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds12[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds12[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds12[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -574,10 +574,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds12[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds12[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds12[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds12[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -590,11 +590,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds13.
         if (tab == 13 && actor <= my_peds13.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds13[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds13[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds13[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds13[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds13[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds13[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -603,10 +603,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds13[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds13[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds13[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds13[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -615,10 +615,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds13[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds13[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds13[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds13[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -631,11 +631,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds14.
         if (tab == 14 && actor <= my_peds14.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds14[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds14[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds14[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds14[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds14[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds14[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -644,10 +644,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds14[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds14[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds14[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds14[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -656,10 +656,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds14[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds14[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds14[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds14[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -672,11 +672,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds15.
         if (tab == 15 && actor <= my_peds15.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds15[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds15[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds15[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds15[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds15[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds15[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -685,10 +685,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds15[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds15[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds15[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds15[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -697,10 +697,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds15[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds15[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds15[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds15[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -713,11 +713,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds16.
         if (tab == 16 && actor <= my_peds16.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds16[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds16[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds16[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds16[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds16[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds16[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -726,10 +726,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds16[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds16[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds16[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds16[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -738,10 +738,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds16[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds16[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds16[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds16[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -754,11 +754,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds17.
         if (tab == 17 && actor <= my_peds17.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds17[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds17[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds17[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds17[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds17[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds17[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -767,10 +767,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds17[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds17[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds17[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds17[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -779,10 +779,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds17[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds17[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds17[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds17[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -795,11 +795,11 @@ public partial class buildamission : Script
         // Same steps as tab 0, against my_peds18.
         if (tab == 18 && actor <= my_peds18.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds18[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds18[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds18[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds18[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds18[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds18[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -808,10 +808,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds18[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds18[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds18[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds18[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -820,10 +820,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds18[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds18[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds18[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds18[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -837,11 +837,11 @@ public partial class buildamission : Script
         // branch.
         if (tab == 19 && actor <= my_peds19.Count - 1)
         {
-            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, my_peds19[actor]);
-            prop0available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds19[actor], 0, prop0, prop0col, 2);
+            Function.Call(Hash.CLEAR_ALL_PED_PROPS, my_peds19[actor]);
+            prop0available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds19[actor], 0, prop0, prop0col, 2);
             if (prop0available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds19[actor], 0, prop0, prop0col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds19[actor], 0, prop0, prop0col, 2);
                 actorsEditProp0VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -850,10 +850,10 @@ public partial class buildamission : Script
                 actorsEditProp0VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp0ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop1available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds19[actor], 1, prop1, prop1col, 2);
+            prop1available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds19[actor], 1, prop1, prop1col, 2);
             if (prop1available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds19[actor], 1, prop1, prop1col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds19[actor], 1, prop1, prop1col, 2);
                 actorsEditProp1VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~g~Available";
             }
@@ -862,10 +862,10 @@ public partial class buildamission : Script
                 actorsEditProp1VARIATIONListItem.Description = "~r~Not Available";
                 actorsEditProp1ColorVARIATIONListItem.Description = "~r~Not Available";
             }
-            prop2available = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds19[actor], 2, prop2, prop2col, 2);
+            prop2available = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds19[actor], 2, prop2, prop2col, 2);
             if (prop2available)
             {
-                Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds19[actor], 2, prop2, prop2col, 2);
+                Function.Call(Hash.SET_PED_PROP_INDEX, my_peds19[actor], 2, prop2, prop2col, 2);
                 actorsEditProp2VARIATIONListItem.Description = "~g~Available";
                 actorsEditProp2ColorVARIATIONListItem.Description = "~g~Available";
             }
