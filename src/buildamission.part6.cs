@@ -1,6 +1,9 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using GTA;
+using GTA.Math;
+using GTA.Native;
 using NativeUI;
 
 // The actor edit menu: pick a placed actor by objective and position, then one list per setting.
@@ -18,86 +21,64 @@ public partial class buildamission : Script
 
         var yesNo = new List<dynamic> { "False", "True" };
         var styles = new List<dynamic> { "Normal", "AvoidTraffic", "AvoidTrafficExtremely", "IgnoreLights", "Rushed", "SometimesOvertakeTraffic" };
-        var scenarios = new List<dynamic> { "WORLD_HUMAN_SMOKING", "WORLD_HUMAN_GUARD_STAND", "WORLD_HUMAN_DRINKING", "WORLD_HUMAN_STAND_MOBILE", "WORLD_HUMAN_LEANING", "WORLD_HUMAN_CLIPBOARD", "WORLD_HUMAN_COP_IDLES" };
+        var scenarios = new List<dynamic> { "WORLD_HUMAN_SMOKING", "WORLD_HUMAN_GUARD_STAND", "WORLD_HUMAN_STAND_MOBILE", "WORLD_HUMAN_DRINKING", "WORLD_HUMAN_CLIPBOARD", "WORLD_HUMAN_HANG_OUT_STREET", "WORLD_HUMAN_LEANING", "WORLD_HUMAN_BINOCULARS", "WORLD_HUMAN_COP_IDLES", "WORLD_HUMAN_MUSCLE_FLEX" };
 
-        ActorDeleteObjectiveSelectListItem = EditActorList("Objective", EditActorInts(0, 19));
-        ActorDeleteOListItem = EditActorList("Actor", EditActorInts(0, 99));
-        actorsEditFriendlyFoeListItem = EditActorList("Relationship", new List<dynamic> { "Friend", "Enemy", "Bodyguards", "Respect" });
-        actorsEditWeponListItem = EditActorList("Weapon", ActorEditWeapons.Keys.ToList<dynamic>());
-        actorsEditAccuracyListSelectItem = EditActorList("Accuracy", EditActorInts(0, 100, 5));
-        actorsEditHealthListSelectItem = EditActorList("Health", EditActorInts(100, 1000, 50));
-        actorsEditArmourListSelectItem = EditActorList("Armour", EditActorInts(0, 100, 10));
-        actorsEditInvincibleListSelectItem = EditActorList("Invincible", yesNo);
-        actorsEditGroupNumberListSelectItem = EditActorList("Group Number", EditActorInts(0, 19));
-        actorsEditDrivingSpeedListSelectItem = EditActorList("Driving Speed", EditActorFloats(5, 100, 5));
-        actorsEditDrivingStyleListSelectItem = EditActorList("Driving Style", styles);
-        actorEditSeatPosItem = EditActorList("Seat", new List<dynamic> { "Driver", "Passenger", "left back seat", "right back seat", "outside left", "outside right", "LeftRear", "RightRear" });
-        actorsEditFaollowDistanseListSelectItem = EditActorList("Follow Distance", EditActorFloats(5, 100, 5));
-        actorsEditCombatEngaugeRangeListSelectItem = EditActorList("Combat Range", EditActorFloats(5, 200, 5));
-        actorsEditCombatAbilityListSelectItem = EditActorList("Combat Ability", EditActorFloats(0, 2, 1));
-        actorsEditGuardRangeListSelectItem = EditActorList("Guard Range", EditActorFloats(5, 200, 5));
-        actorsEditSeeingRangeListSelectItem = EditActorList("Seeing Range", EditActorFloats(5, 200, 5));
-        actorsEditHearingRangeListSelectItem = EditActorList("Hearing Range", EditActorFloats(5, 200, 5));
-        actorsEditCanleaveGuardRangeListSelectItem = EditActorList("Can Leave Guard Range", yesNo);
-        actorsEditSCENARIOListItem = EditActorList("Scenario", scenarios);
-        actorsEditTASKListSelectItem = EditActorList("Task List", new List<dynamic> { "List 1", "List 2" });
-        actorsEditTASKItem = EditActorList("Task", EditActorInts(0, 23));
-        actorsEditTASK2ndItem = EditActorList("Task (List 2)", EditActorInts(0, 23));
+        ActorDeleteObjectiveSelectListItem = AddList(DeleteActorsMenu, "Objective", Numbers(0, 19));
+        ActorDeleteOListItem = AddList(DeleteActorsMenu, "Actor", Numbers(0, 99));
+        actorsEditFriendlyFoeListItem = AddList(DeleteActorsMenu, "Relationship", new List<dynamic> { "Friend", "Enemy", "Bodyguards", "Respect" });
+        actorsEditWeponListItem = AddList(DeleteActorsMenu, "Weapon", ActorEditWeapons.Keys.ToList<dynamic>());
+        actorsEditAccuracyListSelectItem = AddList(DeleteActorsMenu, "Accuracy", Numbers(0, 100, 10));
+        actorsEditHealthListSelectItem = AddList(DeleteActorsMenu, "Health", Numbers(100, 1000, 50));
+        actorsEditArmourListSelectItem = AddList(DeleteActorsMenu, "Armour", Numbers(0, 100, 10));
+        actorsEditInvincibleListSelectItem = AddList(DeleteActorsMenu, "Invincible", yesNo);
+        actorsEditGroupNumberListSelectItem = AddList(DeleteActorsMenu, "Group Number", Numbers(0, 19));
+        actorsEditDrivingSpeedListSelectItem = AddList(DeleteActorsMenu, "Driving Speed", Floats(10, 150, 10));
+        actorsEditDrivingStyleListSelectItem = AddList(DeleteActorsMenu, "Driving Style", styles);
+        actorEditSeatPosItem = AddList(DeleteActorsMenu, "Seat", new List<dynamic> { "Driver", "Passenger", "left back seat", "right back seat", "outside left", "outside right", "LeftRear", "RightRear" });
+        actorsEditFaollowDistanseListSelectItem = AddList(DeleteActorsMenu, "Follow Distance", Floats(1, 20));
+        actorsEditCombatEngaugeRangeListSelectItem = AddList(DeleteActorsMenu, "Combat Range", Floats(5, 150, 5));
+        actorsEditCombatAbilityListSelectItem = AddList(DeleteActorsMenu, "Combat Ability", Floats(0, 50, 5));
+        actorsEditGuardRangeListSelectItem = AddList(DeleteActorsMenu, "Guard Range", Floats(5, 150, 5));
+        actorsEditSeeingRangeListSelectItem = AddList(DeleteActorsMenu, "Seeing Range", Floats(5, 150, 5));
+        actorsEditHearingRangeListSelectItem = AddList(DeleteActorsMenu, "Hearing Range", Floats(5, 150, 5));
+        actorsEditCanleaveGuardRangeListSelectItem = AddList(DeleteActorsMenu, "Can Leave Guard Range", yesNo);
+        actorsEditSCENARIOListItem = AddList(DeleteActorsMenu, "Scenario", scenarios);
+        actorsEditTASKListSelectItem = AddList(DeleteActorsMenu, "Task List", new List<dynamic> { "List 1", "List 2" });
+        actorsEditTASKItem = AddList(DeleteActorsMenu, "Task (List 1)", Numbers(0, 23));
+        actorsEditTASK2ndItem = AddList(DeleteActorsMenu, "Task (List 2)", Numbers(0, 23));
         actorsEditTASK2ndItem.Enabled = false;
-        actorsEditWaypoinListSelectItem = EditActorList("Waypoint", EditActorInts(0, 19));
-        actorsEditVARIATIONListItem = EditActorList("Clothes", new List<dynamic> { "Default", "Random", "Custom" });
-        actorsEditCOMPONENT0VARIATIONListItem = EditActorList("Head", EditActorInts(0, 20));
-        actorsEditCOMPONENT0ColorVARIATIONListItem = EditActorList("Head Colour", EditActorInts(0, 10));
-        actorsEditCOMPONENT1VARIATIONListItem = EditActorList("Beard/Mask", EditActorInts(0, 20));
-        actorsEditCOMPONENT1ColorVARIATIONListItem = EditActorList("Beard/Mask Colour", EditActorInts(0, 10));
-        actorsEditCOMPONENT2VARIATIONListItem = EditActorList("Hair", EditActorInts(0, 20));
-        actorsEditCOMPONENT2ColorVARIATIONListItem = EditActorList("Hair Colour", EditActorInts(0, 10));
-        actorsEditCOMPONENT3VARIATIONListItem = EditActorList("Torso", EditActorInts(0, 20));
-        actorsEditCOMPONENT3ColorVARIATIONListItem = EditActorList("Torso Colour", EditActorInts(0, 10));
-        actorsEditCOMPONENT4VARIATIONListItem = EditActorList("Legs", EditActorInts(0, 20));
-        actorsEditCOMPONENT4ColorVARIATIONListItem = EditActorList("Legs Colour", EditActorInts(0, 10));
-        actorsEditCOMPONENT5VARIATIONListItem = EditActorList("Hands", EditActorInts(0, 20));
-        actorsEditCOMPONENT5ColorVARIATIONListItem = EditActorList("Hands Colour", EditActorInts(0, 10));
-        actorsEditCOMPONENT6VARIATIONListItem = EditActorList("Feet", EditActorInts(0, 20));
-        actorsEditCOMPONENT6ColorVARIATIONListItem = EditActorList("Feet Colour", EditActorInts(0, 10));
-        actorsEditCOMPONENT7VARIATIONListItem = EditActorList("Accessories", EditActorInts(0, 20));
-        actorsEditCOMPONENT7ColorVARIATIONListItem = EditActorList("Accessories Colour", EditActorInts(0, 10));
-        actorsEditCOMPONENT8VARIATIONListItem = EditActorList("Undershirt", EditActorInts(0, 20));
-        actorsEditCOMPONENT8ColorVARIATIONListItem = EditActorList("Undershirt Colour", EditActorInts(0, 10));
-        actorsEditCOMPONENT9VARIATIONListItem = EditActorList("Body Armour", EditActorInts(0, 20));
-        actorsEditCOMPONENT9ColorVARIATIONListItem = EditActorList("Body Armour Colour", EditActorInts(0, 10));
-        actorsEditCOMPONENT10VARIATIONListItem = EditActorList("Decals", EditActorInts(0, 20));
-        actorsEditCOMPONENT10ColorVARIATIONListItem = EditActorList("Decals Colour", EditActorInts(0, 10));
-        actorsEditCOMPONENT11VARIATIONListItem = EditActorList("Tops", EditActorInts(0, 20));
-        actorsEditCOMPONENT11ColorVARIATIONListItem = EditActorList("Tops Colour", EditActorInts(0, 10));
-        actorsEditProp0VARIATIONListItem = EditActorList("Hat", EditActorInts(0, 20));
-        actorsEditProp0ColorVARIATIONListItem = EditActorList("Hat Colour", EditActorInts(0, 10));
-        actorsEditProp1VARIATIONListItem = EditActorList("Glasses", EditActorInts(0, 20));
-        actorsEditProp1ColorVARIATIONListItem = EditActorList("Glasses Colour", EditActorInts(0, 10));
-        actorsEditProp2VARIATIONListItem = EditActorList("Ears", EditActorInts(0, 20));
-        actorsEditProp2ColorVARIATIONListItem = EditActorList("Ears Colour", EditActorInts(0, 10));
-
-        // creatPed appends to these and OnListChange154 edits them; nothing creates them.
-        my_peds_waypoint0 = new List<int>();
-        my_peds_waypoint1 = new List<int>();
-        my_peds_waypoint2 = new List<int>();
-        my_peds_waypoint3 = new List<int>();
-        my_peds_waypoint4 = new List<int>();
-        my_peds_waypoint5 = new List<int>();
-        my_peds_waypoint6 = new List<int>();
-        my_peds_waypoint7 = new List<int>();
-        my_peds_waypoint8 = new List<int>();
-        my_peds_waypoint9 = new List<int>();
-        my_peds_waypoint10 = new List<int>();
-        my_peds_waypoint11 = new List<int>();
-        my_peds_waypoint12 = new List<int>();
-        my_peds_waypoint13 = new List<int>();
-        my_peds_waypoint14 = new List<int>();
-        my_peds_waypoint15 = new List<int>();
-        my_peds_waypoint16 = new List<int>();
-        my_peds_waypoint17 = new List<int>();
-        my_peds_waypoint18 = new List<int>();
-        my_peds_waypoint19 = new List<int>();
+        actorsEditWaypoinListSelectItem = AddList(DeleteActorsMenu, "Waypoint", Numbers(0, 19));
+        actorsEditVARIATIONListItem = AddList(DeleteActorsMenu, "Outfit", new List<dynamic> { "Default", "Random", "Custom" });
+        actorsEditCOMPONENT0VARIATIONListItem = AddList(DeleteActorsMenu, "Face", Numbers(0, 40));
+        actorsEditCOMPONENT0ColorVARIATIONListItem = AddList(DeleteActorsMenu, "Face Texture", Numbers(0, 15));
+        actorsEditCOMPONENT1VARIATIONListItem = AddList(DeleteActorsMenu, "Head", Numbers(0, 40));
+        actorsEditCOMPONENT1ColorVARIATIONListItem = AddList(DeleteActorsMenu, "Head Texture", Numbers(0, 15));
+        actorsEditCOMPONENT2VARIATIONListItem = AddList(DeleteActorsMenu, "Hair", Numbers(0, 40));
+        actorsEditCOMPONENT2ColorVARIATIONListItem = AddList(DeleteActorsMenu, "Hair Texture", Numbers(0, 15));
+        actorsEditCOMPONENT3VARIATIONListItem = AddList(DeleteActorsMenu, "Torso", Numbers(0, 40));
+        actorsEditCOMPONENT3ColorVARIATIONListItem = AddList(DeleteActorsMenu, "Torso Texture", Numbers(0, 15));
+        actorsEditCOMPONENT4VARIATIONListItem = AddList(DeleteActorsMenu, "Legs", Numbers(0, 40));
+        actorsEditCOMPONENT4ColorVARIATIONListItem = AddList(DeleteActorsMenu, "Legs Texture", Numbers(0, 15));
+        actorsEditCOMPONENT5VARIATIONListItem = AddList(DeleteActorsMenu, "Hands", Numbers(0, 40));
+        actorsEditCOMPONENT5ColorVARIATIONListItem = AddList(DeleteActorsMenu, "Hands Texture", Numbers(0, 15));
+        actorsEditCOMPONENT6VARIATIONListItem = AddList(DeleteActorsMenu, "Feet", Numbers(0, 40));
+        actorsEditCOMPONENT6ColorVARIATIONListItem = AddList(DeleteActorsMenu, "Feet Texture", Numbers(0, 15));
+        actorsEditCOMPONENT7VARIATIONListItem = AddList(DeleteActorsMenu, "Eyes", Numbers(0, 40));
+        actorsEditCOMPONENT7ColorVARIATIONListItem = AddList(DeleteActorsMenu, "Eyes Texture", Numbers(0, 15));
+        actorsEditCOMPONENT8VARIATIONListItem = AddList(DeleteActorsMenu, "Accessories", Numbers(0, 40));
+        actorsEditCOMPONENT8ColorVARIATIONListItem = AddList(DeleteActorsMenu, "Accessories Texture", Numbers(0, 15));
+        actorsEditCOMPONENT9VARIATIONListItem = AddList(DeleteActorsMenu, "Tasks", Numbers(0, 40));
+        actorsEditCOMPONENT9ColorVARIATIONListItem = AddList(DeleteActorsMenu, "Tasks Texture", Numbers(0, 15));
+        actorsEditCOMPONENT10VARIATIONListItem = AddList(DeleteActorsMenu, "Textures", Numbers(0, 40));
+        actorsEditCOMPONENT10ColorVARIATIONListItem = AddList(DeleteActorsMenu, "Textures Texture", Numbers(0, 15));
+        actorsEditCOMPONENT11VARIATIONListItem = AddList(DeleteActorsMenu, "Torso 2", Numbers(0, 40));
+        actorsEditCOMPONENT11ColorVARIATIONListItem = AddList(DeleteActorsMenu, "Torso 2 Texture", Numbers(0, 15));
+        actorsEditProp0VARIATIONListItem = AddList(DeleteActorsMenu, "Hat", Numbers(0, 30));
+        actorsEditProp0ColorVARIATIONListItem = AddList(DeleteActorsMenu, "Hat Texture", Numbers(0, 10));
+        actorsEditProp1VARIATIONListItem = AddList(DeleteActorsMenu, "Glasses", Numbers(0, 30));
+        actorsEditProp1ColorVARIATIONListItem = AddList(DeleteActorsMenu, "Glasses Texture", Numbers(0, 10));
+        actorsEditProp2VARIATIONListItem = AddList(DeleteActorsMenu, "Ears", Numbers(0, 30));
+        actorsEditProp2ColorVARIATIONListItem = AddList(DeleteActorsMenu, "Ears Texture", Numbers(0, 10));
 
         DeleteActorsMenu.OnListChange += OnListChange61;
         DeleteActorsMenu.OnListChange += OnListChange63;
@@ -152,24 +133,33 @@ public partial class buildamission : Script
         DeleteActorsMenu.OnListChange += OnListChange151;
     }
 
-    UIMenuListItem EditActorList(string text, List<dynamic> values)
+    /// <summary>
+    /// The range lists of the edit menu restart their display timers (TIMERA); for 5 seconds after
+    /// a change the chosen range is drawn as a ring around the actor being edited.
+    /// </summary>
+    partial void ActorEditTick()
     {
-        var item = new UIMenuListItem(text, values, 0);
-        DeleteActorsMenu.AddItem(item);
-        return item;
+        int obj = ActorDeleteObjectiveSelectListItem.IndexToItem(ActorDeleteObjectiveSelectListItem.Index);
+        int nr = ActorDeleteOListItem.IndexToItem(ActorDeleteOListItem.Index);
+        var peds = new[] { my_peds0, my_peds1, my_peds2, my_peds3, my_peds4, my_peds5, my_peds6, my_peds7, my_peds8, my_peds9, my_peds10, my_peds11, my_peds12, my_peds13, my_peds14, my_peds15, my_peds16, my_peds17, my_peds18, my_peds19 }[obj];
+        if (nr > peds.Count - 1)
+        {
+            return;
+        }
+        int now = Function.Call<int>(Hash.TIMERA);
+        DrawEditRangeMarker(now, edit_combat_display_timer, actorsEditCombatEngaugeRangeListSelectItem, peds[nr], Color.Red);
+        DrawEditRangeMarker(now, edit_seeing_display_timer, actorsEditSeeingRangeListSelectItem, peds[nr], Color.Blue);
+        DrawEditRangeMarker(now, edit_hearinging_display_timer, actorsEditHearingRangeListSelectItem, peds[nr], Color.Yellow);
+        DrawEditRangeMarker(now, edit_guard_display_timer, actorsEditGuardRangeListSelectItem, peds[nr], Color.Green);
     }
 
-    static List<dynamic> EditActorInts(int from, int to, int step = 1)
+    void DrawEditRangeMarker(int now, int timer, UIMenuListItem range, Ped actor, Color color)
     {
-        var values = new List<dynamic>();
-        for (int i = from; i <= to; i += step) values.Add(i);
-        return values;
-    }
-
-    static List<dynamic> EditActorFloats(int from, int to, int step)
-    {
-        var values = new List<dynamic>();
-        for (int i = from; i <= to; i += step) values.Add((float)i);
-        return values;
+        if (timer == 0 || now - timer > 5000)
+        {
+            return;
+        }
+        float radius = range.IndexToItem(range.Index);
+        World.DrawMarker(MarkerType.VerticalCylinder, actor.Position, Vector3.Zero, Vector3.Zero, new Vector3(radius * 2, radius * 2, 1f), color, false, false, 2, false, "", "", false);
     }
 }
