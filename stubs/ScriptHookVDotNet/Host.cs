@@ -19,6 +19,8 @@ namespace GTA
         internal static readonly List<Camera> cameras = new List<Camera>();
         internal static readonly Dictionary<int, Vector3> checkpoints = new Dictionary<int, Vector3>();
         internal static readonly HashSet<int> loadedModels = new HashSet<int>();
+        internal static readonly Dictionary<Tuple<int, int>, Relationship> relationships = new Dictionary<Tuple<int, int>, Relationship>();
+        internal static readonly Dictionary<int, List<string>> sequences = new Dictionary<int, List<string>>(); // task sequence id -> its steps
         internal static readonly Random random = new Random();
         internal static int nextHandle, gameTime, timerAStart, wantedLevel, maxWantedLevel, lastSequence, openSequence, lastNotification;
         internal static Ped playerPed;
@@ -47,7 +49,7 @@ namespace GTA
 
         public static void Reset()
         {
-            entities.Clear(); blips.Clear(); cameras.Clear(); checkpoints.Clear(); loadedModels.Clear(); scripts.Clear();
+            entities.Clear(); blips.Clear(); cameras.Clear(); checkpoints.Clear(); loadedModels.Clear(); relationships.Clear(); sequences.Clear(); scripts.Clear();
             Log.Clear(); Frame.Clear(); JustPressed.Clear();
             nextHandle = 0; gameTime = 0; timerAStart = 0; wantedLevel = 0; maxWantedLevel = 5; lastSequence = 0; openSequence = 0; lastNotification = 0;
             radioStation = RadioStation.RadioOff; weather = Weather.ExtraSunny;
@@ -181,9 +183,10 @@ namespace GTA
                     if (p.CurrentTask != "") extra += " task " + p.CurrentTask;
                     if (p.Weapons.Current.Hash != Native.WeaponHash.Unarmed) extra += " weapon " + p.Weapons.Current.Hash;
                 }
-                if (e is Vehicle v) extra += " colors " + v.PrimaryColor + "/" + v.SecondaryColor;
+                if (e is Vehicle v) extra += " colors " + v.PrimaryColor + "/" + v.SecondaryColor + " livery " + v.Livery;
                 if (e is Pickup k) extra += " " + k.Type + " " + k.Value;
                 if (e.AttachedTo != null) extra += " attached to " + e.AttachedTo.Handle;
+                if (e.Alpha != 255) extra += " alpha " + e.Alpha;
                 Blip b = e.CurrentBlip;
                 lines.Add(string.Format(c, "{0} {1} {2} at {3:0.##},{4:0.##},{5:0.##} health {6}{7}{8}", e.Handle, e.Kind, e.Model,
                     e.Position.X, e.Position.Y, e.Position.Z, e.Health, b.Exists() ? " " + b : "", extra));
@@ -195,6 +198,7 @@ namespace GTA
             foreach (var kv in checkpoints)
                 lines.Add(string.Format(c, "{0} Checkpoint at {1:0.##},{2:0.##},{3:0.##}", kv.Key, kv.Value.X, kv.Value.Y, kv.Value.Z));
             lines.Add(string.Format(c, "time {0} clock {1}{2} wanted {3}/{4}", gameTime, ClockTime, ClockPaused ? " paused" : "", wantedLevel, maxWantedLevel));
+            lines.Add("weather " + weather + " radio " + radioStation);
             return lines;
         }
 
