@@ -119,7 +119,10 @@ public class VehicleTests
             Assert.Equal(2, World.GetAllVehicles().Length);
             Open(game, "Edit Vehicles");
             game.Press(Keys.Down, Keys.Right, Keys.Down, Keys.Right, Keys.Right);
-            Assert.Equal(new[] { 1, 2 }, game.Field<List<int>>("my_vecsNumber0"));
+            // The tow objective's check marks the vehicles of its task (2): now the mule.
+            Vehicle[] vehicles = World.GetAllVehicles();
+            Assert.False(vehicles[0].CurrentBlip.Exists());
+            Assert.True(vehicles[1].CurrentBlip.Exists() && vehicles[1].CurrentBlip.ShowRoute);
             game.Press(Keys.Up, Keys.Right, Keys.Down, Keys.Right);
             Assert.Contains("Vehicle < 2 >", game.Screen);
             Assert.Equal(new[] { 1, 2 }, game.Field<List<int>>("my_vecsNumber0"));
