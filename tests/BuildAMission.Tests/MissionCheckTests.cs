@@ -5,7 +5,7 @@ using GTA;
 using GTA.Math;
 using Xunit;
 
-// Mission play (issue 4): each objective is checked until it is done, and the mission passes or fails and ends.
+// Mission play: each objective is checked until it is done, and the mission passes or fails and ends.
 public class MissionCheckTests
 {
     // Objective n of the given type, with the text "Objective n", task number task, at position (x, 0, 0).
@@ -30,7 +30,7 @@ public class MissionCheckTests
     static List<string> Load(Session game, string title)
     {
         game.Press(Keys.F5, Keys.Return);
-        while (!Host.Frame.Contains("> " + title)) game.Press(Keys.Down);
+        game.GoTo(title);
         return game.Press(Keys.Return);
     }
 

@@ -7,7 +7,7 @@ using GTA.Math;
 using GTA.Native;
 using Xunit;
 
-// Mission play (issue 3): a mission loaded from the menu starts, and its objectives load from their files.
+// Mission play: a mission loaded from the menu starts, and its objectives load from their files.
 public class MissionPlayTests
 {
     static List<string> Load(Session game) => game.Press(Keys.F5, Keys.Return, Keys.Down, Keys.Return);

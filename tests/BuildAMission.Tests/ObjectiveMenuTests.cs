@@ -14,7 +14,7 @@ public class ObjectiveMenuTests
         var screen = new List<string>();
         foreach (string text in path)
         {
-            for (int i = 0; i < 40 && !Host.Frame.Any(l => l.StartsWith("> " + text)); i++) screen.AddRange(game.Press(Keys.Down));
+            screen.AddRange(game.GoTo(text));
             screen.AddRange(game.Press(Keys.Return));
         }
         return screen;

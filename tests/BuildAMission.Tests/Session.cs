@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GTA;
@@ -56,6 +57,17 @@ public sealed class Session : IDisposable
             Host.Tick();
         }
         return Host.TakeLog();
+    }
+
+    /// <summary>Moves the selection down to the item with this text; returns what the screen showed meanwhile.</summary>
+    public List<string> GoTo(string text)
+    {
+        var screen = new List<string>();
+        for (int i = 0; i < 100 && !Host.Frame.Any(l => l == "> " + text || l.StartsWith("> " + text + " ")); i++)
+        {
+            screen.AddRange(Press(Keys.Down));
+        }
+        return screen;
     }
 
     /// <summary>The open menu as drawn in the last tick.</summary>

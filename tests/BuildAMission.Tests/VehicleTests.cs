@@ -13,9 +13,7 @@ public class VehicleTests
     static void Open(Session game, string item)
     {
         game.Press(Keys.F5);
-        var items = Host.Frame.Skip(1).Where(l => !l.StartsWith("  description")).ToList();
-        int at = items.FindIndex(l => l.Substring(2) == item), selected = items.FindIndex(l => l.StartsWith("> "));
-        Down(game, (at - selected + items.Count) % items.Count);
+        game.GoTo(item);
         game.Press(Keys.Return);
     }
 

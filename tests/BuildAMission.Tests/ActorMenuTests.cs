@@ -5,23 +5,14 @@ using GTA;
 using GTA.Native;
 using Xunit;
 
-// Issue 5: the actor editor (actorMenu) and the kill-actor objective (ActorObjectiveMenu).
-public class Part5Tests
+// The actor editor (actorMenu) and the kill-actor objective (ActorObjectiveMenu).
+public class ActorMenuTests
 {
-    // Moves the selection down to the item with this text.
-    static void GoTo(Session game, string text)
-    {
-        for (int i = 0; i < 100 && !game.Screen.Split('\n').Any(l => l == "> " + text || l.StartsWith("> " + text + " <") || l.StartsWith("> " + text + " (")); i++)
-        {
-            game.Press(Keys.Down);
-        }
-    }
-
     static Session Open(string menu)
     {
         var game = new Session().Start();
         game.Press(Keys.F5);
-        GoTo(game, menu);
+        game.GoTo(menu);
         game.Press(Keys.Return);
         return game;
     }
@@ -40,10 +31,10 @@ public class Part5Tests
             Assert.False(preview.HasCollision);
             Assert.Equal(Host.PlayerPed.Position + Host.PlayerPed.ForwardVector * 15, preview.Position);
 
-            GoTo(game, "Outfit");
+            game.GoTo("Outfit");
             game.Press(Keys.Right, Keys.Right);
             preview = Assert.Single(Actors());
-            GoTo(game, "Face");
+            game.GoTo("Face");
             game.Press(Keys.Left);
             Assert.Contains("description: ~r~Not Available", game.Screen);
             game.Press(Keys.Right, Keys.Right);
@@ -58,14 +49,14 @@ public class Part5Tests
         using (var game = Open("Actors"))
         {
             Assert.Contains("Task (List 2) (disabled)", game.Screen);
-            GoTo(game, "Task List");
+            game.GoTo("Task List");
             game.Press(Keys.Right);
             Assert.Contains("Task (List 1) (disabled)", game.Screen);
             Assert.DoesNotContain("Task (List 2) (disabled)", game.Screen);
 
-            GoTo(game, "Gangs");
+            game.GoTo("Gangs");
             game.Press(Keys.Right);
-            GoTo(game, "Guard Range");
+            game.GoTo("Guard Range");
             game.Press(Keys.Right);
             Assert.Contains("marker: VerticalCylinder at 100,215,30", game.Screen);
             game.Ticks(160);
@@ -78,11 +69,11 @@ public class Part5Tests
     {
         using (var game = Open("Actors"))
         {
-            GoTo(game, "Weapon");
+            game.GoTo("Weapon");
             for (int i = 0; i < 9; i++) game.Press(Keys.Right);
-            GoTo(game, "Relationship");
+            game.GoTo("Relationship");
             game.Press(Keys.Right);
-            GoTo(game, "Gangs");
+            game.GoTo("Gangs");
             game.Press(Keys.Return);
 
             Ped actor = Assert.Single(Actors(), p => p.Alpha == 255);
@@ -102,7 +93,7 @@ public class Part5Tests
     {
         using (var game = Open("Kill Actor Objective"))
         {
-            GoTo(game, "Gangs");
+            game.GoTo("Gangs");
             game.Press(Keys.Right);
             Assert.Single(Actors(), p => p.Alpha == 225);
             game.Answers.Enqueue("Take out the dealer");

@@ -5,7 +5,7 @@ using GTA;
 using GTA.Math;
 using Xunit;
 
-public class Part9Tests
+public class MissionSettingsTests
 {
     [Fact]
     public void CreatingANewMissionClearsTheMapAndLiftsAndHidesThePlayer()

@@ -6,35 +6,27 @@ using GTA;
 using GTA.Native;
 using Xunit;
 
-// Issue 6: editing and re-dressing placed actors (DeleteActorsMenu).
-public class Part6Tests
+// Editing and re-dressing placed actors (DeleteActorsMenu).
+public class EditActorsTests
 {
-    static void GoTo(Session game, string text)
-    {
-        for (int i = 0; i < 100 && !game.Screen.Split('\n').Any(l => l == "> " + text || l.StartsWith("> " + text + " <") || l.StartsWith("> " + text + " (")); i++)
-        {
-            game.Press(Keys.Down);
-        }
-    }
-
     // Places two actors (the placement puts them in the first objective, list value 0) through
     // the actor menu, opens the edit menu and picks the actor at position `actor`.
     static Session EditActor(int actor)
     {
         var game = new Session().Start();
         game.Press(Keys.F5);
-        GoTo(game, "Actors");
+        game.GoTo("Actors");
         game.Press(Keys.Return, Keys.Return, Keys.Return, Keys.Back);
-        GoTo(game, "Edit Actors");
+        game.GoTo("Edit Actors");
         game.Press(Keys.Return);
-        GoTo(game, "Actor");
+        game.GoTo("Actor");
         for (int i = 0; i < actor; i++) game.Press(Keys.Right);
         return game;
     }
 
     static void Change(Session game, string item, int steps = 1)
     {
-        GoTo(game, item);
+        game.GoTo(item);
         for (int i = 0; i < System.Math.Abs(steps); i++) game.Press(steps > 0 ? Keys.Right : Keys.Left);
     }
 
