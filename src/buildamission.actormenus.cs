@@ -184,7 +184,7 @@ public partial class buildamission : Script
         objectiveactorsWeponListItem = AddList(ActorObjectiveMenu, "Weapon", weapons);
         objectiveactorsTASKItem = AddList(ActorObjectiveMenu, "Task", Numbers(0, 4), 0, "1 Guard, 2 Wander, 3 Flee, 4 Enter Vehicle");
         objectiveactorsPickupItem = AddList(ActorObjectiveMenu, "Pickup", new List<dynamic> { "PICKUP_HEALTH_STANDARD", "PICKUP_ARMOUR_STANDARD", "PICKUP_WEAPON_PISTOL", "PICKUP_MONEY_CASE" });
-        WantedLevelChangeKillActorListItem = AddList(ActorObjectiveMenu, "Wanted Level", new List<dynamic> { "No Change", "0", "1", "2", "3", "4", "5", "Change + Max 0", "Change + Max 1", "Change + Max 2", "Change + Max 3", "Change + Max 4", "Change + Max 5" });
+        WantedLevelChangeKillActorListItem = AddList(ActorObjectiveMenu, "Wanted Level", WantedChanges());
         kill_all_actors_blip_Button = new UIMenuCheckboxItem("Blip All Actors", false);
         ActorObjectiveMenu.AddItem(kill_all_actors_blip_Button);
         has_pickup_Button = new UIMenuCheckboxItem("Has Pickup", false);

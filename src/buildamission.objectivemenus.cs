@@ -8,7 +8,6 @@ using NativeUI;
 // sequences, cargobob props) and the cutscene menu, and the placement marker they arm.
 public partial class buildamission : Script
 {
-    static List<dynamic> ObjectiveInts(int from, int to, int step = 1) { var l = new List<dynamic>(); for (int i = from; i <= to; i += step) l.Add(i); return l; }
     static List<dynamic> ObjectiveFloats(params float[] values) { var l = new List<dynamic>(); foreach (float f in values) l.Add(f); return l; }
     static List<dynamic> ObjectiveStrings(params string[] values) { var l = new List<dynamic>(); foreach (string s in values) l.Add(s); return l; }
     static List<dynamic> WantedChanges() { return ObjectiveStrings("No Change", "0", "1", "2", "3", "4", "5", "Change + Max 0", "Change + Max 1", "Change + Max 2", "Change + Max 3", "Change + Max 4", "Change + Max 5"); }
@@ -32,7 +31,7 @@ public partial class buildamission : Script
 
         AddGotoactor = new UIMenuItem("Go To Actor");
         GotoActor = ObjectiveSubMenu(ObjectivesMenu, AddGotoactor, "~b~GO TO ACTOR");
-        AddGotoActorNumberListItem = new UIMenuListItem("Add Objective: Actor Number", ObjectiveInts(0, 19), 0);
+        AddGotoActorNumberListItem = new UIMenuListItem("Add Objective: Actor Number", Numbers(0, 19), 0);
         AddGotoActorDistanceListItem = new UIMenuListItem("Distance", ObjectiveFloats(2f, 3f, 5f, 10f, 15f, 20f, 25f), 0);
         GotoActor_change_relationship_Button = new UIMenuCheckboxItem("Change Relationship", false);
         WantedLevelChangeGotoAcrorVehicleListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
@@ -43,7 +42,7 @@ public partial class buildamission : Script
 
         AddDeliveractor = new UIMenuItem("Deliver Actor");
         DeliverActor = ObjectiveSubMenu(ObjectivesMenu, AddDeliveractor, "~b~DELIVER ACTOR");
-        AddDeliverActorNumberListItem = new UIMenuListItem("Add Objective: Actor Number", ObjectiveInts(0, 19), 0);
+        AddDeliverActorNumberListItem = new UIMenuListItem("Add Objective: Actor Number", Numbers(0, 19), 0);
         AddDeliverActorDistanceListItem = new UIMenuListItem("Distance", ObjectiveFloats(2f, 3f, 5f, 10f, 15f, 20f, 25f), 0);
         DeliverActor_change_relationship_Button = new UIMenuCheckboxItem("Change Relationship", false);
         WantedLevelChangeDeliverAcrorVehicleListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
@@ -63,56 +62,56 @@ public partial class buildamission : Script
 
         AddCollectVehicleTowTruck = new UIMenuItem("Collect Vehicle (Tow Truck)");
         CollectVehicle_TowTruck = ObjectiveSubMenu(ObjectivesMenu, AddCollectVehicleTowTruck, "~b~COLLECT VEHICLE TOW TRUCK");
-        AddCollectVehicleTowTruckListItem = new UIMenuListItem("Add Objective: Vehicle Number", ObjectiveInts(0, 19), 0);
+        AddCollectVehicleTowTruckListItem = new UIMenuListItem("Add Objective: Vehicle Number", Numbers(0, 19), 0);
         WantedLevelChangeCollectVehicleTowTruckListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
         CollectVehicle_TowTruck.AddItem(AddCollectVehicleTowTruckListItem);
         CollectVehicle_TowTruck.AddItem(WantedLevelChangeCollectVehicleTowTruckListItem);
 
         AddDeliverVehicleTowTruck = new UIMenuItem("Deliver Vehicle (Tow Truck)");
         DeliverVehicles_TowTruck = ObjectiveSubMenu(ObjectivesMenu, AddDeliverVehicleTowTruck, "~b~DELIVER VEHICLE TOW TRUCK");
-        AddDeliverVehicleTowTruckListItem = new UIMenuListItem("Add Objective: Vehicle Number", ObjectiveInts(0, 19), 0);
+        AddDeliverVehicleTowTruckListItem = new UIMenuListItem("Add Objective: Vehicle Number", Numbers(0, 19), 0);
         WantedLevelChangeDeliverVehicleTowTruckListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
         DeliverVehicles_TowTruck.AddItem(AddDeliverVehicleTowTruckListItem);
         DeliverVehicles_TowTruck.AddItem(WantedLevelChangeDeliverVehicleTowTruckListItem);
 
         AddCollectVehicleTrailer = new UIMenuItem("Collect Vehicle (Trailer)");
         CollectVehicle_Trailer = ObjectiveSubMenu(ObjectivesMenu, AddCollectVehicleTrailer, "~b~COLLECT VEHICLE TRAILER");
-        AddCollectVehicleTrailerListItem = new UIMenuListItem("Add Objective: Vehicle Number", ObjectiveInts(0, 19), 0);
+        AddCollectVehicleTrailerListItem = new UIMenuListItem("Add Objective: Vehicle Number", Numbers(0, 19), 0);
         WantedLevelChangeCollectVehicleTrailerListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
         CollectVehicle_Trailer.AddItem(AddCollectVehicleTrailerListItem);
         CollectVehicle_Trailer.AddItem(WantedLevelChangeCollectVehicleTrailerListItem);
 
         AddDeliverVehicleTrailer = new UIMenuItem("Deliver Vehicle (Trailer)");
         DeliverVehicles_Trailer = ObjectiveSubMenu(ObjectivesMenu, AddDeliverVehicleTrailer, "~b~DELIVER VEHICLE TRAILER");
-        AddDeliverVehicleTrailerListItem = new UIMenuListItem("Add Objective: Vehicle Number", ObjectiveInts(0, 19), 0);
+        AddDeliverVehicleTrailerListItem = new UIMenuListItem("Add Objective: Vehicle Number", Numbers(0, 19), 0);
         WantedLevelChangeDeliverVehicleTrailerListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
         DeliverVehicles_Trailer.AddItem(AddDeliverVehicleTrailerListItem);
         DeliverVehicles_Trailer.AddItem(WantedLevelChangeDeliverVehicleTrailerListItem);
 
         AddCollectVehicleCargobob = new UIMenuItem("Collect Vehicle (Cargobob)");
         CollectVehicle_Cargobob = ObjectiveSubMenu(ObjectivesMenu, AddCollectVehicleCargobob, "~b~COLLECT VEHICLE CARGOBOB");
-        AddCollectVehicleCargobobListItem = new UIMenuListItem("Add Objective: Vehicle Number", ObjectiveInts(0, 19), 0);
+        AddCollectVehicleCargobobListItem = new UIMenuListItem("Add Objective: Vehicle Number", Numbers(0, 19), 0);
         WantedLevelChangeCollectVehicleCargobobListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
         CollectVehicle_Cargobob.AddItem(AddCollectVehicleCargobobListItem);
         CollectVehicle_Cargobob.AddItem(WantedLevelChangeCollectVehicleCargobobListItem);
 
         AddDeliverVehicleCargobob = new UIMenuItem("Deliver Vehicle (Cargobob)");
         DeliverVehicles_Cargobob = ObjectiveSubMenu(ObjectivesMenu, AddDeliverVehicleCargobob, "~b~DELIVER VEHICLE CARGOBOB");
-        AddDeliverVehicleCargobobListItem = new UIMenuListItem("Add Objective: Vehicle Number", ObjectiveInts(0, 19), 0);
+        AddDeliverVehicleCargobobListItem = new UIMenuListItem("Add Objective: Vehicle Number", Numbers(0, 19), 0);
         WantedLevelChangeDeliverVehicleCargobobListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
         DeliverVehicles_Cargobob.AddItem(AddDeliverVehicleCargobobListItem);
         DeliverVehicles_Cargobob.AddItem(WantedLevelChangeDeliverVehicleCargobobListItem);
 
         AddCollectContainerCargobob = new UIMenuItem("Collect Container (Cargobob)");
         Collect_Container_Cargobob = ObjectiveSubMenu(ObjectivesMenu, AddCollectContainerCargobob, "~b~COLLECT CONTAINER CARGOBOB");
-        AddCollectContainerCargobobListItem = new UIMenuListItem("Add Objective: Prop Group", ObjectiveInts(0, 19), 0);
+        AddCollectContainerCargobobListItem = new UIMenuListItem("Add Objective: Prop Group", Numbers(0, 19), 0);
         WantedLevelChangeCollectContainerCargobobListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
         Collect_Container_Cargobob.AddItem(AddCollectContainerCargobobListItem);
         Collect_Container_Cargobob.AddItem(WantedLevelChangeCollectContainerCargobobListItem);
 
         AddDeliverContainerCargobob = new UIMenuItem("Deliver Container (Cargobob)");
         Deliver_Container_Cargobob = ObjectiveSubMenu(ObjectivesMenu, AddDeliverContainerCargobob, "~b~DELIVER CONTAINER CARGOBOB");
-        AddDeliverContainerCargobobListItem = new UIMenuListItem("Add Objective: Prop Group", ObjectiveInts(0, 19), 0);
+        AddDeliverContainerCargobobListItem = new UIMenuListItem("Add Objective: Prop Group", Numbers(0, 19), 0);
         WantedLevelChangeDeliverContainerCargobobListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
         Deliver_Container_Cargobob.AddItem(AddDeliverContainerCargobobListItem);
         Deliver_Container_Cargobob.AddItem(WantedLevelChangeDeliverContainerCargobobListItem);
@@ -151,16 +150,16 @@ public partial class buildamission : Script
         menuItemTaskSeqsbutton = new UIMenuItem("Task Sequences");
         TaskSeqsMenu = ObjectiveSubMenu(PLACEMENTMenu, menuItemTaskSeqsbutton, "~b~TASK SEQUENCES");
         objectiveTaskSeqTypeListItem = new UIMenuListItem("Add Task", ObjectiveStrings("Pause", "BlockNonTemporaryEvents", "UnBlockNonTemporaryEvents", "FollowNavMeshToCoord", "VehicleSubTaskAttack(Player)", "EnterVehicle", "DriveTo", "VehicleFollow(Player)", "VehicleChase(Player)", "DriveWander", "HeliMission(GoTo)", "HeliMission(GoTo/Land)", "HeliMission(FollowPlayer)", "PlaneMissionFly", "PlaneMissionLandStart", "PlaneMissionLandEnd", "PlaneChase(Player)", "AchieveHeading", "Jump", "UseMoblePhone", "Cower", "HandsUp", "HandsUpFacePlayer", "StandGuard", "ReactAndFlee", "WanderInArea"), 0);
-        objectiveTaskSeqListItem = new UIMenuListItem("Task Sequence", ObjectiveInts(0, 19), 0);
-        objectiveTaskSeqTimeListItem = new UIMenuListItem("Minutes", ObjectiveInts(0, 10), 0);
-        objectiveTaskSeqTimeSecondsListItem = new UIMenuListItem("Seconds", ObjectiveInts(0, 59), 0);
+        objectiveTaskSeqListItem = new UIMenuListItem("Task Sequence", Numbers(0, 19), 0);
+        objectiveTaskSeqTimeListItem = new UIMenuListItem("Minutes", Numbers(0, 10), 0);
+        objectiveTaskSeqTimeSecondsListItem = new UIMenuListItem("Seconds", Numbers(0, 59), 0);
         objectiveTaskSeqWalkSpeedListItem = new UIMenuListItem("Walk Speed", ObjectiveFloats(1f, 1.5f, 2f, 2.5f, 3f), 0);
         objectiveTaskSeqHeadingListItem = new UIMenuListItem("Heading", ObjectiveFloats(0f, 45f, 90f, 135f, 180f, 225f, 270f, 315f), 0);
         objectiveTaskSeqWanderGuardListItem = new UIMenuListItem("Wander/Guard Range", ObjectiveFloats(5f, 10f, 15f, 20f, 30f, 50f), 0);
-        objectiveTaskSeqSeatPosListItem = new UIMenuListItem("Seat", ObjectiveInts(-1, 6), 0);
+        objectiveTaskSeqSeatPosListItem = new UIMenuListItem("Seat", Numbers(-1, 6), 0);
         objectiveTaskSeqDriveSpeedListItem = new UIMenuListItem("Drive Speed", ObjectiveFloats(5f, 10f, 15f, 20f, 30f, 40f, 50f, 70f, 100f), 0);
         objectiveTaskSeqDriveToStopRangeListItem = new UIMenuListItem("Stop Range", ObjectiveFloats(1f, 2f, 5f, 10f, 20f), 0);
-        objectiveTaskSeqVecFollowHeliAltListItem = new UIMenuListItem("Heli Altitude", ObjectiveInts(10, 100, 10), 0);
+        objectiveTaskSeqVecFollowHeliAltListItem = new UIMenuListItem("Heli Altitude", Numbers(10, 100, 10), 0);
         TaskSeq_DriveStyle_stopbeforevehicles_Button = new UIMenuCheckboxItem("Stop Before Vehicles", false);
         TaskSeq_DriveStyle_stopbeforePeds_Button = new UIMenuCheckboxItem("Stop Before Peds", false);
         TaskSeq_DriveStyle_avoidvehicles_Button = new UIMenuCheckboxItem("Avoid Vehicles", false);
@@ -187,8 +186,8 @@ public partial class buildamission : Script
         menuItemCargobobPropbutton = new UIMenuItem("Cargobob Props");
         CargobobPropsMenu = ObjectiveSubMenu(PLACEMENTMenu, menuItemCargobobPropbutton, "~b~CARGOBOB PROPS");
         CargobobpropListItem = new UIMenuListItem("Place Prop", ObjectiveStrings("prop_container_01a", "prop_container_05a", "prop_contr_03b_ld", "prop_mil_crate_01", "prop_box_wood02a"), 0);
-        CargobobpropObjectiveSelectListItem = new UIMenuListItem("Objective", ObjectiveInts(0, 19), 0);
-        CargobobpropGroupNumberListItem = new UIMenuListItem("Prop Group", ObjectiveInts(0, 19), 0);
+        CargobobpropObjectiveSelectListItem = new UIMenuListItem("Objective", Numbers(0, 19), 0);
+        CargobobpropGroupNumberListItem = new UIMenuListItem("Prop Group", Numbers(0, 19), 0);
         CargobobpropDeleteButton = new UIMenuItem("Delete Last Prop");
         CargobobPropsMenu.AddItem(CargobobpropListItem);
         CargobobPropsMenu.AddItem(CargobobpropObjectiveSelectListItem);
@@ -199,7 +198,7 @@ public partial class buildamission : Script
         UIMenuItem cutscenesButton = new UIMenuItem("Cutscenes");
         mainMenu.AddItem(cutscenesButton);
         CutscenesMenu = ObjectiveSubMenu(mainMenu, cutscenesButton, "~b~CUTSCENES");
-        CutscenesObjectiveSelectListItem = new UIMenuListItem("Cutscene", ObjectiveInts(0, 19), 0);
+        CutscenesObjectiveSelectListItem = new UIMenuListItem("Cutscene", Numbers(0, 19), 0);
         DeleteCutscenesPointButton = new UIMenuItem("Delete Last Camera Point");
         CutscenesMenu.AddItem(CutscenesObjectiveSelectListItem);
         CutscenesMenu.AddItem(DeleteCutscenesPointButton);

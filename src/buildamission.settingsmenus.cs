@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using GTA;
 using NativeUI;
 
-// Part 9: the new-mission menu (weather, time, radio, wanted level, create), the music menu, the
+// The new-mission menu (weather, time, radio, wanted level, create), the music menu, the
 // text-message menu and the main-menu items clearmap/repopulatemap switch.
 public partial class buildamission : Script
 {
@@ -35,8 +35,7 @@ public partial class buildamission : Script
         }
         RadioListItem = new UIMenuListItem("Radio", stations, 0);
         AmbientSettingsMenu.AddItem(RadioListItem);
-        List<dynamic> wanted = new List<dynamic> { "No Change", "0", "1", "2", "3", "4", "5", "Change + Max 0", "Change + Max 1", "Change + Max 2", "Change + Max 3", "Change + Max 4", "Change + Max 5" };
-        WantedListItem = new UIMenuListItem("Wanted Level", wanted, 0);
+        WantedListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
         AmbientSettingsMenu.AddItem(WantedListItem);
         creatNewMissionbut = new UIMenuItem("Create New Mission", "Clears the map and starts the editor.");
         AmbientSettingsMenu.AddItem(creatNewMissionbut);
