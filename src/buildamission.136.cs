@@ -740,6 +740,7 @@ public partial class buildamission : Script
                     break;
             }
 
+            Selected_Objevtive_Add_Actor = actorsObjectiveSelectListItem.IndexToItem(actorsObjectiveSelectListItem.Index);
             // Each objective index 0 to 19 has its own set of parallel lists. One Add per list
             // keeps position i in every list describing the same actor. A new setting must be
             // added to all twenty cases in the same order. An objective outside 0 to 19 leaves the

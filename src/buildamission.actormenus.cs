@@ -63,6 +63,7 @@ public partial class buildamission : Script
         actorsListItem4 = AddList(actorMenu, "Men", men, 0, "Enter to place.");
         actorsListItem5 = AddList(actorMenu, "Women", women, 0, "Enter to place.");
         actorsListItem6 = AddList(actorMenu, "Workers", workers, 0, "Enter to place.");
+        actorsObjectiveSelectListItem = AddList(actorMenu, "Objective", Numbers(0, 19), 0, "The objective the placed actor belongs to.");
         actorsVARIATIONListItem = AddList(actorMenu, "Outfit", new List<dynamic> { "Default", "Random", "Custom" });
         actorsCOMPONENT0VARIATIONListItem = AddList(actorMenu, "Face", Numbers(0, 40));
         actorsCOMPONENT0ColorVARIATIONListItem = AddList(actorMenu, "Face Texture", Numbers(0, 15));

@@ -1053,6 +1053,7 @@ public partial class buildamission : Script
     UIMenu PropsMenu;
     UIMenuItem RandomMissionButton;
     int Selected_Objevtive_Add_Actor;
+    UIMenuListItem actorsObjectiveSelectListItem;
     dynamic SetMissionWantedLevel;
     string SetTime;
     string SetWeather;

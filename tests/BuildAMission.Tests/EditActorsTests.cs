@@ -114,4 +114,27 @@ public class EditActorsTests
             Assert.DoesNotContain("Available", game.Screen);
         }
     }
+
+    [Fact]
+    public void AnActorIsPlacedInTheObjectiveChosenInTheActorMenuAndEditedThere()
+    {
+        using (var game = new Session().Start())
+        {
+            game.Press(Keys.F5);
+            game.GoTo("Actors");
+            game.Press(Keys.Return, Keys.Return);
+            Change(game, "Objective", 3);
+            game.Press(Keys.Up, Keys.Return, Keys.Back);
+            game.GoTo("Edit Actors");
+            game.Press(Keys.Return);
+            Change(game, "Objective", 3);
+            Change(game, "Weapon");
+            Ped a = game.Field<List<Ped>>("my_peds0")[0], b = game.Field<List<Ped>>("my_peds3")[0];
+            Assert.Equal(WeaponHash.Knife, b.Weapons.Current.Hash);
+            Assert.Equal(WeaponHash.Unarmed, a.Weapons.Current.Hash);
+            Change(game, "Objective", -3);
+            Change(game, "Weapon");
+            Assert.Equal(WeaponHash.Dagger, a.Weapons.Current.Hash);
+        }
+    }
 }
