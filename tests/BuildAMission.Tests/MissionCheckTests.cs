@@ -160,6 +160,28 @@ public class MissionCheckTests
         }
     }
 
+    // A mission's spawns and objectives go when it ends, so the next, numbered from task 1 too, checks only its own.
+    [Fact]
+    public void AMissionLoadedAfterAnotherPlaysFromItsOwnObjectiveOne()
+    {
+        using (var game = new Session())
+        {
+            game.Mission("A", "Objectives.txt", Obj(1, "GoToActor", more: "#Heading = 5\n"));
+            game.Mission("A", "my_peds0.txt", Spawn("my_peds0", "g_m_y_famca_01 130 1"));
+            game.Mission("B", "Objectives.txt", Obj(1, "GoToActor", more: "#Heading = 5\n"));
+            game.Mission("B", "my_peds0.txt", Spawn("my_peds0", "g_m_y_lost_01 150 1"));
+            game.Start();
+            Load(game, "A");
+            Assert.Contains("subtitle: ~y~Mission Passed", Do(game, () => Host.MovePlayer(new Vector3(130, 0, 0))));
+            Assert.Equal(new[] { Game.Player.Character }, Host.Entities);
+
+            Load(game, "B");
+            Assert.DoesNotContain("subtitle: ~y~Mission Passed", game.Ticks(150));
+            Assert.Single(game.Field<List<int>>("ObjectiveNumber"));
+            Assert.Contains("subtitle: ~r~Mission Failed", Do(game, () => Find<Ped>("g_m_y_lost_01").Health = 0));
+        }
+    }
+
     [Fact]
     public void AMissionOfTwelveObjectivesGetsPastObjectiveEleven()
     {
