@@ -96,14 +96,12 @@ public partial class buildamission : Script
         my_destination_Blips.Clear();
         foreach (Vehicle vehicle in my_ObjectiveVehiclesDestroy)
         {
-            vehicle.CurrentBlip.Remove();
-            vehicle.MarkAsNoLongerNeeded();
+            vehicle.Delete();
         }
         my_ObjectiveVehiclesDestroy.Clear();
         foreach (Ped ped in my_Objectivepeds)
         {
-            ped.CurrentBlip.Remove();
-            ped.MarkAsNoLongerNeeded();
+            ped.Delete();
         }
         my_Objectivepeds.Clear();
         foreach (Prop pickup in my_ObjectivePickups)

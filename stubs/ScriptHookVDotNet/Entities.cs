@@ -9,7 +9,7 @@ namespace GTA
 {
     public abstract class Entity : IEquatable<Entity>
     {
-        internal bool deleted;
+        internal bool deleted, released;
         internal Blip blip;
         private float heading;
         private Vector3 position;
@@ -66,7 +66,8 @@ namespace GTA
             Vector3 d = Position - entity.Position;
             return System.Math.Abs(d.X) <= distance.X && System.Math.Abs(d.Y) <= distance.Y && System.Math.Abs(d.Z) <= distance.Z;
         }
-        public void MarkAsNoLongerNeeded() { IsPersistent = false; IsMissionEntity = false; }
+        // Released: the game clears it once it is dead (Host.Tick).
+        public void MarkAsNoLongerNeeded() { IsPersistent = false; IsMissionEntity = false; released = true; }
         public virtual void Delete()
         {
             if (deleted) return;

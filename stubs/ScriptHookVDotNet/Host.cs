@@ -76,7 +76,7 @@ namespace GTA
             return started;
         }
 
-        // One frame: the clock moves a frame (FrameMs), Frame is cleared, every script's Tick is raised, JustPressed is cleared.
+        // One frame: the clock moves a frame (FrameMs), Frame is cleared, the dead entities the scripts released are cleared, every script's Tick is raised, JustPressed is cleared.
         // A handler's exception propagates to the caller (after JustPressed is cleared). Never re-entered.
         public static void Tick()
         {
@@ -86,6 +86,7 @@ namespace GTA
             {
                 gameTime += FrameMs;
                 Frame.Clear();
+                foreach (Entity e in entities.ToArray()) if (e.released && e.IsDead) e.Delete();
                 foreach (Script s in scripts.ToArray()) s.RaiseTick();
             }
             finally { ticking = false; JustPressed.Clear(); }
