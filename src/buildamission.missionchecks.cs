@@ -31,11 +31,11 @@ public partial class buildamission : Script
         CheckObjective8();
         CheckObjective9();
         CheckObjective10();
-        CheckObjective11();
-        CheckObjective12();
-        CheckObjective13();
-        CheckObjective14();
-        CheckObjective15();
+        CheckObjective(11);
+        CheckObjective(12);
+        CheckObjective(13);
+        CheckObjective(14);
+        CheckObjective(15);
         CheckObjective16();
         CheckObjective17();
         CheckObjective18();
