@@ -31,96 +31,71 @@ public partial class buildamission : Script
 
         AddGotoactor = new UIMenuItem("Go To Actor");
         GotoActor = ObjectiveSubMenu(ObjectivesMenu, AddGotoactor, "~b~GO TO ACTOR");
-        AddGotoActorNumberListItem = new UIMenuListItem("Add Objective: Actor Number", Numbers(0, 19), 0);
-        AddGotoActorDistanceListItem = new UIMenuListItem("Distance", ObjectiveFloats(2f, 3f, 5f, 10f, 15f, 20f, 25f), 0);
+        AddGotoActorNumberListItem = AddList(GotoActor, "Add Objective: Actor Number", Numbers(0, 19), 0);
+        AddGotoActorDistanceListItem = AddList(GotoActor, "Distance", ObjectiveFloats(2f, 3f, 5f, 10f, 15f, 20f, 25f), 0);
         GotoActor_change_relationship_Button = new UIMenuCheckboxItem("Change Relationship", false);
-        WantedLevelChangeGotoAcrorVehicleListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
-        GotoActor.AddItem(AddGotoActorNumberListItem);
-        GotoActor.AddItem(AddGotoActorDistanceListItem);
         GotoActor.AddItem(GotoActor_change_relationship_Button);
-        GotoActor.AddItem(WantedLevelChangeGotoAcrorVehicleListItem);
+        WantedLevelChangeGotoAcrorVehicleListItem = AddList(GotoActor, "Wanted Level", WantedChanges(), 0);
 
         AddDeliveractor = new UIMenuItem("Deliver Actor");
         DeliverActor = ObjectiveSubMenu(ObjectivesMenu, AddDeliveractor, "~b~DELIVER ACTOR");
-        AddDeliverActorNumberListItem = new UIMenuListItem("Add Objective: Actor Number", Numbers(0, 19), 0);
-        AddDeliverActorDistanceListItem = new UIMenuListItem("Distance", ObjectiveFloats(2f, 3f, 5f, 10f, 15f, 20f, 25f), 0);
+        AddDeliverActorNumberListItem = AddList(DeliverActor, "Add Objective: Actor Number", Numbers(0, 19), 0);
+        AddDeliverActorDistanceListItem = AddList(DeliverActor, "Distance", ObjectiveFloats(2f, 3f, 5f, 10f, 15f, 20f, 25f), 0);
         DeliverActor_change_relationship_Button = new UIMenuCheckboxItem("Change Relationship", false);
-        WantedLevelChangeDeliverAcrorVehicleListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
-        DeliverActor.AddItem(AddDeliverActorNumberListItem);
-        DeliverActor.AddItem(AddDeliverActorDistanceListItem);
         DeliverActor.AddItem(DeliverActor_change_relationship_Button);
-        DeliverActor.AddItem(WantedLevelChangeDeliverAcrorVehicleListItem);
+        WantedLevelChangeDeliverAcrorVehicleListItem = AddList(DeliverActor, "Wanted Level", WantedChanges(), 0);
 
         AddCollectPickup = new UIMenuItem("Collect Pickup");
         CollectPickup = ObjectiveSubMenu(ObjectivesMenu, AddCollectPickup, "~b~COLLECT PICKUP");
-        AddCollectPickupListItem = new UIMenuListItem("Add Objective: Pickup", ObjectiveStrings("prop_money_bag_01", "prop_cash_case_01", "prop_ld_case_01", "prop_drug_package", "prop_ld_suitcase_01"), 0);
+        AddCollectPickupListItem = AddList(CollectPickup, "Add Objective: Pickup", ObjectiveStrings("prop_money_bag_01", "prop_cash_case_01", "prop_ld_case_01", "prop_drug_package", "prop_ld_suitcase_01"), 0);
         CollectPickupShowBlip = new UIMenuCheckboxItem("Show Blip", true);
-        WantedLevelChangeCollectPickupListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
-        CollectPickup.AddItem(AddCollectPickupListItem);
         CollectPickup.AddItem(CollectPickupShowBlip);
-        CollectPickup.AddItem(WantedLevelChangeCollectPickupListItem);
+        WantedLevelChangeCollectPickupListItem = AddList(CollectPickup, "Wanted Level", WantedChanges(), 0);
 
         AddCollectVehicleTowTruck = new UIMenuItem("Collect Vehicle (Tow Truck)");
         CollectVehicle_TowTruck = ObjectiveSubMenu(ObjectivesMenu, AddCollectVehicleTowTruck, "~b~COLLECT VEHICLE TOW TRUCK");
-        AddCollectVehicleTowTruckListItem = new UIMenuListItem("Add Objective: Vehicle Number", Numbers(0, 19), 0);
-        WantedLevelChangeCollectVehicleTowTruckListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
-        CollectVehicle_TowTruck.AddItem(AddCollectVehicleTowTruckListItem);
-        CollectVehicle_TowTruck.AddItem(WantedLevelChangeCollectVehicleTowTruckListItem);
+        AddCollectVehicleTowTruckListItem = AddList(CollectVehicle_TowTruck, "Add Objective: Vehicle Number", Numbers(0, 19), 0);
+        WantedLevelChangeCollectVehicleTowTruckListItem = AddList(CollectVehicle_TowTruck, "Wanted Level", WantedChanges(), 0);
 
         AddDeliverVehicleTowTruck = new UIMenuItem("Deliver Vehicle (Tow Truck)");
         DeliverVehicles_TowTruck = ObjectiveSubMenu(ObjectivesMenu, AddDeliverVehicleTowTruck, "~b~DELIVER VEHICLE TOW TRUCK");
-        AddDeliverVehicleTowTruckListItem = new UIMenuListItem("Add Objective: Vehicle Number", Numbers(0, 19), 0);
-        WantedLevelChangeDeliverVehicleTowTruckListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
-        DeliverVehicles_TowTruck.AddItem(AddDeliverVehicleTowTruckListItem);
-        DeliverVehicles_TowTruck.AddItem(WantedLevelChangeDeliverVehicleTowTruckListItem);
+        AddDeliverVehicleTowTruckListItem = AddList(DeliverVehicles_TowTruck, "Add Objective: Vehicle Number", Numbers(0, 19), 0);
+        WantedLevelChangeDeliverVehicleTowTruckListItem = AddList(DeliverVehicles_TowTruck, "Wanted Level", WantedChanges(), 0);
 
         AddCollectVehicleTrailer = new UIMenuItem("Collect Vehicle (Trailer)");
         CollectVehicle_Trailer = ObjectiveSubMenu(ObjectivesMenu, AddCollectVehicleTrailer, "~b~COLLECT VEHICLE TRAILER");
-        AddCollectVehicleTrailerListItem = new UIMenuListItem("Add Objective: Vehicle Number", Numbers(0, 19), 0);
-        WantedLevelChangeCollectVehicleTrailerListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
-        CollectVehicle_Trailer.AddItem(AddCollectVehicleTrailerListItem);
-        CollectVehicle_Trailer.AddItem(WantedLevelChangeCollectVehicleTrailerListItem);
+        AddCollectVehicleTrailerListItem = AddList(CollectVehicle_Trailer, "Add Objective: Vehicle Number", Numbers(0, 19), 0);
+        WantedLevelChangeCollectVehicleTrailerListItem = AddList(CollectVehicle_Trailer, "Wanted Level", WantedChanges(), 0);
 
         AddDeliverVehicleTrailer = new UIMenuItem("Deliver Vehicle (Trailer)");
         DeliverVehicles_Trailer = ObjectiveSubMenu(ObjectivesMenu, AddDeliverVehicleTrailer, "~b~DELIVER VEHICLE TRAILER");
-        AddDeliverVehicleTrailerListItem = new UIMenuListItem("Add Objective: Vehicle Number", Numbers(0, 19), 0);
-        WantedLevelChangeDeliverVehicleTrailerListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
-        DeliverVehicles_Trailer.AddItem(AddDeliverVehicleTrailerListItem);
-        DeliverVehicles_Trailer.AddItem(WantedLevelChangeDeliverVehicleTrailerListItem);
+        AddDeliverVehicleTrailerListItem = AddList(DeliverVehicles_Trailer, "Add Objective: Vehicle Number", Numbers(0, 19), 0);
+        WantedLevelChangeDeliverVehicleTrailerListItem = AddList(DeliverVehicles_Trailer, "Wanted Level", WantedChanges(), 0);
 
         AddCollectVehicleCargobob = new UIMenuItem("Collect Vehicle (Cargobob)");
         CollectVehicle_Cargobob = ObjectiveSubMenu(ObjectivesMenu, AddCollectVehicleCargobob, "~b~COLLECT VEHICLE CARGOBOB");
-        AddCollectVehicleCargobobListItem = new UIMenuListItem("Add Objective: Vehicle Number", Numbers(0, 19), 0);
-        WantedLevelChangeCollectVehicleCargobobListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
-        CollectVehicle_Cargobob.AddItem(AddCollectVehicleCargobobListItem);
-        CollectVehicle_Cargobob.AddItem(WantedLevelChangeCollectVehicleCargobobListItem);
+        AddCollectVehicleCargobobListItem = AddList(CollectVehicle_Cargobob, "Add Objective: Vehicle Number", Numbers(0, 19), 0);
+        WantedLevelChangeCollectVehicleCargobobListItem = AddList(CollectVehicle_Cargobob, "Wanted Level", WantedChanges(), 0);
 
         AddDeliverVehicleCargobob = new UIMenuItem("Deliver Vehicle (Cargobob)");
         DeliverVehicles_Cargobob = ObjectiveSubMenu(ObjectivesMenu, AddDeliverVehicleCargobob, "~b~DELIVER VEHICLE CARGOBOB");
-        AddDeliverVehicleCargobobListItem = new UIMenuListItem("Add Objective: Vehicle Number", Numbers(0, 19), 0);
-        WantedLevelChangeDeliverVehicleCargobobListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
-        DeliverVehicles_Cargobob.AddItem(AddDeliverVehicleCargobobListItem);
-        DeliverVehicles_Cargobob.AddItem(WantedLevelChangeDeliverVehicleCargobobListItem);
+        AddDeliverVehicleCargobobListItem = AddList(DeliverVehicles_Cargobob, "Add Objective: Vehicle Number", Numbers(0, 19), 0);
+        WantedLevelChangeDeliverVehicleCargobobListItem = AddList(DeliverVehicles_Cargobob, "Wanted Level", WantedChanges(), 0);
 
         AddCollectContainerCargobob = new UIMenuItem("Collect Container (Cargobob)");
         Collect_Container_Cargobob = ObjectiveSubMenu(ObjectivesMenu, AddCollectContainerCargobob, "~b~COLLECT CONTAINER CARGOBOB");
-        AddCollectContainerCargobobListItem = new UIMenuListItem("Add Objective: Prop Group", Numbers(0, 19), 0);
-        WantedLevelChangeCollectContainerCargobobListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
-        Collect_Container_Cargobob.AddItem(AddCollectContainerCargobobListItem);
-        Collect_Container_Cargobob.AddItem(WantedLevelChangeCollectContainerCargobobListItem);
+        AddCollectContainerCargobobListItem = AddList(Collect_Container_Cargobob, "Add Objective: Prop Group", Numbers(0, 19), 0);
+        WantedLevelChangeCollectContainerCargobobListItem = AddList(Collect_Container_Cargobob, "Wanted Level", WantedChanges(), 0);
 
         AddDeliverContainerCargobob = new UIMenuItem("Deliver Container (Cargobob)");
         Deliver_Container_Cargobob = ObjectiveSubMenu(ObjectivesMenu, AddDeliverContainerCargobob, "~b~DELIVER CONTAINER CARGOBOB");
-        AddDeliverContainerCargobobListItem = new UIMenuListItem("Add Objective: Prop Group", Numbers(0, 19), 0);
-        WantedLevelChangeDeliverContainerCargobobListItem = new UIMenuListItem("Wanted Level", WantedChanges(), 0);
-        Deliver_Container_Cargobob.AddItem(AddDeliverContainerCargobobListItem);
-        Deliver_Container_Cargobob.AddItem(WantedLevelChangeDeliverContainerCargobobListItem);
+        AddDeliverContainerCargobobListItem = AddList(Deliver_Container_Cargobob, "Add Objective: Prop Group", Numbers(0, 19), 0);
+        WantedLevelChangeDeliverContainerCargobobListItem = AddList(Deliver_Container_Cargobob, "Wanted Level", WantedChanges(), 0);
 
         addLeaveAreaButton = new UIMenuItem("Leave Area");
         LeaveAreaMenu = ObjectiveSubMenu(ObjectivesMenu, addLeaveAreaButton, "~b~LEAVE AREA");
-        LeaveAreaRangeListSelectItem = new UIMenuListItem("Range", ObjectiveFloats(25f, 50f, 75f, 100f, 150f, 200f, 300f, 500f), 0);
+        LeaveAreaRangeListSelectItem = AddList(LeaveAreaMenu, "Range", ObjectiveFloats(25f, 50f, 75f, 100f, 150f, 200f, 300f, 500f), 0);
         addLeaveAreaButton2 = new UIMenuItem("Add Objective");
-        LeaveAreaMenu.AddItem(LeaveAreaRangeListSelectItem);
         LeaveAreaMenu.AddItem(addLeaveAreaButton2);
 
         UIMenuItem deliverVehicleTextButton = new UIMenuItem("Deliver Vehicle Text");
@@ -149,17 +124,17 @@ public partial class buildamission : Script
 
         menuItemTaskSeqsbutton = new UIMenuItem("Task Sequences");
         TaskSeqsMenu = ObjectiveSubMenu(PLACEMENTMenu, menuItemTaskSeqsbutton, "~b~TASK SEQUENCES");
-        objectiveTaskSeqTypeListItem = new UIMenuListItem("Add Task", ObjectiveStrings("Pause", "BlockNonTemporaryEvents", "UnBlockNonTemporaryEvents", "FollowNavMeshToCoord", "VehicleSubTaskAttack(Player)", "EnterVehicle", "DriveTo", "VehicleFollow(Player)", "VehicleChase(Player)", "DriveWander", "HeliMission(GoTo)", "HeliMission(GoTo/Land)", "HeliMission(FollowPlayer)", "PlaneMissionFly", "PlaneMissionLandStart", "PlaneMissionLandEnd", "PlaneChase(Player)", "AchieveHeading", "Jump", "UseMoblePhone", "Cower", "HandsUp", "HandsUpFacePlayer", "StandGuard", "ReactAndFlee", "WanderInArea"), 0);
-        objectiveTaskSeqListItem = new UIMenuListItem("Task Sequence", Numbers(0, 19), 0);
-        objectiveTaskSeqTimeListItem = new UIMenuListItem("Minutes", Numbers(0, 10), 0);
-        objectiveTaskSeqTimeSecondsListItem = new UIMenuListItem("Seconds", Numbers(0, 59), 0);
-        objectiveTaskSeqWalkSpeedListItem = new UIMenuListItem("Walk Speed", ObjectiveFloats(1f, 1.5f, 2f, 2.5f, 3f), 0);
-        objectiveTaskSeqHeadingListItem = new UIMenuListItem("Heading", ObjectiveFloats(0f, 45f, 90f, 135f, 180f, 225f, 270f, 315f), 0);
-        objectiveTaskSeqWanderGuardListItem = new UIMenuListItem("Wander/Guard Range", ObjectiveFloats(5f, 10f, 15f, 20f, 30f, 50f), 0);
-        objectiveTaskSeqSeatPosListItem = new UIMenuListItem("Seat", Numbers(-1, 6), 0);
-        objectiveTaskSeqDriveSpeedListItem = new UIMenuListItem("Drive Speed", ObjectiveFloats(5f, 10f, 15f, 20f, 30f, 40f, 50f, 70f, 100f), 0);
-        objectiveTaskSeqDriveToStopRangeListItem = new UIMenuListItem("Stop Range", ObjectiveFloats(1f, 2f, 5f, 10f, 20f), 0);
-        objectiveTaskSeqVecFollowHeliAltListItem = new UIMenuListItem("Heli Altitude", Numbers(10, 100, 10), 0);
+        objectiveTaskSeqTypeListItem = AddList(TaskSeqsMenu, "Add Task", ObjectiveStrings("Pause", "BlockNonTemporaryEvents", "UnBlockNonTemporaryEvents", "FollowNavMeshToCoord", "VehicleSubTaskAttack(Player)", "EnterVehicle", "DriveTo", "VehicleFollow(Player)", "VehicleChase(Player)", "DriveWander", "HeliMission(GoTo)", "HeliMission(GoTo/Land)", "HeliMission(FollowPlayer)", "PlaneMissionFly", "PlaneMissionLandStart", "PlaneMissionLandEnd", "PlaneChase(Player)", "AchieveHeading", "Jump", "UseMoblePhone", "Cower", "HandsUp", "HandsUpFacePlayer", "StandGuard", "ReactAndFlee", "WanderInArea"), 0);
+        objectiveTaskSeqListItem = AddList(TaskSeqsMenu, "Task Sequence", Numbers(0, 19), 0);
+        objectiveTaskSeqTimeListItem = AddList(TaskSeqsMenu, "Minutes", Numbers(0, 10), 0);
+        objectiveTaskSeqTimeSecondsListItem = AddList(TaskSeqsMenu, "Seconds", Numbers(0, 59), 0);
+        objectiveTaskSeqWalkSpeedListItem = AddList(TaskSeqsMenu, "Walk Speed", ObjectiveFloats(1f, 1.5f, 2f, 2.5f, 3f), 0);
+        objectiveTaskSeqHeadingListItem = AddList(TaskSeqsMenu, "Heading", ObjectiveFloats(0f, 45f, 90f, 135f, 180f, 225f, 270f, 315f), 0);
+        objectiveTaskSeqWanderGuardListItem = AddList(TaskSeqsMenu, "Wander/Guard Range", ObjectiveFloats(5f, 10f, 15f, 20f, 30f, 50f), 0);
+        objectiveTaskSeqSeatPosListItem = AddList(TaskSeqsMenu, "Seat", Numbers(-1, 6), 0);
+        objectiveTaskSeqDriveSpeedListItem = AddList(TaskSeqsMenu, "Drive Speed", ObjectiveFloats(5f, 10f, 15f, 20f, 30f, 40f, 50f, 70f, 100f), 0);
+        objectiveTaskSeqDriveToStopRangeListItem = AddList(TaskSeqsMenu, "Stop Range", ObjectiveFloats(1f, 2f, 5f, 10f, 20f), 0);
+        objectiveTaskSeqVecFollowHeliAltListItem = AddList(TaskSeqsMenu, "Heli Altitude", Numbers(10, 100, 10), 0);
         TaskSeq_DriveStyle_stopbeforevehicles_Button = new UIMenuCheckboxItem("Stop Before Vehicles", false);
         TaskSeq_DriveStyle_stopbeforePeds_Button = new UIMenuCheckboxItem("Stop Before Peds", false);
         TaskSeq_DriveStyle_avoidvehicles_Button = new UIMenuCheckboxItem("Avoid Vehicles", false);
@@ -176,7 +151,7 @@ public partial class buildamission : Script
         TaskSeq_DriveStyle_avoidhighways_Button = new UIMenuCheckboxItem("Avoid Highways", false);
         TaskSeq_Repeat_Button = new UIMenuCheckboxItem("Repeat", false);
         TaskSeqDeleteButton = new UIMenuItem("Delete Last Task");
-        foreach (UIMenuItem item in new UIMenuItem[] { objectiveTaskSeqTypeListItem, objectiveTaskSeqListItem, objectiveTaskSeqTimeListItem, objectiveTaskSeqTimeSecondsListItem, objectiveTaskSeqWalkSpeedListItem, objectiveTaskSeqHeadingListItem, objectiveTaskSeqWanderGuardListItem, objectiveTaskSeqSeatPosListItem, objectiveTaskSeqDriveSpeedListItem, objectiveTaskSeqDriveToStopRangeListItem, objectiveTaskSeqVecFollowHeliAltListItem,
+        foreach (UIMenuItem item in new UIMenuItem[] {
             TaskSeq_DriveStyle_stopbeforevehicles_Button, TaskSeq_DriveStyle_stopbeforePeds_Button, TaskSeq_DriveStyle_avoidvehicles_Button, TaskSeq_DriveStyle_avoidEmtyvehicles_Button, TaskSeq_DriveStyle_avoidpeds_Button, TaskSeq_DriveStyle_avoidObjects_Button, TaskSeq_DriveStyle_stopAtLights_Button, TaskSeq_DriveStyle_useBlinkers_Button, TaskSeq_DriveStyle_allowGoingWrongWay_Button, TaskSeq_DriveStyle_Reverse_Button, TaskSeq_DriveStyle_takeShortestPath_Button, TaskSeq_DriveStyle_IgnoreRoads_Button, TaskSeq_DriveStyle_IgnoreAllPathing_Button, TaskSeq_DriveStyle_avoidhighways_Button,
             TaskSeq_Repeat_Button, TaskSeqDeleteButton })
         {
@@ -185,22 +160,18 @@ public partial class buildamission : Script
 
         menuItemCargobobPropbutton = new UIMenuItem("Cargobob Props");
         CargobobPropsMenu = ObjectiveSubMenu(PLACEMENTMenu, menuItemCargobobPropbutton, "~b~CARGOBOB PROPS");
-        CargobobpropListItem = new UIMenuListItem("Place Prop", ObjectiveStrings("prop_container_01a", "prop_container_05a", "prop_contr_03b_ld", "prop_mil_crate_01", "prop_box_wood02a"), 0);
-        CargobobpropObjectiveSelectListItem = new UIMenuListItem("Objective", Numbers(0, 19), 0);
-        CargobobpropGroupNumberListItem = new UIMenuListItem("Prop Group", Numbers(0, 19), 0);
+        CargobobpropListItem = AddList(CargobobPropsMenu, "Place Prop", ObjectiveStrings("prop_container_01a", "prop_container_05a", "prop_contr_03b_ld", "prop_mil_crate_01", "prop_box_wood02a"), 0);
+        CargobobpropObjectiveSelectListItem = AddList(CargobobPropsMenu, "Objective", Numbers(0, 19), 0);
+        CargobobpropGroupNumberListItem = AddList(CargobobPropsMenu, "Prop Group", Numbers(0, 19), 0);
         CargobobpropDeleteButton = new UIMenuItem("Delete Last Prop");
-        CargobobPropsMenu.AddItem(CargobobpropListItem);
-        CargobobPropsMenu.AddItem(CargobobpropObjectiveSelectListItem);
-        CargobobPropsMenu.AddItem(CargobobpropGroupNumberListItem);
         CargobobPropsMenu.AddItem(CargobobpropDeleteButton);
 
         // Cutscenes
         UIMenuItem cutscenesButton = new UIMenuItem("Cutscenes");
         mainMenu.AddItem(cutscenesButton);
         CutscenesMenu = ObjectiveSubMenu(mainMenu, cutscenesButton, "~b~CUTSCENES");
-        CutscenesObjectiveSelectListItem = new UIMenuListItem("Cutscene", Numbers(0, 19), 0);
+        CutscenesObjectiveSelectListItem = AddList(CutscenesMenu, "Cutscene", Numbers(0, 19), 0);
         DeleteCutscenesPointButton = new UIMenuItem("Delete Last Camera Point");
-        CutscenesMenu.AddItem(CutscenesObjectiveSelectListItem);
         CutscenesMenu.AddItem(DeleteCutscenesPointButton);
 
         ObjectivesMenu.OnItemSelect += OnItemSelectb125;

@@ -104,29 +104,17 @@ public partial class buildamission : Script
         List<dynamic> colours = new List<dynamic>();
         foreach (VehicleColor colour in Enum.GetValues(typeof(VehicleColor)))
             colours.Add(colour);
-        List<dynamic> liveries = new List<dynamic>();
-        for (int i = 0; i < 10; i++)
-            liveries.Add(i);
+        List<dynamic> liveries = Numbers(0, 9);
 
-        VEHICLEMenu = new UIMenu("Build A Mission", "~b~VEHICLES");
-        _menuPool.Add(VEHICLEMenu);
-        mainMenu.BindMenuToItem(VEHICLEMenu, new UIMenuItem("Vehicles"));
-        vehicleListItem = new UIMenuListItem("Cars", cars, 0);
-        vehicleTruckListItem = new UIMenuListItem("Trucks", trucks, 0);
-        vehicleCycleListItem = new UIMenuListItem("Cycles", cycles, 0);
-        vehicleAircraftListItem = new UIMenuListItem("Aircraft", aircraft, 0);
-        vehicleWatercraftListItem = new UIMenuListItem("Watercraft", watercraft, 0);
-        vehicleColorListItem = new UIMenuListItem("Colour", colours, 0);
-        vehicleColor2ListItem = new UIMenuListItem("Second colour", colours, 0);
-        vehicleLIVERYListItem = new UIMenuListItem("Livery", liveries, 0);
-        VEHICLEMenu.AddItem(vehicleListItem);
-        VEHICLEMenu.AddItem(vehicleTruckListItem);
-        VEHICLEMenu.AddItem(vehicleCycleListItem);
-        VEHICLEMenu.AddItem(vehicleAircraftListItem);
-        VEHICLEMenu.AddItem(vehicleWatercraftListItem);
-        VEHICLEMenu.AddItem(vehicleColorListItem);
-        VEHICLEMenu.AddItem(vehicleColor2ListItem);
-        VEHICLEMenu.AddItem(vehicleLIVERYListItem);
+        VEHICLEMenu = ObjectiveSubMenu(mainMenu, new UIMenuItem("Vehicles"), "~b~VEHICLES");
+        vehicleListItem = AddList(VEHICLEMenu, "Cars", cars, 0);
+        vehicleTruckListItem = AddList(VEHICLEMenu, "Trucks", trucks, 0);
+        vehicleCycleListItem = AddList(VEHICLEMenu, "Cycles", cycles, 0);
+        vehicleAircraftListItem = AddList(VEHICLEMenu, "Aircraft", aircraft, 0);
+        vehicleWatercraftListItem = AddList(VEHICLEMenu, "Watercraft", watercraft, 0);
+        vehicleColorListItem = AddList(VEHICLEMenu, "Colour", colours, 0);
+        vehicleColor2ListItem = AddList(VEHICLEMenu, "Second colour", colours, 0);
+        vehicleLIVERYListItem = AddList(VEHICLEMenu, "Livery", liveries, 0);
         VEHICLEMenu.OnListChange += OnListChange2;
         VEHICLEMenu.OnListChange += OnListChange4;
         VEHICLEMenu.OnListChange += OnListChange5;
@@ -136,34 +124,21 @@ public partial class buildamission : Script
         VEHICLEMenu.OnListChange += OnListChange28;
         VEHICLEMenu.OnListChange += OnListChange29;
 
-        PropsMenu = new UIMenu("Build A Mission", "~b~PROPS");
-        _menuPool.Add(PropsMenu);
-        mainMenu.BindMenuToItem(PropsMenu, new UIMenuItem("Props"));
-        propListItem = new UIMenuListItem("Prop", new List<dynamic> { "prop_barrel_01a", "prop_box_wood02a", "prop_cs_cardbox_01", "prop_roadcone02a", "prop_mp_barrier_02b", "prop_bench_01a", "prop_dumpster_01a", "prop_ld_health_pack", "prop_armour_pickup" }, 0);
-        PropsMenu.AddItem(propListItem);
+        PropsMenu = ObjectiveSubMenu(mainMenu, new UIMenuItem("Props"), "~b~PROPS");
+        propListItem = AddList(PropsMenu, "Prop", new List<dynamic> { "prop_barrel_01a", "prop_box_wood02a", "prop_cs_cardbox_01", "prop_roadcone02a", "prop_mp_barrier_02b", "prop_bench_01a", "prop_dumpster_01a", "prop_ld_health_pack", "prop_armour_pickup" }, 0);
         PropsMenu.OnListChange += OnListChange3;
 
-        GetVehicleObjectiveMenu = new UIMenu("Build A Mission", "~b~GET VEHICLE OBJECTIVE");
-        _menuPool.Add(GetVehicleObjectiveMenu);
-        mainMenu.BindMenuToItem(GetVehicleObjectiveMenu, new UIMenuItem("Get Vehicle Objective"));
-        vehicleGetListItem = new UIMenuListItem("Cars", cars, 0);
-        vehicleGetTruckListItem = new UIMenuListItem("Trucks", trucks, 0);
-        vehicleGetCycleListItem = new UIMenuListItem("Cycles", cycles, 0);
-        vehicleGetAircraftListItem = new UIMenuListItem("Aircraft", aircraft, 0);
-        vehicleGetWatercraftListItem = new UIMenuListItem("Watercraft", watercraft, 0);
-        vehicleGetcolorListItem = new UIMenuListItem("Colour", colours, 0);
-        vehicleGetcolor2ListItem = new UIMenuListItem("Second colour", colours, 0);
-        vehicleGetLiveryListItem = new UIMenuListItem("Livery", liveries, 0);
+        GetVehicleObjectiveMenu = ObjectiveSubMenu(mainMenu, new UIMenuItem("Get Vehicle Objective"), "~b~GET VEHICLE OBJECTIVE");
+        vehicleGetListItem = AddList(GetVehicleObjectiveMenu, "Cars", cars, 0);
+        vehicleGetTruckListItem = AddList(GetVehicleObjectiveMenu, "Trucks", trucks, 0);
+        vehicleGetCycleListItem = AddList(GetVehicleObjectiveMenu, "Cycles", cycles, 0);
+        vehicleGetAircraftListItem = AddList(GetVehicleObjectiveMenu, "Aircraft", aircraft, 0);
+        vehicleGetWatercraftListItem = AddList(GetVehicleObjectiveMenu, "Watercraft", watercraft, 0);
+        vehicleGetcolorListItem = AddList(GetVehicleObjectiveMenu, "Colour", colours, 0);
+        vehicleGetcolor2ListItem = AddList(GetVehicleObjectiveMenu, "Second colour", colours, 0);
+        vehicleGetLiveryListItem = AddList(GetVehicleObjectiveMenu, "Livery", liveries, 0);
         has_destination_Button = new UIMenuItem("Has destination                                     " + has_destinationMarker);
         place_Get_destination_Button = new UIMenuItem("Place destination");
-        GetVehicleObjectiveMenu.AddItem(vehicleGetListItem);
-        GetVehicleObjectiveMenu.AddItem(vehicleGetTruckListItem);
-        GetVehicleObjectiveMenu.AddItem(vehicleGetCycleListItem);
-        GetVehicleObjectiveMenu.AddItem(vehicleGetAircraftListItem);
-        GetVehicleObjectiveMenu.AddItem(vehicleGetWatercraftListItem);
-        GetVehicleObjectiveMenu.AddItem(vehicleGetcolorListItem);
-        GetVehicleObjectiveMenu.AddItem(vehicleGetcolor2ListItem);
-        GetVehicleObjectiveMenu.AddItem(vehicleGetLiveryListItem);
         GetVehicleObjectiveMenu.AddItem(has_destination_Button);
         GetVehicleObjectiveMenu.AddItem(place_Get_destination_Button);
         GetVehicleObjectiveMenu.OnItemSelect += OnItemSelect53;
@@ -177,25 +152,15 @@ public partial class buildamission : Script
         GetVehicleObjectiveMenu.OnListChange += OnListChange41;
         GetVehicleObjectiveMenu.OnListChange += OnListChange42;
 
-        DISTROYVehicleObjectiveMenu = new UIMenu("Build A Mission", "~b~DESTROY VEHICLE OBJECTIVE");
-        _menuPool.Add(DISTROYVehicleObjectiveMenu);
-        mainMenu.BindMenuToItem(DISTROYVehicleObjectiveMenu, new UIMenuItem("Destroy Vehicle Objective"));
-        vehicleDistroyListItem = new UIMenuListItem("Cars", cars, 0);
-        vehicleDistroyTruckListItem = new UIMenuListItem("Trucks", trucks, 0);
-        vehicleDistroyCycleListItem = new UIMenuListItem("Cycles", cycles, 0);
-        vehicleDistroyAircraftListItem = new UIMenuListItem("Aircraft", aircraft, 0);
-        vehicleDistroyWatercraftListItem = new UIMenuListItem("Watercraft", watercraft, 0);
-        vehicleDistroycolorListItem = new UIMenuListItem("Colour", colours, 0);
-        vehicleDistroycolor2ListItem = new UIMenuListItem("Second colour", colours, 0);
-        vehicleDistroyLiveryListItem = new UIMenuListItem("Livery", liveries, 0);
-        DISTROYVehicleObjectiveMenu.AddItem(vehicleDistroyListItem);
-        DISTROYVehicleObjectiveMenu.AddItem(vehicleDistroyTruckListItem);
-        DISTROYVehicleObjectiveMenu.AddItem(vehicleDistroyCycleListItem);
-        DISTROYVehicleObjectiveMenu.AddItem(vehicleDistroyAircraftListItem);
-        DISTROYVehicleObjectiveMenu.AddItem(vehicleDistroyWatercraftListItem);
-        DISTROYVehicleObjectiveMenu.AddItem(vehicleDistroycolorListItem);
-        DISTROYVehicleObjectiveMenu.AddItem(vehicleDistroycolor2ListItem);
-        DISTROYVehicleObjectiveMenu.AddItem(vehicleDistroyLiveryListItem);
+        DISTROYVehicleObjectiveMenu = ObjectiveSubMenu(mainMenu, new UIMenuItem("Destroy Vehicle Objective"), "~b~DESTROY VEHICLE OBJECTIVE");
+        vehicleDistroyListItem = AddList(DISTROYVehicleObjectiveMenu, "Cars", cars, 0);
+        vehicleDistroyTruckListItem = AddList(DISTROYVehicleObjectiveMenu, "Trucks", trucks, 0);
+        vehicleDistroyCycleListItem = AddList(DISTROYVehicleObjectiveMenu, "Cycles", cycles, 0);
+        vehicleDistroyAircraftListItem = AddList(DISTROYVehicleObjectiveMenu, "Aircraft", aircraft, 0);
+        vehicleDistroyWatercraftListItem = AddList(DISTROYVehicleObjectiveMenu, "Watercraft", watercraft, 0);
+        vehicleDistroycolorListItem = AddList(DISTROYVehicleObjectiveMenu, "Colour", colours, 0);
+        vehicleDistroycolor2ListItem = AddList(DISTROYVehicleObjectiveMenu, "Second colour", colours, 0);
+        vehicleDistroyLiveryListItem = AddList(DISTROYVehicleObjectiveMenu, "Livery", liveries, 0);
         DISTROYVehicleObjectiveMenu.OnListChange += OnListChange13;
         DISTROYVehicleObjectiveMenu.OnListChange += OnListChange14;
         DISTROYVehicleObjectiveMenu.OnListChange += OnListChange30;
@@ -205,22 +170,11 @@ public partial class buildamission : Script
         DISTROYVehicleObjectiveMenu.OnListChange += OnListChange34;
 
         // Picks a vehicle of the loaded mission by objective and index, and gives it a number.
-        List<dynamic> objectives = new List<dynamic>();
-        List<dynamic> indexes = new List<dynamic>();
-        for (int i = 0; i < 20; i++)
-        {
-            objectives.Add(i);
-            indexes.Add(i);
-        }
-        DeleteVehiclessMenu = new UIMenu("Build A Mission", "~b~EDIT VEHICLES");
-        _menuPool.Add(DeleteVehiclessMenu);
-        mainMenu.BindMenuToItem(DeleteVehiclessMenu, new UIMenuItem("Edit Vehicles"));
-        VehicleDeleteObjectiveSelectListItem = new UIMenuListItem("Objective", objectives, 0);
-        VehicleDeleteOListItem = new UIMenuListItem("Vehicle", indexes, 0);
-        vehicleEditNumberListItem = new UIMenuListItem("Number", indexes, 0);
-        DeleteVehiclessMenu.AddItem(VehicleDeleteObjectiveSelectListItem);
-        DeleteVehiclessMenu.AddItem(VehicleDeleteOListItem);
-        DeleteVehiclessMenu.AddItem(vehicleEditNumberListItem);
+        List<dynamic> indexes = Numbers(0, 19);
+        DeleteVehiclessMenu = ObjectiveSubMenu(mainMenu, new UIMenuItem("Edit Vehicles"), "~b~EDIT VEHICLES");
+        VehicleDeleteObjectiveSelectListItem = AddList(DeleteVehiclessMenu, "Objective", Numbers(0, 19), 0);
+        VehicleDeleteOListItem = AddList(DeleteVehiclessMenu, "Vehicle", indexes, 0);
+        vehicleEditNumberListItem = AddList(DeleteVehiclessMenu, "Number", indexes, 0);
         DeleteVehiclessMenu.OnListChange += OnListChange62;
     }
 }
