@@ -94,26 +94,11 @@ public partial class buildamission : Script
             blip.Remove();
         }
         my_destination_Blips.Clear();
-        foreach (Vehicle vehicle in my_ObjectiveVehiclesDestroy)
-        {
-            vehicle.Delete();
-        }
-        my_ObjectiveVehiclesDestroy.Clear();
-        foreach (Ped ped in my_Objectivepeds)
-        {
-            ped.Delete();
-        }
-        my_Objectivepeds.Clear();
-        foreach (Prop pickup in my_ObjectivePickups)
-        {
-            pickup.Delete();
-        }
-        my_ObjectivePickups.Clear();
-        // What the loaders spawned goes too, and the lists they filled are emptied with the lists
-        // beside them, so the next mission's checks find only its own.
-        List<Ped>[] peds = { my_peds0, my_peds1, my_peds2, my_peds3, my_peds4, my_peds5, my_peds6, my_peds7, my_peds8, my_peds9, my_peds10, my_peds11, my_peds12, my_peds13, my_peds14, my_peds15, my_peds16, my_peds17, my_peds18, my_peds19 };
-        List<Vehicle>[] vecs = { my_vecs0, my_vecs1, my_vecs2, my_vecs3, my_vecs4, my_vecs5, my_vecs6, my_vecs7, my_vecs8, my_vecs9, my_vecs10, my_vecs11, my_vecs12, my_vecs13, my_vecs14, my_vecs15, my_vecs16, my_vecs17, my_vecs18, my_vecs19 };
-        List<Prop>[] props = { my_Props0, my_Props1, my_Props2, my_Props3, my_Props4, my_Props5, my_Props6, my_Props7, my_Props8, my_Props9, my_Props10, my_Props11, my_Props12, my_Props13, my_Props14, my_Props15, my_Props16, my_Props17, my_Props18, my_Props19, my_cargobob_Props0, my_cargobob_Props1, my_cargobob_Props2, my_cargobob_Props3, my_cargobob_Props4, my_cargobob_Props5, my_cargobob_Props6, my_cargobob_Props7, my_cargobob_Props8, my_cargobob_Props9, my_cargobob_Props10, my_cargobob_Props11, my_cargobob_Props12, my_cargobob_Props13, my_cargobob_Props14, my_cargobob_Props15, my_cargobob_Props16, my_cargobob_Props17, my_cargobob_Props18, my_cargobob_Props19 };
+        // The targets and what the loaders spawned go, and the lists they filled are emptied with
+        // the lists beside them, so the next mission's checks find only its own.
+        List<Ped>[] peds = { my_Objectivepeds, my_peds0, my_peds1, my_peds2, my_peds3, my_peds4, my_peds5, my_peds6, my_peds7, my_peds8, my_peds9, my_peds10, my_peds11, my_peds12, my_peds13, my_peds14, my_peds15, my_peds16, my_peds17, my_peds18, my_peds19 };
+        List<Vehicle>[] vecs = { my_ObjectiveVehiclesDestroy, my_vecs0, my_vecs1, my_vecs2, my_vecs3, my_vecs4, my_vecs5, my_vecs6, my_vecs7, my_vecs8, my_vecs9, my_vecs10, my_vecs11, my_vecs12, my_vecs13, my_vecs14, my_vecs15, my_vecs16, my_vecs17, my_vecs18, my_vecs19 };
+        List<Prop>[] props = { my_ObjectivePickups, my_Props0, my_Props1, my_Props2, my_Props3, my_Props4, my_Props5, my_Props6, my_Props7, my_Props8, my_Props9, my_Props10, my_Props11, my_Props12, my_Props13, my_Props14, my_Props15, my_Props16, my_Props17, my_Props18, my_Props19, my_cargobob_Props0, my_cargobob_Props1, my_cargobob_Props2, my_cargobob_Props3, my_cargobob_Props4, my_cargobob_Props5, my_cargobob_Props6, my_cargobob_Props7, my_cargobob_Props8, my_cargobob_Props9, my_cargobob_Props10, my_cargobob_Props11, my_cargobob_Props12, my_cargobob_Props13, my_cargobob_Props14, my_cargobob_Props15, my_cargobob_Props16, my_cargobob_Props17, my_cargobob_Props18, my_cargobob_Props19 };
         List<Pickup>[] pickups = { my_pickups_health0, my_pickups_health1, my_pickups_health2, my_pickups_health3, my_pickups_health4, my_pickups_health5, my_pickups_health6, my_pickups_health7, my_pickups_health8, my_pickups_health9, my_pickups_health10, my_pickups_health11, my_pickups_health12, my_pickups_health13, my_pickups_health14, my_pickups_health15, my_pickups_health16, my_pickups_health17, my_pickups_health18, my_pickups_health19, my_armor_pickups0, my_armor_pickups1, my_armor_pickups2, my_armor_pickups3, my_armor_pickups4, my_armor_pickups5, my_armor_pickups6, my_armor_pickups7, my_armor_pickups8, my_armor_pickups9 };
         List<Blip>[] blips = { my_health_Blips0, my_health_Blips1, my_health_Blips2, my_health_Blips3, my_health_Blips4, my_health_Blips5, my_health_Blips6, my_health_Blips7, my_health_Blips8, my_health_Blips9, my_health_Blips10, my_health_Blips11, my_health_Blips12, my_health_Blips13, my_health_Blips14, my_health_Blips15, my_health_Blips16, my_health_Blips17, my_health_Blips18, my_health_Blips19, my_armor_Blips0, my_armor_Blips1, my_armor_Blips2, my_armor_Blips3, my_armor_Blips4, my_armor_Blips5, my_armor_Blips6, my_armor_Blips7, my_armor_Blips8, my_armor_Blips9 };
         System.Collections.IList[] lists = {
