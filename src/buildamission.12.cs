@@ -82,9 +82,8 @@ public partial class buildamission : Script
                     // this call.
                     UI.ShowSubtitle(text);
                     // This block removes the very blip it tests for, so it runs only on the first
-                    // call after the player gets in. The checkpoint is made and the bar percentage
-                    // is written only on that call, and later calls while seated skip the whole
-                    // block.
+                    // call after the player gets in. The checkpoint and bar are made only on that
+                    // call, and the bar percentage below is written on every call while seated.
                     if (my_vecs0[i].CurrentBlip.Exists())
                     {
                         my_vecs0[i].CurrentBlip.Scale = 0f;
@@ -106,25 +105,25 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        // EngineHealth is scaled by 0.001 into the bar's fraction. For
+                        // example, 1000 gives 1.0 (full), 650 gives 0.65 and 120 gives 0.12.
+                        // Exactly 1 matches neither test, so the bar keeps whatever value it
+                        // had.
+                        if (my_vecs0[i].EngineHealth > 1f)
                         {
-                            // EngineHealth is scaled by 0.001 into the bar's fraction. For
-                            // example, 1000 gives 1.0 (full), 650 gives 0.65 and 120 gives 0.12.
-                            // Exactly 1 matches neither test, so the bar keeps whatever value it
-                            // had.
-                            if (my_vecs0[i].EngineHealth > 1f)
-                            {
-                                my_bar_timebars[0].Percentage = my_vecs0[i].EngineHealth * 0.001f;
-                            }
-                            // Anything under 1, negative values included, zeroes the bar and takes
-                            // it out of both the pool and the list. my_bar_timebars is then empty
-                            // again.
-                            if (my_vecs0[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            my_bar_timebars[0].Percentage = my_vecs0[i].EngineHealth * 0.001f;
+                        }
+                        // Anything under 1, negative values included, zeroes the bar and takes
+                        // it out of both the pool and the list. my_bar_timebars is then empty
+                        // again.
+                        if (my_vecs0[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -207,14 +206,16 @@ public partial class buildamission : Script
                     }
                 }
             }
-            // Only a dead target that still has a blip is dropped. A dead target without a blip,
-            // such as one whose blip was removed when the player got in, stays in the lists and
-            // keeps countv above zero.
-            if ((my_vecsNumber0[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs0[i].IsDead && my_vecs0[i].CurrentBlip.Exists())
+            // Every dead target is dropped, including one whose blip was removed when the player
+            // got in. Its blip is removed first if it still has one.
+            if ((my_vecsNumber0[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs0[i].IsDead)
             {
-                my_vecs0[i].CurrentBlip.Scale = 0f;
-                my_vecs0[i].CurrentBlip.ShowRoute = false;
-                my_vecs0[i].CurrentBlip.Remove();
+                if (my_vecs0[i].CurrentBlip.Exists())
+                {
+                    my_vecs0[i].CurrentBlip.Scale = 0f;
+                    my_vecs0[i].CurrentBlip.ShowRoute = false;
+                    my_vecs0[i].CurrentBlip.Remove();
+                }
                 // Released to the game before RemoveAt drops the only reference this code keeps to
                 // it.
                 my_vecs0[i].MarkAsNoLongerNeeded();
@@ -257,18 +258,18 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs1[i].EngineHealth > 1f)
                         {
-                            if (my_vecs1[i].EngineHealth > 1f)
-                            {
-                                my_bar_timebars[0].Percentage = my_vecs1[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs1[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            my_bar_timebars[0].Percentage = my_vecs1[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs1[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -329,13 +330,16 @@ public partial class buildamission : Script
                     }
                 }
             }
-            // The three lists for index 1 are trimmed together. A dead target without a blip is
-            // not removed and keeps counting.
-            if ((my_vecsNumber1[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs1[i].IsDead && my_vecs1[i].CurrentBlip.Exists())
+            // The three lists for index 1 are trimmed together. A dead target is removed whether
+            // or not it still has a blip.
+            if ((my_vecsNumber1[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs1[i].IsDead)
             {
-                my_vecs1[i].CurrentBlip.Scale = 0f;
-                my_vecs1[i].CurrentBlip.ShowRoute = false;
-                my_vecs1[i].CurrentBlip.Remove();
+                if (my_vecs1[i].CurrentBlip.Exists())
+                {
+                    my_vecs1[i].CurrentBlip.Scale = 0f;
+                    my_vecs1[i].CurrentBlip.ShowRoute = false;
+                    my_vecs1[i].CurrentBlip.Remove();
+                }
                 my_vecs1[i].MarkAsNoLongerNeeded();
                 my_vecs1.RemoveAt(i);
                 my_vecs_modle1.RemoveAt(i);
@@ -373,18 +377,18 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs2[i].EngineHealth > 1f)
                         {
-                            if (my_vecs2[i].EngineHealth > 1f)
-                            {
-                                my_bar_timebars[0].Percentage = my_vecs2[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs2[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            my_bar_timebars[0].Percentage = my_vecs2[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs2[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -447,11 +451,14 @@ public partial class buildamission : Script
             }
             // A dropped entry still added to countv earlier in this call, so a failure from it
             // shows on a later call.
-            if ((my_vecsNumber2[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs2[i].IsDead && my_vecs2[i].CurrentBlip.Exists())
+            if ((my_vecsNumber2[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs2[i].IsDead)
             {
-                my_vecs2[i].CurrentBlip.Scale = 0f;
-                my_vecs2[i].CurrentBlip.ShowRoute = false;
-                my_vecs2[i].CurrentBlip.Remove();
+                if (my_vecs2[i].CurrentBlip.Exists())
+                {
+                    my_vecs2[i].CurrentBlip.Scale = 0f;
+                    my_vecs2[i].CurrentBlip.ShowRoute = false;
+                    my_vecs2[i].CurrentBlip.Remove();
+                }
                 my_vecs2[i].MarkAsNoLongerNeeded();
                 my_vecs2.RemoveAt(i);
                 my_vecs_modle2.RemoveAt(i);
@@ -488,18 +495,18 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs3[i].EngineHealth > 1f)
                         {
-                            if (my_vecs3[i].EngineHealth > 1f)
-                            {
-                                my_bar_timebars[0].Percentage = my_vecs3[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs3[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            my_bar_timebars[0].Percentage = my_vecs3[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs3[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -560,11 +567,14 @@ public partial class buildamission : Script
                 }
             }
             // Removal keeps my_vecs3, my_vecs_modle3 and my_vecsNumber3 index-aligned.
-            if ((my_vecsNumber3[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs3[i].IsDead && my_vecs3[i].CurrentBlip.Exists())
+            if ((my_vecsNumber3[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs3[i].IsDead)
             {
-                my_vecs3[i].CurrentBlip.Scale = 0f;
-                my_vecs3[i].CurrentBlip.ShowRoute = false;
-                my_vecs3[i].CurrentBlip.Remove();
+                if (my_vecs3[i].CurrentBlip.Exists())
+                {
+                    my_vecs3[i].CurrentBlip.Scale = 0f;
+                    my_vecs3[i].CurrentBlip.ShowRoute = false;
+                    my_vecs3[i].CurrentBlip.Remove();
+                }
                 my_vecs3[i].MarkAsNoLongerNeeded();
                 my_vecs3.RemoveAt(i);
                 my_vecs_modle3.RemoveAt(i);
@@ -601,18 +611,18 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs4[i].EngineHealth > 1f)
                         {
-                            if (my_vecs4[i].EngineHealth > 1f)
-                            {
-                                my_bar_timebars[0].Percentage = my_vecs4[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs4[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            my_bar_timebars[0].Percentage = my_vecs4[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs4[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -673,13 +683,16 @@ public partial class buildamission : Script
                     }
                 }
             }
-            // Dead, blipped targets in my_vecs4 are released and dropped from all three parallel
-            // lists at once.
-            if ((my_vecsNumber4[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs4[i].IsDead && my_vecs4[i].CurrentBlip.Exists())
+            // Dead targets in my_vecs4 are released and dropped from all three parallel lists at
+            // once.
+            if ((my_vecsNumber4[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs4[i].IsDead)
             {
-                my_vecs4[i].CurrentBlip.Scale = 0f;
-                my_vecs4[i].CurrentBlip.ShowRoute = false;
-                my_vecs4[i].CurrentBlip.Remove();
+                if (my_vecs4[i].CurrentBlip.Exists())
+                {
+                    my_vecs4[i].CurrentBlip.Scale = 0f;
+                    my_vecs4[i].CurrentBlip.ShowRoute = false;
+                    my_vecs4[i].CurrentBlip.Remove();
+                }
                 my_vecs4[i].MarkAsNoLongerNeeded();
                 my_vecs4.RemoveAt(i);
                 my_vecs_modle4.RemoveAt(i);
@@ -716,19 +729,19 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs5[i].EngineHealth > 1f)
                         {
-                            if (my_vecs5[i].EngineHealth > 1f)
-                            {
-                                // Worked value: EngineHealth 400 gives a bar at 0.4.
-                                my_bar_timebars[0].Percentage = my_vecs5[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs5[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            // Worked value: EngineHealth 400 gives a bar at 0.4.
+                            my_bar_timebars[0].Percentage = my_vecs5[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs5[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -789,11 +802,14 @@ public partial class buildamission : Script
                 }
             }
             // A dead target still in the lists after this keeps the failure screen from showing.
-            if ((my_vecsNumber5[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs5[i].IsDead && my_vecs5[i].CurrentBlip.Exists())
+            if ((my_vecsNumber5[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs5[i].IsDead)
             {
-                my_vecs5[i].CurrentBlip.Scale = 0f;
-                my_vecs5[i].CurrentBlip.ShowRoute = false;
-                my_vecs5[i].CurrentBlip.Remove();
+                if (my_vecs5[i].CurrentBlip.Exists())
+                {
+                    my_vecs5[i].CurrentBlip.Scale = 0f;
+                    my_vecs5[i].CurrentBlip.ShowRoute = false;
+                    my_vecs5[i].CurrentBlip.Remove();
+                }
                 my_vecs5[i].MarkAsNoLongerNeeded();
                 my_vecs5.RemoveAt(i);
                 my_vecs_modle5.RemoveAt(i);
@@ -831,18 +847,18 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs6[i].EngineHealth > 1f)
                         {
-                            if (my_vecs6[i].EngineHealth > 1f)
-                            {
-                                my_bar_timebars[0].Percentage = my_vecs6[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs6[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            my_bar_timebars[0].Percentage = my_vecs6[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs6[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -903,11 +919,14 @@ public partial class buildamission : Script
                 }
             }
             // my_vecs6, my_vecs_modle6 and my_vecsNumber6 lose the same index together.
-            if ((my_vecsNumber6[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs6[i].IsDead && my_vecs6[i].CurrentBlip.Exists())
+            if ((my_vecsNumber6[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs6[i].IsDead)
             {
-                my_vecs6[i].CurrentBlip.Scale = 0f;
-                my_vecs6[i].CurrentBlip.ShowRoute = false;
-                my_vecs6[i].CurrentBlip.Remove();
+                if (my_vecs6[i].CurrentBlip.Exists())
+                {
+                    my_vecs6[i].CurrentBlip.Scale = 0f;
+                    my_vecs6[i].CurrentBlip.ShowRoute = false;
+                    my_vecs6[i].CurrentBlip.Remove();
+                }
                 my_vecs6[i].MarkAsNoLongerNeeded();
                 my_vecs6.RemoveAt(i);
                 my_vecs_modle6.RemoveAt(i);
@@ -944,20 +963,20 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs7[i].EngineHealth > 1f)
                         {
-                            if (my_vecs7[i].EngineHealth > 1f)
-                            {
-                                // Worked value: EngineHealth 900 gives 0.9, and EngineHealth 0
-                                // takes the removal branch below.
-                                my_bar_timebars[0].Percentage = my_vecs7[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs7[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            // Worked value: EngineHealth 900 gives 0.9, and EngineHealth 0
+                            // takes the removal branch below.
+                            my_bar_timebars[0].Percentage = my_vecs7[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs7[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -1018,12 +1037,15 @@ public partial class buildamission : Script
                     }
                 }
             }
-            // Removal applies only to targets that are dead and still carry a blip.
-            if ((my_vecsNumber7[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs7[i].IsDead && my_vecs7[i].CurrentBlip.Exists())
+            // Removal applies to every dead target, with or without a blip.
+            if ((my_vecsNumber7[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs7[i].IsDead)
             {
-                my_vecs7[i].CurrentBlip.Scale = 0f;
-                my_vecs7[i].CurrentBlip.ShowRoute = false;
-                my_vecs7[i].CurrentBlip.Remove();
+                if (my_vecs7[i].CurrentBlip.Exists())
+                {
+                    my_vecs7[i].CurrentBlip.Scale = 0f;
+                    my_vecs7[i].CurrentBlip.ShowRoute = false;
+                    my_vecs7[i].CurrentBlip.Remove();
+                }
                 my_vecs7[i].MarkAsNoLongerNeeded();
                 my_vecs7.RemoveAt(i);
                 my_vecs_modle7.RemoveAt(i);
@@ -1060,18 +1082,18 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs8[i].EngineHealth > 1f)
                         {
-                            if (my_vecs8[i].EngineHealth > 1f)
-                            {
-                                my_bar_timebars[0].Percentage = my_vecs8[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs8[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            my_bar_timebars[0].Percentage = my_vecs8[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs8[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -1133,11 +1155,14 @@ public partial class buildamission : Script
                 }
             }
             // All three lists drop index i together, so the entries stay paired.
-            if ((my_vecsNumber8[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs8[i].IsDead && my_vecs8[i].CurrentBlip.Exists())
+            if ((my_vecsNumber8[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs8[i].IsDead)
             {
-                my_vecs8[i].CurrentBlip.Scale = 0f;
-                my_vecs8[i].CurrentBlip.ShowRoute = false;
-                my_vecs8[i].CurrentBlip.Remove();
+                if (my_vecs8[i].CurrentBlip.Exists())
+                {
+                    my_vecs8[i].CurrentBlip.Scale = 0f;
+                    my_vecs8[i].CurrentBlip.ShowRoute = false;
+                    my_vecs8[i].CurrentBlip.Remove();
+                }
                 my_vecs8[i].MarkAsNoLongerNeeded();
                 my_vecs8.RemoveAt(i);
                 my_vecs_modle8.RemoveAt(i);
@@ -1175,18 +1200,18 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs9[i].EngineHealth > 1f)
                         {
-                            if (my_vecs9[i].EngineHealth > 1f)
-                            {
-                                my_bar_timebars[0].Percentage = my_vecs9[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs9[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            my_bar_timebars[0].Percentage = my_vecs9[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs9[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -1248,11 +1273,14 @@ public partial class buildamission : Script
                 }
             }
             // The vehicle is released to the game before its reference is dropped from my_vecs9.
-            if ((my_vecsNumber9[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs9[i].IsDead && my_vecs9[i].CurrentBlip.Exists())
+            if ((my_vecsNumber9[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs9[i].IsDead)
             {
-                my_vecs9[i].CurrentBlip.Scale = 0f;
-                my_vecs9[i].CurrentBlip.ShowRoute = false;
-                my_vecs9[i].CurrentBlip.Remove();
+                if (my_vecs9[i].CurrentBlip.Exists())
+                {
+                    my_vecs9[i].CurrentBlip.Scale = 0f;
+                    my_vecs9[i].CurrentBlip.ShowRoute = false;
+                    my_vecs9[i].CurrentBlip.Remove();
+                }
                 my_vecs9[i].MarkAsNoLongerNeeded();
                 my_vecs9.RemoveAt(i);
                 my_vecs_modle9.RemoveAt(i);
@@ -1288,19 +1316,19 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs10[i].EngineHealth > 1f)
                         {
-                            if (my_vecs10[i].EngineHealth > 1f)
-                            {
-                                // Worked value: EngineHealth 250 gives a bar at 0.25.
-                                my_bar_timebars[0].Percentage = my_vecs10[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs10[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            // Worked value: EngineHealth 250 gives a bar at 0.25.
+                            my_bar_timebars[0].Percentage = my_vecs10[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs10[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -1360,12 +1388,15 @@ public partial class buildamission : Script
                     }
                 }
             }
-            // A dead target without a blip stays in my_vecs10 and still counts.
-            if ((my_vecsNumber10[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs10[i].IsDead && my_vecs10[i].CurrentBlip.Exists())
+            // A dead target is dropped from my_vecs10 whether or not it still has a blip.
+            if ((my_vecsNumber10[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs10[i].IsDead)
             {
-                my_vecs10[i].CurrentBlip.Scale = 0f;
-                my_vecs10[i].CurrentBlip.ShowRoute = false;
-                my_vecs10[i].CurrentBlip.Remove();
+                if (my_vecs10[i].CurrentBlip.Exists())
+                {
+                    my_vecs10[i].CurrentBlip.Scale = 0f;
+                    my_vecs10[i].CurrentBlip.ShowRoute = false;
+                    my_vecs10[i].CurrentBlip.Remove();
+                }
                 my_vecs10[i].MarkAsNoLongerNeeded();
                 my_vecs10.RemoveAt(i);
                 my_vecs_modle10.RemoveAt(i);
@@ -1401,18 +1432,18 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs11[i].EngineHealth > 1f)
                         {
-                            if (my_vecs11[i].EngineHealth > 1f)
-                            {
-                                my_bar_timebars[0].Percentage = my_vecs11[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs11[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            my_bar_timebars[0].Percentage = my_vecs11[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs11[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -1473,11 +1504,14 @@ public partial class buildamission : Script
                 }
             }
             // The three parallel lists for 11 are trimmed at the same index.
-            if ((my_vecsNumber11[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs11[i].IsDead && my_vecs11[i].CurrentBlip.Exists())
+            if ((my_vecsNumber11[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs11[i].IsDead)
             {
-                my_vecs11[i].CurrentBlip.Scale = 0f;
-                my_vecs11[i].CurrentBlip.ShowRoute = false;
-                my_vecs11[i].CurrentBlip.Remove();
+                if (my_vecs11[i].CurrentBlip.Exists())
+                {
+                    my_vecs11[i].CurrentBlip.Scale = 0f;
+                    my_vecs11[i].CurrentBlip.ShowRoute = false;
+                    my_vecs11[i].CurrentBlip.Remove();
+                }
                 my_vecs11[i].MarkAsNoLongerNeeded();
                 my_vecs11.RemoveAt(i);
                 my_vecs_modle11.RemoveAt(i);
@@ -1514,18 +1548,18 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs12[i].EngineHealth > 1f)
                         {
-                            if (my_vecs12[i].EngineHealth > 1f)
-                            {
-                                my_bar_timebars[0].Percentage = my_vecs12[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs12[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            my_bar_timebars[0].Percentage = my_vecs12[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs12[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -1586,12 +1620,15 @@ public partial class buildamission : Script
                     }
                 }
             }
-            // Releases and drops dead, blipped targets, keeping the three lists aligned.
-            if ((my_vecsNumber12[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs12[i].IsDead && my_vecs12[i].CurrentBlip.Exists())
+            // Releases and drops dead targets, keeping the three lists aligned.
+            if ((my_vecsNumber12[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs12[i].IsDead)
             {
-                my_vecs12[i].CurrentBlip.Scale = 0f;
-                my_vecs12[i].CurrentBlip.ShowRoute = false;
-                my_vecs12[i].CurrentBlip.Remove();
+                if (my_vecs12[i].CurrentBlip.Exists())
+                {
+                    my_vecs12[i].CurrentBlip.Scale = 0f;
+                    my_vecs12[i].CurrentBlip.ShowRoute = false;
+                    my_vecs12[i].CurrentBlip.Remove();
+                }
                 my_vecs12[i].MarkAsNoLongerNeeded();
                 my_vecs12.RemoveAt(i);
                 my_vecs_modle12.RemoveAt(i);
@@ -1628,19 +1665,19 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs13[i].EngineHealth > 1f)
                         {
-                            if (my_vecs13[i].EngineHealth > 1f)
-                            {
-                                // Worked value: EngineHealth 1000 gives 1.0, a full bar.
-                                my_bar_timebars[0].Percentage = my_vecs13[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs13[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            // Worked value: EngineHealth 1000 gives 1.0, a full bar.
+                            my_bar_timebars[0].Percentage = my_vecs13[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs13[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -1700,12 +1737,15 @@ public partial class buildamission : Script
                     }
                 }
             }
-            // Removal is skipped for a dead target whose blip is already gone.
-            if ((my_vecsNumber13[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs13[i].IsDead && my_vecs13[i].CurrentBlip.Exists())
+            // Removal also covers a dead target whose blip is already gone.
+            if ((my_vecsNumber13[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs13[i].IsDead)
             {
-                my_vecs13[i].CurrentBlip.Scale = 0f;
-                my_vecs13[i].CurrentBlip.ShowRoute = false;
-                my_vecs13[i].CurrentBlip.Remove();
+                if (my_vecs13[i].CurrentBlip.Exists())
+                {
+                    my_vecs13[i].CurrentBlip.Scale = 0f;
+                    my_vecs13[i].CurrentBlip.ShowRoute = false;
+                    my_vecs13[i].CurrentBlip.Remove();
+                }
                 my_vecs13[i].MarkAsNoLongerNeeded();
                 my_vecs13.RemoveAt(i);
                 my_vecs_modle13.RemoveAt(i);
@@ -1742,18 +1782,18 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs14[i].EngineHealth > 1f)
                         {
-                            if (my_vecs14[i].EngineHealth > 1f)
-                            {
-                                my_bar_timebars[0].Percentage = my_vecs14[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs14[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            my_bar_timebars[0].Percentage = my_vecs14[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs14[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -1815,11 +1855,14 @@ public partial class buildamission : Script
                 }
             }
             // my_vecs14, my_vecs_modle14 and my_vecsNumber14 drop the same index together.
-            if ((my_vecsNumber14[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs14[i].IsDead && my_vecs14[i].CurrentBlip.Exists())
+            if ((my_vecsNumber14[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs14[i].IsDead)
             {
-                my_vecs14[i].CurrentBlip.Scale = 0f;
-                my_vecs14[i].CurrentBlip.ShowRoute = false;
-                my_vecs14[i].CurrentBlip.Remove();
+                if (my_vecs14[i].CurrentBlip.Exists())
+                {
+                    my_vecs14[i].CurrentBlip.Scale = 0f;
+                    my_vecs14[i].CurrentBlip.ShowRoute = false;
+                    my_vecs14[i].CurrentBlip.Remove();
+                }
                 my_vecs14[i].MarkAsNoLongerNeeded();
                 my_vecs14.RemoveAt(i);
                 my_vecs_modle14.RemoveAt(i);
@@ -1855,18 +1898,18 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs15[i].EngineHealth > 1f)
                         {
-                            if (my_vecs15[i].EngineHealth > 1f)
-                            {
-                                my_bar_timebars[0].Percentage = my_vecs15[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs15[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            my_bar_timebars[0].Percentage = my_vecs15[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs15[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -1927,11 +1970,14 @@ public partial class buildamission : Script
                 }
             }
             // The dead vehicle is released and removed from all three lists at once.
-            if ((my_vecsNumber15[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs15[i].IsDead && my_vecs15[i].CurrentBlip.Exists())
+            if ((my_vecsNumber15[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs15[i].IsDead)
             {
-                my_vecs15[i].CurrentBlip.Scale = 0f;
-                my_vecs15[i].CurrentBlip.ShowRoute = false;
-                my_vecs15[i].CurrentBlip.Remove();
+                if (my_vecs15[i].CurrentBlip.Exists())
+                {
+                    my_vecs15[i].CurrentBlip.Scale = 0f;
+                    my_vecs15[i].CurrentBlip.ShowRoute = false;
+                    my_vecs15[i].CurrentBlip.Remove();
+                }
                 my_vecs15[i].MarkAsNoLongerNeeded();
                 my_vecs15.RemoveAt(i);
                 my_vecs_modle15.RemoveAt(i);
@@ -1968,19 +2014,19 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs16[i].EngineHealth > 1f)
                         {
-                            if (my_vecs16[i].EngineHealth > 1f)
-                            {
-                                // Worked value: EngineHealth 50 gives 0.05, a nearly empty bar.
-                                my_bar_timebars[0].Percentage = my_vecs16[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs16[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            // Worked value: EngineHealth 50 gives 0.05, a nearly empty bar.
+                            my_bar_timebars[0].Percentage = my_vecs16[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs16[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -2041,12 +2087,15 @@ public partial class buildamission : Script
                     }
                 }
             }
-            // Only a dead target that still carries a blip leaves the lists.
-            if ((my_vecsNumber16[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs16[i].IsDead && my_vecs16[i].CurrentBlip.Exists())
+            // Every dead target leaves the lists, with or without a blip.
+            if ((my_vecsNumber16[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs16[i].IsDead)
             {
-                my_vecs16[i].CurrentBlip.Scale = 0f;
-                my_vecs16[i].CurrentBlip.ShowRoute = false;
-                my_vecs16[i].CurrentBlip.Remove();
+                if (my_vecs16[i].CurrentBlip.Exists())
+                {
+                    my_vecs16[i].CurrentBlip.Scale = 0f;
+                    my_vecs16[i].CurrentBlip.ShowRoute = false;
+                    my_vecs16[i].CurrentBlip.Remove();
+                }
                 my_vecs16[i].MarkAsNoLongerNeeded();
                 my_vecs16.RemoveAt(i);
                 my_vecs_modle16.RemoveAt(i);
@@ -2082,18 +2131,18 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs17[i].EngineHealth > 1f)
                         {
-                            if (my_vecs17[i].EngineHealth > 1f)
-                            {
-                                my_bar_timebars[0].Percentage = my_vecs17[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs17[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            my_bar_timebars[0].Percentage = my_vecs17[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs17[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -2155,11 +2204,14 @@ public partial class buildamission : Script
                 }
             }
             // The three lists for 17 lose the same index together.
-            if ((my_vecsNumber17[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs17[i].IsDead && my_vecs17[i].CurrentBlip.Exists())
+            if ((my_vecsNumber17[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs17[i].IsDead)
             {
-                my_vecs17[i].CurrentBlip.Scale = 0f;
-                my_vecs17[i].CurrentBlip.ShowRoute = false;
-                my_vecs17[i].CurrentBlip.Remove();
+                if (my_vecs17[i].CurrentBlip.Exists())
+                {
+                    my_vecs17[i].CurrentBlip.Scale = 0f;
+                    my_vecs17[i].CurrentBlip.ShowRoute = false;
+                    my_vecs17[i].CurrentBlip.Remove();
+                }
                 my_vecs17[i].MarkAsNoLongerNeeded();
                 my_vecs17.RemoveAt(i);
                 my_vecs_modle17.RemoveAt(i);
@@ -2196,18 +2248,18 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs18[i].EngineHealth > 1f)
                         {
-                            if (my_vecs18[i].EngineHealth > 1f)
-                            {
-                                my_bar_timebars[0].Percentage = my_vecs18[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs18[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            my_bar_timebars[0].Percentage = my_vecs18[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs18[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -2267,12 +2319,15 @@ public partial class buildamission : Script
                     }
                 }
             }
-            // A dead, blipped target is released, then dropped from all three lists.
-            if ((my_vecsNumber18[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs18[i].IsDead && my_vecs18[i].CurrentBlip.Exists())
+            // A dead target is released, then dropped from all three lists.
+            if ((my_vecsNumber18[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs18[i].IsDead)
             {
-                my_vecs18[i].CurrentBlip.Scale = 0f;
-                my_vecs18[i].CurrentBlip.ShowRoute = false;
-                my_vecs18[i].CurrentBlip.Remove();
+                if (my_vecs18[i].CurrentBlip.Exists())
+                {
+                    my_vecs18[i].CurrentBlip.Scale = 0f;
+                    my_vecs18[i].CurrentBlip.ShowRoute = false;
+                    my_vecs18[i].CurrentBlip.Remove();
+                }
                 my_vecs18[i].MarkAsNoLongerNeeded();
                 my_vecs18.RemoveAt(i);
                 my_vecs_modle18.RemoveAt(i);
@@ -2310,18 +2365,18 @@ public partial class buildamission : Script
                             myPool.Add(stayAlive);
                             my_bar_timebars.Add(stayAlive);
                         }
-                        if (my_bar_timebars.Count > 0)
+                    }
+                    if (my_bar_timebars.Count > 0)
+                    {
+                        if (my_vecs19[i].EngineHealth > 1f)
                         {
-                            if (my_vecs19[i].EngineHealth > 1f)
-                            {
-                                my_bar_timebars[0].Percentage = my_vecs19[i].EngineHealth * 0.001f;
-                            }
-                            if (my_vecs19[i].EngineHealth < 1f)
-                            {
-                                my_bar_timebars[0].Percentage = 0f;
-                                myPool.Remove(my_bar_timebars[0]);
-                                my_bar_timebars.RemoveAt(0);
-                            }
+                            my_bar_timebars[0].Percentage = my_vecs19[i].EngineHealth * 0.001f;
+                        }
+                        if (my_vecs19[i].EngineHealth < 1f)
+                        {
+                            my_bar_timebars[0].Percentage = 0f;
+                            myPool.Remove(my_bar_timebars[0]);
+                            my_bar_timebars.RemoveAt(0);
                         }
                     }
                 }
@@ -2383,11 +2438,14 @@ public partial class buildamission : Script
             }
             // A dead target dropped here was already counted this call, so the failure it may
             // cause shows on a later call.
-            if ((my_vecsNumber19[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs19[i].IsDead && my_vecs19[i].CurrentBlip.Exists())
+            if ((my_vecsNumber19[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1]) && my_vecs19[i].IsDead)
             {
-                my_vecs19[i].CurrentBlip.Scale = 0f;
-                my_vecs19[i].CurrentBlip.ShowRoute = false;
-                my_vecs19[i].CurrentBlip.Remove();
+                if (my_vecs19[i].CurrentBlip.Exists())
+                {
+                    my_vecs19[i].CurrentBlip.Scale = 0f;
+                    my_vecs19[i].CurrentBlip.ShowRoute = false;
+                    my_vecs19[i].CurrentBlip.Remove();
+                }
                 my_vecs19[i].MarkAsNoLongerNeeded();
                 my_vecs19.RemoveAt(i);
                 my_vecs_modle19.RemoveAt(i);
