@@ -50,6 +50,7 @@ public partial class buildamission : Script {
             // is taken, empty included. == compares by value with "", so a null title passes.
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 // Returns with modActivated still false, so the next pick runs this check again.
                 return;
             }
@@ -78,6 +79,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -103,6 +105,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -128,6 +131,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -153,6 +157,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -178,6 +183,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -203,6 +209,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -228,6 +235,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -253,6 +261,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -278,6 +287,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -303,6 +313,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -328,6 +339,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -353,6 +365,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -378,6 +391,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -403,6 +417,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -428,6 +443,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -453,6 +469,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -478,6 +495,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -503,6 +521,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -528,6 +547,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -553,6 +573,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -578,6 +599,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -603,6 +625,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -628,6 +651,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -653,6 +677,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -678,6 +703,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -703,6 +729,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -728,6 +755,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -753,6 +781,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -778,6 +807,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -803,6 +833,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -828,6 +859,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -853,6 +885,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -878,6 +911,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -903,6 +937,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -928,6 +963,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -953,6 +989,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -978,6 +1015,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -1003,6 +1041,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
@@ -1029,6 +1068,7 @@ public partial class buildamission : Script {
         if (!modActivated) {
             if (TITLE == "") {
                 UI.ShowSubtitle("~r~No Title Entered");
+                Game.FadeScreenIn(900);
                 return;
             }
             modActivated = true;
