@@ -59,8 +59,8 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
-                    // Returns with modActivated still false and before the fade-in at the end of
-                    // the method, so this path leaves the screen faded out.
+                    // Returns with modActivated still false, fading the screen back in first.
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
