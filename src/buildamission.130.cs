@@ -66,11 +66,12 @@ public partial class buildamission : Script
                     // replace TITLE without it.
                     if (!modActivated)
                     {
-                        // An empty title stops activation. The method returns with modActivated
-                        // still false, before the fade-in below.
+                        // An empty title stops activation. The method fades the screen back in and
+                        // returns with modActivated still false, before the fade-in below.
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         // Set only after a non-empty title, so the first accepted load is the one
