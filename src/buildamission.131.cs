@@ -56,6 +56,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				// Returns without setting modActivated, so the next pick runs through the same
 				// check again.
 				return;
