@@ -40,8 +40,8 @@ public partial class buildamission:Script
 		if (!modActivated) {
 			if (TITLE == "") {
 				UI.ShowSubtitle("~r~No Title Entered");
-				// On an empty title this returns before the fade-in below, so the screen is left
-				// faded out.
+				// On an empty title the screen is faded back in before returning.
+				Game.FadeScreenIn(900);
 				return;
 			} else {
 				modActivated=true;
