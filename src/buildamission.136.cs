@@ -1967,6 +1967,9 @@ public partial class buildamission : Script
 
         model_S.MarkAsNoLongerNeeded();
 
+        if (temp_ped.Count == 0)
+            return;
+
         // Task codes for the preview: 1 guard its current position, 2 wander, 3 flee from the
         // player, 4 enter a vehicle. Earlier tasks are cleared first so the new one starts at
         // once. Any other code, including 0, leaves its tasks alone.
