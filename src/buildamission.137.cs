@@ -20,6 +20,8 @@ public partial class buildamission : Script
     {
         public TaskSegment(string Type, Vector3 position)
         {
+            this.Type = Type;
+            this.position = position;
         }
         public string Type { get; set; }
         public Vector3 position { get; set; }
@@ -68,6 +70,7 @@ public partial class buildamission : Script
     {
         public Waypoint(List<Vector3> position)
         {
+            this.position = position;
         }
 
         /// <summary>
