@@ -113,7 +113,7 @@ public partial class buildamission : Script
                         // last fetch.
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         // Needs the group id fetched just above, so this call has to stay after
                         // GET_PLAYER_GROUP.
@@ -217,7 +217,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -301,7 +301,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -386,7 +386,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -470,7 +470,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -554,7 +554,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -638,7 +638,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -722,7 +722,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -806,7 +806,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -890,7 +890,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -974,7 +974,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -1058,7 +1058,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -1142,7 +1142,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -1226,7 +1226,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -1310,7 +1310,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -1394,7 +1394,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -1478,7 +1478,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -1562,7 +1562,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -1645,7 +1645,7 @@ public partial class buildamission : Script
                         my_peds18[index].RelationshipGroup = player_Relationship_group;
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
@@ -1731,7 +1731,7 @@ public partial class buildamission : Script
 
                         player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[1]
                         {
-            player
+            Game.Player.Handle
                         });
                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[2]
                         {
