@@ -506,7 +506,7 @@ public partial class buildamission : Script
 					Script.Wait(0);
 					// Runs after the enter-vehicle task and several frame waits. If the character
 					// is not yet in a vehicle, CurrentVehicle is not set at this point.
-					tempped.CurrentVehicle.MaxSpeed = 100f;
+					if (tempped.CurrentVehicle != null) tempped.CurrentVehicle.MaxSpeed = 100f;
 					tempped.AlwaysKeepTask = true;
 					break;
 				
@@ -521,7 +521,7 @@ public partial class buildamission : Script
 					Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, tempped,3,true);
 					tempped.Task.FightAgainstHatedTargets(CombatEngaugeRange);
 					Script.Wait(0);
-					tempped.CurrentVehicle.MaxSpeed = 100f;
+					if (tempped.CurrentVehicle != null) tempped.CurrentVehicle.MaxSpeed = 100f;
 					tempped.AlwaysKeepTask = true;
 					break;
 				
@@ -536,7 +536,7 @@ public partial class buildamission : Script
 					Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, tempped,3,true);
 					tempped.Task.FightAgainstHatedTargets(CombatEngaugeRange);
 					Script.Wait(0);
-					tempped.CurrentVehicle.MaxSpeed = 100f;
+					if (tempped.CurrentVehicle != null) tempped.CurrentVehicle.MaxSpeed = 100f;
 					tempped.AlwaysKeepTask = true;
 					break;
 				
@@ -551,7 +551,7 @@ public partial class buildamission : Script
 					Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, tempped,3,true);
 					tempped.Task.FightAgainstHatedTargets(CombatEngaugeRange);
 					Script.Wait(0);
-					tempped.CurrentVehicle.MaxSpeed = 100f;
+					if (tempped.CurrentVehicle != null) tempped.CurrentVehicle.MaxSpeed = 100f;
 					tempped.AlwaysKeepTask = true;
 					break;
 				
@@ -566,7 +566,7 @@ public partial class buildamission : Script
 					Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, tempped,3,true);
 					tempped.Task.FightAgainstHatedTargets(CombatEngaugeRange);
 					Script.Wait(0);
-					tempped.CurrentVehicle.MaxSpeed = 100f;
+					if (tempped.CurrentVehicle != null) tempped.CurrentVehicle.MaxSpeed = 100f;
 					tempped.AlwaysKeepTask = true;
 					break;
 				
@@ -581,7 +581,7 @@ public partial class buildamission : Script
 					Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, tempped,3,true);
 					tempped.Task.FightAgainstHatedTargets(CombatEngaugeRange);
 					Script.Wait(0);
-					tempped.CurrentVehicle.MaxSpeed = 100f;
+					if (tempped.CurrentVehicle != null) tempped.CurrentVehicle.MaxSpeed = 100f;
 					tempped.AlwaysKeepTask = true;
 					break;
 				
@@ -596,7 +596,7 @@ public partial class buildamission : Script
 					Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, tempped,3,true);
 					tempped.Task.FightAgainstHatedTargets(CombatEngaugeRange);
 					Script.Wait(0);
-					tempped.CurrentVehicle.MaxSpeed = 100f;
+					if (tempped.CurrentVehicle != null) tempped.CurrentVehicle.MaxSpeed = 100f;
 					tempped.AlwaysKeepTask = true;
 					break;
 				}
