@@ -309,15 +309,13 @@ public partial class buildamission : Script
                 Model my_vec_property_model = new Model(my_vec_property_Model);
                 my_vec_property_model.Request(250);
 
-                // Unlike the prop loops, a vehicle is still created when this check fails. Only
-                // the wait is skipped.
+                // As in the prop loops, a vehicle is created only when this check passes.
                 if (my_vec_property_model.IsInCdImage && my_vec_property_model.IsValid)
                 {
                     while (!my_vec_property_model.IsLoaded)
                     {
                         Script.Wait(50);
                     }
-                }
 
                 var my_vec_local_player = Game.Player.Character;
 
@@ -373,6 +371,7 @@ public partial class buildamission : Script
                 my_vecs_modle10.Add(my_vec_property_Model);
 
                 my_vecsNumber10.Add(my_vec_property_my_vecsNumber);
+                }
 
                 // The vehicle model is released after every iteration, whether or not it loaded.
                 my_vec_property_model.MarkAsNoLongerNeeded();
@@ -1258,7 +1257,7 @@ public partial class buildamission : Script
                                 // passenger seat the member takes.
                                 player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, new InputArgument[]
                                 {
-                        local_player
+                        Game.Player.Handle
                                 });
 
                                 Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, new InputArgument[]
