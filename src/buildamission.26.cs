@@ -1228,7 +1228,7 @@ public partial class buildamission : Script
 
                                 // Group 2 peds join the player's own group. The group id is read
                                 // fresh from the player each time.
-                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, player1);
+                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player);
 
 
 
