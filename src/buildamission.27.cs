@@ -244,7 +244,6 @@ public partial class buildamission : Script
                     if (VehModel.IsInCdImage && VehModel.IsValid)
                     {
                         while (!VehModel.IsLoaded) Script.Wait(50); 
-                    }
                     //Create Vehicle.
                     Vehicle my_vecs = Function.Call<Vehicle>(Hash.CREATE_VEHICLE, VehModel, VehPos.X, VehPos.Y, VehPos.Z, VechHeading, false, false);
                     // Marks the vehicle as a mission entity so the game keeps it instead of
@@ -264,6 +263,7 @@ public partial class buildamission : Script
                     my_vecs15.Add(my_vecs);
                     my_vecs_modle15.Add(VechModel);//for save and load
                     my_vecsNumber15.Add(myvecsNumber);
+                    }
                 VehModel.MarkAsNoLongerNeeded();
                 }
                 // Objevtives receives objective 16's own settings, including its wanted level
@@ -721,7 +721,7 @@ public partial class buildamission : Script
                                 // Friends in group 2 are added to the player's own group, so they
                                 // follow the player and take the saved passenger seat when the
                                 // player gets in a vehicle.
-                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, player15);//freinds follow player.
+                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player.Handle);//freinds follow player.
                                 //SET_PED_GROUP_MEMBER
                                 Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, my_peds, player_group);
                                 // Set so the friend stays in the player's group instead of
