@@ -311,15 +311,14 @@ public partial class buildamission : Script
                Model my_vecModle = new Model(my_vecModel);
                 my_vecModle.Request(250);
 
-                // Unlike props, creation below happens outside this check. The check only decides
-                // whether to wait for loading.
+                // A model that is not in the game archive or is not valid is skipped without
+                // creating a vehicle. It is still released.
                 if (my_vecModle.IsInCdImage && my_vecModle.IsValid)
                 {
                     while (!my_vecModle.IsLoaded)
                     {
                         Script.Wait(50);
                     }
-                }
                 // Created through the native so the heading can be passed directly. The last two
                 // arguments are both 0.
                 Vehicle myVEC = Function.Call<Vehicle>(Hash.CREATE_VEHICLE, my_vecModle, my_vecsPosition.X, my_vecsPosition.Y, my_vecsPosition.Z, my_vecHeading, 0, 0);
@@ -345,6 +344,7 @@ public partial class buildamission : Script
                 my_vecs16.Add(myVEC);
                 my_vecs_modle16.Add(my_vecModel);
                 my_vecsNumber16.Add(my_vecsNumber);
+                }
                          
                 my_vecModle.MarkAsNoLongerNeeded();
             }
@@ -903,7 +903,7 @@ public partial class buildamission : Script
                                 Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, Pedsw, 46, true);
                                 Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, Pedsw, 3, my_objective_peds_can_exit_vehicle);
                                 // Reads the player's group so this ped can be added to it.
-                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, player_character);
+                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player);
                                 Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, Pedsw, player_group);
                                 Function.Call(Hash.SET_PED_NEVER_LEAVES_GROUP, Pedsw, true);
                                 // The saved seat position picks which passenger seat the follower
