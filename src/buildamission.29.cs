@@ -361,7 +361,6 @@ public partial class buildamission : Script
 					
 
 		
-					}
 					// The vehicle is created by a native call using the heading and both trailing
 					// arguments set to 0.
 					var dftdfdv127 = Function.Call<Vehicle>((Hash)0xAF35D0D2583051B0, ObjVec127, ObjVecLocation127.X, ObjVecLocation127.Y, ObjVecLocation127.Z, Vecsheading127, 0, 0);
@@ -401,6 +400,7 @@ public partial class buildamission : Script
 					my_vecs_modle17.Add(Vecsmodle127);
 					
 					my_vecsNumber17.Add(Vecsmy_vecsNumber127);
+					}
 			
 					// The model is released after the vehicle has been spawned, and the vehicle
 					// stays in the world.
