@@ -280,7 +280,6 @@ public partial class buildamission : Script
                         {
                             Wait(50);
                         }
-                    }
 
                     // The last two CREATE_VEHICLE arguments are passed as false. Heading is given
                     // in degrees as it was saved.
@@ -303,6 +302,7 @@ public partial class buildamission : Script
                     my_vecs18.Add(SpecVec);
                     my_vecs_modle18.Add(modelname);
                     my_vecsNumber18.Add(my_vecsNumber);
+                    }
                     VehicleHash.MarkAsNoLongerNeeded();
                 }
 
