@@ -223,15 +223,14 @@ public partial class buildamission : Script
                 pos.X = x; pos.Y = y; pos.Z = z;
 
                 GTA.Model model = new GTA.Model(Model);
-                // Vehicles do not follow the pattern used for props and characters: CREATE_VEHICLE
-                // below runs even when the model fails the checks.
+                // Like props and characters, a vehicle whose model fails the checks is skipped and
+                // CREATE_VEHICLE below does not run for it.
                 model.Request(250);
                 // Check the model is in the CD Image and that it is valid.
                 if (model.IsInCdImage && model.IsValid)
                 {
                     // Wait for the model to load.
                     while (!model.IsLoaded) Wait(50);
-                }
                 // The last two arguments are 0 (false), so the vehicle is created locally rather
                 // than as a networked object.
                 Vehicle vec = Function.Call<Vehicle>(Hash.CREATE_VEHICLE, model, pos.X, pos.Y, pos.Z, Heading, 0, 0);
@@ -252,6 +251,7 @@ public partial class buildamission : Script
                 my_vecs19.Add(vec);
                 my_vecs_modle19.Add(Model);
                 my_vecsNumber19.Add(my_vecsNumber);
+                }
                 model.MarkAsNoLongerNeeded();
             }
             
