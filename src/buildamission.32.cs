@@ -742,7 +742,7 @@ public partial class buildamission : Script
                                 // Reads the player's group handle, stores it in the player_group
                                 // field, then adds the ped to it. NEVER_LEAVES_GROUP keeps the ped
                                 // in the squad.
-                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, my_mod_player);
+                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player.Handle);
 
                                 Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, my_peds, player_group);
                                 Function.Call(Hash.SET_PED_NEVER_LEAVES_GROUP, my_peds, true);
