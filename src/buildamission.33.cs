@@ -730,7 +730,7 @@ public partial class buildamission : Script
                                 temp_ped.RelationshipGroup = player_Relationship_group;
                                 Function.Call(GTA.Native.Hash.SET_PED_COMBAT_ATTRIBUTES, temp_ped, 46, true);
                                 Function.Call(GTA.Native.Hash.SET_PED_COMBAT_ATTRIBUTES, temp_ped, 3, my_peds_can_exit_vehicle9);
-                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, playerChar);
+                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player.Handle);
                                 Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, temp_ped, player_group);
                                 Function.Call(Hash.SET_PED_NEVER_LEAVES_GROUP, temp_ped, true);
                                 Function.Call(Hash.SET_PED_GROUP_MEMBER_PASSENGER_INDEX, temp_ped, my_peds_seatpos9);
