@@ -695,7 +695,7 @@ public partial class buildamission : Script
 							// Team 2 joins the player's own group as a follower that never leaves.
 							// The saved seat position is used as its passenger index when riding
 							// with the player.
-							player_group = Function.Call<int> (Hash.GET_PLAYER_GROUP, playe3d1);
+							player_group = Function.Call<int> (Hash.GET_PLAYER_GROUP, Game.Player.Handle);
 							Function.Call (Hash.SET_PED_AS_GROUP_MEMBER, ped3, player_group);
 							Function.Call (Hash.SET_PED_NEVER_LEAVES_GROUP, ped3, true);
 							Function.Call (Hash.SET_PED_GROUP_MEMBER_PASSENGER_INDEX, ped3, pedSeatpos);
