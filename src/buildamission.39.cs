@@ -286,7 +286,6 @@ public partial class buildamission : Script
                 {
                     // Wait for the model to load.
                     while (!pmodle.IsLoaded) Script.Wait(50);
-                }
                 // The vehicle takes its position from pos and its heading from vh.
                 Vehicle my_v = Function.Call<Vehicle>(Hash.CREATE_VEHICLE, pmodle, pos.X, pos.Y, pos.Z, vh, 0, 0);
                 // Marking the vehicle as a mission entity keeps the game from removing it while
@@ -313,6 +312,7 @@ public partial class buildamission : Script
                 my_vecs5.Add(my_v);
                 my_vecs_modle5.Add(v);
                 my_vecsNumber5.Add(vn);
+                }
                 pmodle.MarkAsNoLongerNeeded();
             }
             #endregion
