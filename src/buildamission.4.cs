@@ -28,13 +28,12 @@ public partial class buildamission : Script {
             // of my_Objectivepeds_Task. It scans twenty parallel list pairs, my_vecs0 to my_vecs19
             // with my_vecsNumber0 to my_vecsNumber19. For the matching vehicle it drives the
             // health bar, the failure check, the on-screen prompts, the hook state and the
-            // completion test. The body reads only flow, text, x, y, z and the three
-            // destinationPos values; destinationPos is used only to place the drop-off checkpoint.
-            Vector3 destinationPos = new Vector3(destinationPosx, destinationPosy, destinationPosz);
-            // The completion radius is measured from Location, built from x, y and z, not from
-            // destinationPos. A mission whose two points differ completes at Location, wherever
-            // the checkpoint is drawn.
-            Vector3 Location = new Vector3(x, y, z);
+            // completion test. The body reads only flow, text, x, y and z: x, y, z is the drop-off,
+            // where the editor draws its marker, and the checkpoint is placed there.
+            Vector3 destinationPos = new Vector3(x, y, z);
+            // The completion radius is measured from Location, the drop-off point, so completion
+            // happens where the checkpoint is drawn.
+            Vector3 Location = destinationPos;
 
             int peds = 0;
 
