@@ -319,15 +319,14 @@ public partial class buildamission : Script
                 Model itemModel99 = new Model(my_vec_model0);
 
                 itemModel99.Request(250);
-                // Unlike the prop loops, vehicle creation below is outside this check.
-                // CREATE_VEHICLE runs even when the model is invalid.
+                // As in the prop loops, an entry whose model fails this check is skipped,
+                // and CREATE_VEHICLE does not run for it.
                 if (itemModel99.IsInCdImage & itemModel99.IsValid)
                 {
                     while (!itemModel99.IsLoaded)
                     {
                         Script.Wait(50);
                     }
-                }
 
                 // The last two false arguments are the network and script-host flags of
                 // CREATE_VEHICLE.
@@ -358,6 +357,7 @@ public partial class buildamission : Script
 
                 my_vecs_modle6.Add(my_vec_model0);
                 my_vecsNumber6.Add(my_vecsNumber0);
+                }
 
                 itemModel99.MarkAsNoLongerNeeded();
             }
