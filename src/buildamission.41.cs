@@ -292,7 +292,6 @@ public partial class buildamission : Script
                     {
                         Script.Wait(50);
                     }
-                }
                 Vehicle my_vecs = Function.Call<Vehicle>(Hash.CREATE_VEHICLE, my_vecsmodel, my_vecsPos.X, my_vecsPos.Y, my_vecsPos.Z, my_vecs7Heading, false, false);
                 Function.Call(Hash.SET_ENTITY_AS_MISSION_ENTITY, my_vecs.Handle, true, false);
                 // The three raw native hashes below are applied to every vehicle straight after
@@ -310,6 +309,7 @@ public partial class buildamission : Script
                 my_vecs7.Add(my_vecs);
                 my_vecs_modle7.Add(my_vecs7Model);
                 my_vecsNumber7.Add(my_vecsNumber);
+                }
                 // The model is released only after the vehicle exists and all its settings have
                 // been applied.
                 my_vecsmodel.MarkAsNoLongerNeeded();
@@ -898,7 +898,7 @@ public partial class buildamission : Script
                                     Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, my_peds, 3, my_peds_can_exit_vehicle);
                                     // The player's group is fetched again for every group-2 ped
                                     // and stored in the player_group field.
-                                    player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, playerPed);
+                                    player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player.Handle);
                                     Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, my_peds, player_group);
                                     Function.Call(Hash.SET_PED_NEVER_LEAVES_GROUP, my_peds, true);
                                     Function.Call(Hash.SET_PED_GROUP_MEMBER_PASSENGER_INDEX, my_peds, my_peds7SeatPosition);
