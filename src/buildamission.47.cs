@@ -94,6 +94,11 @@ public partial class buildamission : Script
         // Make sure we mark the Models as no longer needed
         anyPedModel.MarkAsNoLongerNeeded();
 
+        if (this.temp_ped.Count == 0)
+        {
+            return;
+        }
+
         // Guard = 1, Wander = 2, Flee = 3, 4=Move to Vehicle
         int actionselection = Convert.ToInt32(anyActionItem);
         // The task text is converted to a number: 1 guards, 2 wanders, 3 flees from the player and
