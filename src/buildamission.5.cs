@@ -49,9 +49,9 @@ public partial class buildamission : Script
                             }
                             current_ped++;
 
-                            // This is read from the player's current vehicle before IsInVehicle is
-                            // tested below, so it is evaluated even while the player is on foot.
-                            bool playerIsInVehicle = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            // This is read from the player's current vehicle only while IsInVehicle
+                            // holds, so it is false while the player is on foot.
+                            bool playerIsInVehicle = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect = false;
                             // The comparison is an exact, case-sensitive string match against the
@@ -118,9 +118,9 @@ public partial class buildamission : Script
                             }
                             current_ped2++;
 
-                            // As above, this is evaluated before the player is known to be in a
+                            // As above, this is read only while the player is in a
                             // vehicle.
-                            bool playerIsInVehicle2 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle2 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect2 = false;
                             if ((my_vecs1[current_ped2_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs1[current_ped2_PNI].Model.ToString() == "0xB8081009") || (my_vecs1[current_ped2_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs1[current_ped2_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs1[current_ped2_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs1[current_ped2_PNI].Model.ToString() == "0xD46F4737") || (my_vecs1[current_ped2_PNI].Model.ToString() == "0x74998082") || (my_vecs1[current_ped2_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs1[current_ped2_PNI].Model.ToString() == "0x6A59902D") || (my_vecs1[current_ped2_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs1[current_ped2_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs1[current_ped2_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs1[current_ped2_PNI].Model.ToString() == "0x8548036D") || (my_vecs1[current_ped2_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs1[current_ped2_PNI].Model.ToString() == "0x967620BE") || (my_vecs1[current_ped2_PNI].Model.ToString() == "0x22EDDC30"))
@@ -168,7 +168,7 @@ public partial class buildamission : Script
                             }
                             current_ped3++;
 
-                            bool playerIsInVehicle3 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle3 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect3 = false;
                             if ((my_vecs2[current_ped3_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs2[current_ped3_PNI].Model.ToString() == "0xB8081009") || (my_vecs2[current_ped3_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs2[current_ped3_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs2[current_ped3_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs2[current_ped3_PNI].Model.ToString() == "0xD46F4737") || (my_vecs2[current_ped3_PNI].Model.ToString() == "0x74998082") || (my_vecs2[current_ped3_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs2[current_ped3_PNI].Model.ToString() == "0x6A59902D") || (my_vecs2[current_ped3_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs2[current_ped3_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs2[current_ped3_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs2[current_ped3_PNI].Model.ToString() == "0x8548036D") || (my_vecs2[current_ped3_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs2[current_ped3_PNI].Model.ToString() == "0x967620BE") || (my_vecs2[current_ped3_PNI].Model.ToString() == "0x22EDDC30"))
@@ -215,7 +215,7 @@ public partial class buildamission : Script
                             }
                             k++;
 
-                            bool playerIsInVehicle4 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle4 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect4 = false;
                             if ((my_vecs3[k_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs3[k_PNI].Model.ToString() == "0xB8081009") || (my_vecs3[k_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs3[k_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs3[k_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs3[k_PNI].Model.ToString() == "0xD46F4737") || (my_vecs3[k_PNI].Model.ToString() == "0x74998082") || (my_vecs3[k_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs3[k_PNI].Model.ToString() == "0x6A59902D") || (my_vecs3[k_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs3[k_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs3[k_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs3[k_PNI].Model.ToString() == "0x8548036D") || (my_vecs3[k_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs3[k_PNI].Model.ToString() == "0x967620BE") || (my_vecs3[k_PNI].Model.ToString() == "0x22EDDC30"))
@@ -261,7 +261,7 @@ public partial class buildamission : Script
                             }
                             k2++;
 
-                            bool playerIsInVehicle5 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle5 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect5 = false;
                             if ((my_vecs4[k2_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs4[k2_PNI].Model.ToString() == "0xB8081009") || (my_vecs4[k2_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs4[k2_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs4[k2_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs4[k2_PNI].Model.ToString() == "0xD46F4737") || (my_vecs4[k2_PNI].Model.ToString() == "0x74998082") || (my_vecs4[k2_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs4[k2_PNI].Model.ToString() == "0x6A59902D") || (my_vecs4[k2_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs4[k2_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs4[k2_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs4[k2_PNI].Model.ToString() == "0x8548036D") || (my_vecs4[k2_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs4[k2_PNI].Model.ToString() == "0x967620BE") || (my_vecs4[k2_PNI].Model.ToString() == "0x22EDDC30"))
@@ -306,7 +306,7 @@ public partial class buildamission : Script
                             }
                             k3++;
 
-                            bool playerIsInVehicle6 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle6 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect6 = false;
                             if ((my_vecs5[k3_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs5[k3_PNI].Model.ToString() == "0xB8081009") || (my_vecs5[k3_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs5[k3_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs5[k3_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs5[k3_PNI].Model.ToString() == "0xD46F4737") || (my_vecs5[k3_PNI].Model.ToString() == "0x74998082") || (my_vecs5[k3_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs5[k3_PNI].Model.ToString() == "0x6A59902D") || (my_vecs5[k3_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs5[k3_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs5[k3_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs5[k3_PNI].Model.ToString() == "0x8548036D") || (my_vecs5[k3_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs5[k3_PNI].Model.ToString() == "0x967620BE") || (my_vecs5[k3_PNI].Model.ToString() == "0x22EDDC30"))
@@ -351,7 +351,7 @@ public partial class buildamission : Script
                             }
                             c++;
 
-                            bool playerIsInVehicle7 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle7 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect7 = false;
                             if ((my_vecs6[c_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs6[c_PNI].Model.ToString() == "0xB8081009") || (my_vecs6[c_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs6[c_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs6[c_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs6[c_PNI].Model.ToString() == "0xD46F4737") || (my_vecs6[c_PNI].Model.ToString() == "0x74998082") || (my_vecs6[c_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs6[c_PNI].Model.ToString() == "0x6A59902D") || (my_vecs6[c_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs6[c_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs6[c_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs6[c_PNI].Model.ToString() == "0x8548036D") || (my_vecs6[c_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs6[c_PNI].Model.ToString() == "0x967620BE") || (my_vecs6[c_PNI].Model.ToString() == "0x22EDDC30"))
@@ -397,7 +397,7 @@ public partial class buildamission : Script
                             }
                             c2++;
 
-                            bool playerIsInVehicle8 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle8 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect8 = false;
                             if ((my_vecs7[c2_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs7[c2_PNI].Model.ToString() == "0xB8081009") || (my_vecs7[c2_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs7[c2_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs7[c2_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs7[c2_PNI].Model.ToString() == "0xD46F4737") || (my_vecs7[c2_PNI].Model.ToString() == "0x74998082") || (my_vecs7[c2_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs7[c2_PNI].Model.ToString() == "0x6A59902D") || (my_vecs7[c2_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs7[c2_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs7[c2_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs7[c2_PNI].Model.ToString() == "0x8548036D") || (my_vecs7[c2_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs7[c2_PNI].Model.ToString() == "0x967620BE") || (my_vecs7[c2_PNI].Model.ToString() == "0x22EDDC30"))
@@ -443,7 +443,7 @@ public partial class buildamission : Script
                             }
                             c3++;
 
-                            bool playerIsInVehicle9 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle9 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect9 = false;
                             if ((my_vecs8[c3_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs8[c3_PNI].Model.ToString() == "0xB8081009") || (my_vecs8[c3_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs8[c3_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs8[c3_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs8[c3_PNI].Model.ToString() == "0xD46F4737") || (my_vecs8[c3_PNI].Model.ToString() == "0x74998082") || (my_vecs8[c3_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs8[c3_PNI].Model.ToString() == "0x6A59902D") || (my_vecs8[c3_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs8[c3_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs8[c3_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs8[c3_PNI].Model.ToString() == "0x8548036D") || (my_vecs8[c3_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs8[c3_PNI].Model.ToString() == "0x967620BE") || (my_vecs8[c3_PNI].Model.ToString() == "0x22EDDC30"))
@@ -489,7 +489,7 @@ public partial class buildamission : Script
                             }
                             c4++;
 
-                            bool playerIsInVehicle10 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle10 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect10 = false;
                             if ((my_vecs9[c4_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs9[c4_PNI].Model.ToString() == "0xB8081009") || (my_vecs9[c4_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs9[c4_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs9[c4_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs9[c4_PNI].Model.ToString() == "0xD46F4737") || (my_vecs9[c4_PNI].Model.ToString() == "0x74998082") || (my_vecs9[c4_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs9[c4_PNI].Model.ToString() == "0x6A59902D") || (my_vecs9[c4_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs9[c4_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs9[c4_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs9[c4_PNI].Model.ToString() == "0x8548036D") || (my_vecs9[c4_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs9[c4_PNI].Model.ToString() == "0x967620BE") || (my_vecs9[c4_PNI].Model.ToString() == "0x22EDDC30"))
@@ -535,7 +535,7 @@ public partial class buildamission : Script
                             }
                             c5++;
 
-                            bool playerIsInVehicle11 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle11 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect11 = false;
                             if ((my_vecs10[c5_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs10[c5_PNI].Model.ToString() == "0xB8081009") || (my_vecs10[c5_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs10[c5_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs10[c5_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs10[c5_PNI].Model.ToString() == "0xD46F4737") || (my_vecs10[c5_PNI].Model.ToString() == "0x74998082") || (my_vecs10[c5_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs10[c5_PNI].Model.ToString() == "0x6A59902D") || (my_vecs10[c5_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs10[c5_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs10[c5_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs10[c5_PNI].Model.ToString() == "0x8548036D") || (my_vecs10[c5_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs10[c5_PNI].Model.ToString() == "0x967620BE") || (my_vecs10[c5_PNI].Model.ToString() == "0x22EDDC30"))
@@ -583,7 +583,7 @@ public partial class buildamission : Script
                             }
                             c6++;
 
-                            bool playerIsInVehicle12 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle12 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect12 = false;
                             if ((my_vecs11[c6_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs11[c6_PNI].Model.ToString() == "0xB8081009") || (my_vecs11[c6_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs11[c6_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs11[c6_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs11[c6_PNI].Model.ToString() == "0xD46F4737") || (my_vecs11[c6_PNI].Model.ToString() == "0x74998082") || (my_vecs11[c6_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs11[c6_PNI].Model.ToString() == "0x6A59902D") || (my_vecs11[c6_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs11[c6_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs11[c6_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs11[c6_PNI].Model.ToString() == "0x8548036D") || (my_vecs11[c6_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs11[c6_PNI].Model.ToString() == "0x967620BE") || (my_vecs11[c6_PNI].Model.ToString() == "0x22EDDC30"))
@@ -628,7 +628,7 @@ public partial class buildamission : Script
                             }
                             c7++;
 
-                            bool playerIsInVehicle13 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle13 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect13 = false;
                             if ((my_vecs12[c7_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs12[c7_PNI].Model.ToString() == "0xB8081009") || (my_vecs12[c7_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs12[c7_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs12[c7_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs12[c7_PNI].Model.ToString() == "0xD46F4737") || (my_vecs12[c7_PNI].Model.ToString() == "0x74998082") || (my_vecs12[c7_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs12[c7_PNI].Model.ToString() == "0x6A59902D") || (my_vecs12[c7_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs12[c7_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs12[c7_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs12[c7_PNI].Model.ToString() == "0x8548036D") || (my_vecs12[c7_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs12[c7_PNI].Model.ToString() == "0x967620BE") || (my_vecs12[c7_PNI].Model.ToString() == "0x22EDDC30"))
@@ -674,7 +674,7 @@ public partial class buildamission : Script
                             }
                             c8++;
 
-                            bool playerIsInVehicle14 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle14 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect14 = false;
                             if ((my_vecs13[c8_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs13[c8_PNI].Model.ToString() == "0xB8081009") || (my_vecs13[c8_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs13[c8_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs13[c8_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs13[c8_PNI].Model.ToString() == "0xD46F4737") || (my_vecs13[c8_PNI].Model.ToString() == "0x74998082") || (my_vecs13[c8_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs13[c8_PNI].Model.ToString() == "0x6A59902D") || (my_vecs13[c8_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs13[c8_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs13[c8_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs13[c8_PNI].Model.ToString() == "0x8548036D") || (my_vecs13[c8_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs13[c8_PNI].Model.ToString() == "0x967620BE") || (my_vecs13[c8_PNI].Model.ToString() == "0x22EDDC30"))
@@ -720,7 +720,7 @@ public partial class buildamission : Script
                             }
                             c9++;
 
-                            bool playerIsInVehicle15 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle15 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect15 = false;
                             if ((my_vecs14[c9_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs14[c9_PNI].Model.ToString() == "0xB8081009") || (my_vecs14[c9_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs14[c9_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs14[c9_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs14[c9_PNI].Model.ToString() == "0xD46F4737") || (my_vecs14[c9_PNI].Model.ToString() == "0x74998082") || (my_vecs14[c9_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs14[c9_PNI].Model.ToString() == "0x6A59902D") || (my_vecs14[c9_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs14[c9_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs14[c9_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs14[c9_PNI].Model.ToString() == "0x8548036D") || (my_vecs14[c9_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs14[c9_PNI].Model.ToString() == "0x967620BE") || (my_vecs14[c9_PNI].Model.ToString() == "0x22EDDC30"))
@@ -766,7 +766,7 @@ public partial class buildamission : Script
                             }
                             c10++;
 
-                            bool playerIsInVehicle16 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle16 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect16 = false;
                             if ((my_vecs15[c10_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs15[c10_PNI].Model.ToString() == "0xB8081009") || (my_vecs15[c10_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs15[c10_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs15[c10_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs15[c10_PNI].Model.ToString() == "0xD46F4737") || (my_vecs15[c10_PNI].Model.ToString() == "0x74998082") || (my_vecs15[c10_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs15[c10_PNI].Model.ToString() == "0x6A59902D") || (my_vecs15[c10_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs15[c10_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs15[c10_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs15[c10_PNI].Model.ToString() == "0x8548036D") || (my_vecs15[c10_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs15[c10_PNI].Model.ToString() == "0x967620BE") || (my_vecs15[c10_PNI].Model.ToString() == "0x22EDDC30"))
@@ -812,7 +812,7 @@ public partial class buildamission : Script
                             }
                             c11++;
 
-                            bool playerIsInVehicle17 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle17 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect17 = false;
                             if ((my_vecs16[c11_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs16[c11_PNI].Model.ToString() == "0xB8081009") || (my_vecs16[c11_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs16[c11_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs16[c11_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs16[c11_PNI].Model.ToString() == "0xD46F4737") || (my_vecs16[c11_PNI].Model.ToString() == "0x74998082") || (my_vecs16[c11_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs16[c11_PNI].Model.ToString() == "0x6A59902D") || (my_vecs16[c11_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs16[c11_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs16[c11_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs16[c11_PNI].Model.ToString() == "0x8548036D") || (my_vecs16[c11_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs16[c11_PNI].Model.ToString() == "0x967620BE") || (my_vecs16[c11_PNI].Model.ToString() == "0x22EDDC30"))
@@ -858,7 +858,7 @@ public partial class buildamission : Script
                             }
                             c12++;
 
-                            bool playerIsInVehicle18 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle18 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect18 = false;
                             if ((my_vecs17[c12_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs17[c12_PNI].Model.ToString() == "0xB8081009") || (my_vecs17[c12_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs17[c12_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs17[c12_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs17[c12_PNI].Model.ToString() == "0xD46F4737") || (my_vecs17[c12_PNI].Model.ToString() == "0x74998082") || (my_vecs17[c12_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs17[c12_PNI].Model.ToString() == "0x6A59902D") || (my_vecs17[c12_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs17[c12_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs17[c12_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs17[c12_PNI].Model.ToString() == "0x8548036D") || (my_vecs17[c12_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs17[c12_PNI].Model.ToString() == "0x967620BE") || (my_vecs17[c12_PNI].Model.ToString() == "0x22EDDC30"))
@@ -904,7 +904,7 @@ public partial class buildamission : Script
                             }
                             c13++;
 
-                            bool playerIsInVehicle19 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle19 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect19 = false;
                             if ((my_vecs18[c13_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs18[c13_PNI].Model.ToString() == "0xB8081009") || (my_vecs18[c13_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs18[c13_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs18[c13_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs18[c13_PNI].Model.ToString() == "0xD46F4737") || (my_vecs18[c13_PNI].Model.ToString() == "0x74998082") || (my_vecs18[c13_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs18[c13_PNI].Model.ToString() == "0x6A59902D") || (my_vecs18[c13_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs18[c13_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs18[c13_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs18[c13_PNI].Model.ToString() == "0x8548036D") || (my_vecs18[c13_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs18[c13_PNI].Model.ToString() == "0x967620BE") || (my_vecs18[c13_PNI].Model.ToString() == "0x22EDDC30"))
@@ -951,7 +951,7 @@ public partial class buildamission : Script
                             }
                             c14++;
 
-                            bool playerIsInVehicle20 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                            bool playerIsInVehicle20 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                             bool currentPedModalIsCorrect20 = false;
                             if ((my_vecs19[c14_PNI].Model.ToString() == "0xA7FF33F5") || (my_vecs19[c14_PNI].Model.ToString() == "0xB8081009") || (my_vecs19[c14_PNI].Model.ToString() == "0x9E6B14D6") || (my_vecs19[c14_PNI].Model.ToString() == "0x806EFBEE") || (my_vecs19[c14_PNI].Model.ToString() == "0xD1ABB666") || (my_vecs19[c14_PNI].Model.ToString() == "0xD46F4737") || (my_vecs19[c14_PNI].Model.ToString() == "0x74998082") || (my_vecs19[c14_PNI].Model.ToString() == "0x7BE032C6") || (my_vecs19[c14_PNI].Model.ToString() == "0x6A59902D") || (my_vecs19[c14_PNI].Model.ToString() == "0x7CAB34D0") || (my_vecs19[c14_PNI].Model.ToString() == "0xCBB2BE0E") || (my_vecs19[c14_PNI].Model.ToString() == "0xA1DA3C91") || (my_vecs19[c14_PNI].Model.ToString() == "0x8548036D") || (my_vecs19[c14_PNI].Model.ToString() == "0xAF62F6B2") || (my_vecs19[c14_PNI].Model.ToString() == "0x967620BE") || (my_vecs19[c14_PNI].Model.ToString() == "0x22EDDC30"))
