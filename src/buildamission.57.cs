@@ -316,6 +316,7 @@ public partial class buildamission : Script
 
         // The weapon is given in every variation mode, including Default and Random. Each case
         // name must match the weapon list text exactly, and unmatched text gives no weapon.
+        if (temp_ped.Count > 0)
         switch (WeaponSelectedActor)
         {
             case "Unarmed":
