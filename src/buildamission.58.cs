@@ -316,8 +316,9 @@ public partial class buildamission : Script
 			}
 		}
 		// The weapon switch sits outside the model check. If model loading failed and temp_ped is
-		// empty, temp_ped[0] throws ArgumentOutOfRangeException for any matched weapon name. A
+		// empty, the switch is skipped and no weapon is given. A
 		// name matching no case gives no weapon.
+		if (temp_ped.Count > 0)
 		switch (actorsweaponSelec)
 		{
 			case "Unarmed":
