@@ -340,7 +340,7 @@ public partial class buildamission : Script
 				}
 				// Weapon names must match the weapon list text exactly. A name with no case here
 				// gives the preview no weapon, and no error is raised.
-				switch(selectedWepon){
+				if(temp_ped.Count>0) switch(selectedWepon){
 							case "Unarmed":
 								// Gives 1000 ammo. The two true flags ask for the weapon to be
 								// equipped and placed in hand now, so the preview shows the choice
