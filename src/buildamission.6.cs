@@ -25,16 +25,17 @@ public partial class buildamission : Script
     , float heading
     )
     {
-        // myVector3 is the destination marker position. Every field is assigned before use, which
-        // satisfies definite assignment for this struct without a constructor call.
+        // myVector3 is the destination marker position: (x, y, z), the drop-off where the editor
+        // draws its marker. Every field is assigned before use, which satisfies definite
+        // assignment for this struct without a constructor call.
         Vector3 myVector3;
-        myVector3.X = destinationPosx;
-        myVector3.Y = destinationPosy;
-        myVector3.Z = destinationPosz;
+        myVector3.X = x;
+        myVector3.Y = y;
+        myVector3.Z = z;
 
-        // positionRef is the point the delivery distance check uses. It is kept separate from the
-        // destination marker position built above.
-        Vector3 positionRef = new Vector3(x, y, z);
+        // positionRef is the point the delivery distance check uses. It holds the same destination
+        // point as the marker position built above.
+        Vector3 positionRef = myVector3;
         // attachRange is only read after its three fields are assigned inside the hook step of
         // each loop.
         Vector3 attachRange;
@@ -215,9 +216,8 @@ public partial class buildamission : Script
 
                 myTasker++;
 
-                // The distance is measured from (x, y, z), not from the destination point the
-                // marker is drawn at. For example, a trailer 3.5 units from (x, y, z) passes even
-                // if the marker sits elsewhere.
+                // The distance is measured from the destination point the marker is drawn at. For
+                // example, a trailer 3.5 units from that point passes.
                 float disCheck = World.GetDistance(positionRef, my_vecs0[i].Position);
 
                 // The unhook prompt shows at 4 units whether or not the trailer is still hooked.
@@ -388,7 +388,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // Measured from (x, y, z), not from the destination marker point.
+                // Measured from the destination marker point.
                 float disCheck = World.GetDistance(positionRef, my_vecs1[i].Position);
 
                 if (disCheck <= 4)
@@ -547,7 +547,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // The distance runs from (x, y, z) to the trailer.
+                // The distance runs from the destination point to the trailer.
                 float disCheck = World.GetDistance(positionRef, my_vecs2[i].Position);
 
                 if (disCheck <= 4)
@@ -706,7 +706,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // Distance from (x, y, z), not from the destination marker.
+                // Distance from the destination marker point.
                 float disCheck = World.GetDistance(positionRef, my_vecs3[i].Position);
 
                 if (disCheck <= 4)
@@ -864,7 +864,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // The delivery distance is taken from (x, y, z).
+                // The delivery distance is taken from the destination point.
                 float disCheck = World.GetDistance(positionRef, my_vecs4[i].Position);
 
                 if (disCheck <= 4)
@@ -1023,7 +1023,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // Measured from (x, y, z), not from the marker.
+                // Measured from the destination marker point.
                 float disCheck = World.GetDistance(positionRef, my_vecs5[i].Position);
 
                 if (disCheck <= 4)
@@ -1180,7 +1180,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // Distance from (x, y, z) to the trailer.
+                // Distance from the destination point to the trailer.
                 float disCheck = World.GetDistance(positionRef, my_vecs6[i].Position);
 
                 if (disCheck <= 4)
@@ -1338,7 +1338,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // The delivery distance is measured from (x, y, z).
+                // The delivery distance is measured from the destination point.
                 float disCheck = World.GetDistance(positionRef, my_vecs7[i].Position);
 
                 if (disCheck <= 4)
@@ -1494,7 +1494,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // Distance from (x, y, z), not from the destination.
+                // Distance from the destination point.
                 float disCheck = World.GetDistance(positionRef, my_vecs8[i].Position);
 
                 if (disCheck <= 4)
@@ -1655,7 +1655,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // Measured from (x, y, z).
+                // Measured from the destination point.
                 float disCheck = World.GetDistance(positionRef, my_vecs9[i].Position);
 
                 if (disCheck <= 4)
@@ -1812,7 +1812,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // Distance from (x, y, z) to the trailer.
+                // Distance from the destination point to the trailer.
                 float disCheck = World.GetDistance(positionRef, my_vecs10[i].Position);
 
                 if (disCheck <= 4)
@@ -1968,7 +1968,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // Measured from (x, y, z), not from the marker.
+                // Measured from the destination marker point.
                 float disCheck = World.GetDistance(positionRef, my_vecs11[i].Position);
 
                 if (disCheck <= 4)
@@ -2126,7 +2126,7 @@ public partial class buildamission : Script
 
                 myTasker++;
 
-                // Distance from (x, y, z).
+                // Distance from the destination point.
                 float disCheck = World.GetDistance(positionRef, my_vecs12[i].Position);
 
                 if (disCheck <= 4)
@@ -2284,7 +2284,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // Measured from (x, y, z) to the trailer.
+                // Measured from the destination point to the trailer.
                 float disCheck = World.GetDistance(positionRef, my_vecs13[i].Position);
 
                 if (disCheck <= 4)
@@ -2440,7 +2440,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // Distance from (x, y, z).
+                // Distance from the destination point.
                 float disCheck = World.GetDistance(positionRef, my_vecs14[i].Position);
 
                 if (disCheck <= 4)
@@ -2596,7 +2596,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // Measured from (x, y, z).
+                // Measured from the destination point.
                 float disCheck = World.GetDistance(positionRef, my_vecs15[i].Position);
 
                 if (disCheck <= 4)
@@ -2753,7 +2753,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // Distance from (x, y, z), not from the marker.
+                // Distance from the destination marker point.
                 float disCheck = World.GetDistance(positionRef, my_vecs16[i].Position);
 
                 if (disCheck <= 4)
@@ -2910,7 +2910,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // Measured from (x, y, z).
+                // Measured from the destination point.
                 float disCheck = World.GetDistance(positionRef, my_vecs17[i].Position);
 
                 if (disCheck <= 4)
@@ -3066,7 +3066,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // Distance from (x, y, z) to the trailer.
+                // Distance from the destination point to the trailer.
                 float disCheck = World.GetDistance(positionRef, my_vecs18[i].Position);
 
                 if (disCheck <= 4)
@@ -3224,7 +3224,7 @@ public partial class buildamission : Script
                 }
                 myTasker++;
 
-                // Measured from (x, y, z), not from the destination marker.
+                // Measured from the destination marker point.
                 float disCheck = World.GetDistance(positionRef, my_vecs19[i].Position);
 
                 if (disCheck <= 4)
