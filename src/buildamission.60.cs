@@ -355,6 +355,7 @@ public partial class buildamission : Script
                     
                 // The weapon is chosen by display text. A name that matches no case gives the ped
                 // nothing, so a new list entry needs a case of its own here.
+                if (temp_ped.Count > 0)
                 switch (weselected)
                 {
                     case "Unarmed":
