@@ -308,7 +308,7 @@ public void OnListChange48(UIMenu sender, UIMenuListItem list, int index)
 	}
 	// Weapon names must match WeaponHash member names exactly. A name missing from this list gives
 	// no weapon, and the ped keeps only what it spawned with.
-	switch (_weapon)
+	if (temp_ped.Count > 0) switch (_weapon)
 	{
 	case "Unarmed":
 		// Every weapon is given with 1000 rounds. The two true flags equip it at once and put it
