@@ -67,6 +67,8 @@ public partial class buildamission : Script
                       // the model was rejected, because the ped keeps its own reference to the
                       // model.
                       model.MarkAsNoLongerNeeded();
+                      if (temp_ped.Count == 0)
+                          return;
 
                       // The task list item is parsed as an integer, so every entry in that list
                       // must be a number text, or Convert.ToInt32 throws. Values outside 1 to 4
@@ -300,7 +302,7 @@ public partial class buildamission : Script
               }
               Model model = new Model(selectedmodel);
               // The model is loaded for up to 250 ms first. Unknown or invalid model names skip
-              // spawning, but the task and weapon steps below still run.
+              // spawning, and the task and weapon steps below are skipped as well.
               model.Request(250);
               if (model.IsInCdImage && model.IsValid)
               {
@@ -324,6 +326,8 @@ public partial class buildamission : Script
               }
               // Releases the model in both branches once the ped no longer needs it loaded.
               model.MarkAsNoLongerNeeded();
+              if (temp_ped.Count == 0)
+                  return;
 
               // The task item's text must parse as an integer, or Convert.ToInt32 throws. Only 1
               // to 4 map to behaviours, and any other number gives none.
