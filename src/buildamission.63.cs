@@ -79,6 +79,7 @@ public partial class buildamission : GTA.Script
                 // The model is released only after CreatePed has used it. Releasing it before the
                 // spawn would let the game unload the model before the ped exists.
                 cur_model.MarkAsNoLongerNeeded();
+                if (temp_ped.Count == 0) return;
 
                 // Task codes 1 to 4 pick guard, wander, flee from the player or enter a vehicle.
                 // Any other code leaves the preview with whatever the game gives a fresh ped.
@@ -324,6 +325,7 @@ public partial class buildamission : GTA.Script
                 }
                 // The model request is released after the spawn, whether or not a ped was created.
                 cur_model.MarkAsNoLongerNeeded();
+                if (temp_ped.Count == 0) return;
 
                 // Convert.ToInt32 throws a FormatException when the task text is not a whole
                 // number. That would end the handler before any task or weapon is applied.
