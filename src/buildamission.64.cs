@@ -60,6 +60,8 @@ public void OnListChange53(UIMenu sender, UIMenuListItem list, int index)
 
     // Once the ped exists the model can be released. This runs whether or not the model was valid.
     hash.MarkAsNoLongerNeeded();
+   if (temp_ped.Count == 0)
+    return;
    // The task list item must hold a number. Convert.ToInt32 throws on text that is not numeric.
    // Values other than 1 to 4 leave the ped with no assigned task.
    int integerValue = System.Convert.ToInt32(task);
