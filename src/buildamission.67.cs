@@ -19,9 +19,9 @@ public partial class buildamission : Script
         if (sender != actorMenu) return;
         if (list == actorsCombatEngaugeRangeListSelectItem)
         {
-            // Each change of this entry flips the marker, so two changes in a row hide it again;
-            // the timer restarts either way.
-            ShowCombatEngaugeRangeMarker = !ShowCombatEngaugeRangeMarker;
+            // Each change of this entry shows the marker for the newly chosen range and restarts
+            // its timer.
+            ShowCombatEngaugeRangeMarker = true;
             combat_display_timer = Game.GameTime;
         }
     }
