@@ -16,19 +16,19 @@ public partial class buildamission : Script
     /// equals the last entry of my_Objectivepeds_Task, the pass updates the health bar, flags
     /// failure, switches map guidance between the cargo and the drop point, and advances
     /// MissionFlow/MisstionIndex once the cargo is set down unhooked. All state lives in fields, so
-    /// progress comes from repeated calls. Of the parameters, only flow, text, x/y/z and
-    /// destinationPosx/y/z are read here.
+    /// progress comes from repeated calls. Of the parameters, only flow, text and x/y/z are read
+    /// here.
     /// </summary>
     private void CheckObjectiveDeliverContainerCargobob(int flow, string type, string text, float x, float y, float z, float destinationPosx, float destinationPosy, float destinationPosz, bool my_objective_has_destination, bool my_objective_has_pickup, string my_Objectiveped_Pickup_Type, bool kill_all_actors, string Objectiveped_Pickup_Text, int tasks, float heading)
     {
         // Vector3 is a struct, so each component is assigned before the local is used as a whole.
-        // C# rejects the later reads unless X, Y and Z are all set.
+        // C# rejects the later reads unless X, Y and Z are all set. The drop marker goes to x/y/z,
+        // the drop-off where the editor draws its marker.
         Vector3 destination_position;
-        destination_position.X = destinationPosx;
-        destination_position.Y = destinationPosy;
-        destination_position.Z = destinationPosz;
-        // This position, not destination_position, is what the 8-unit delivery checks below
-        // compare against.
+        destination_position.X = x;
+        destination_position.Y = y;
+        destination_position.Z = z;
+        // The 8-unit delivery checks below compare against this position, the same point.
         Vector3 vehicle_collect_position;
         vehicle_collect_position.X = x;
         vehicle_collect_position.Y = y;
@@ -139,8 +139,8 @@ public partial class buildamission : Script
                     // created on every pass while the cargo stays hooked.
                     if (my_destination_points.Count < 1)
                     {
-                        // The drop marker sits at destinationPosx/y/z, passed as both position
-                        // arguments. Delivery itself is judged against x/y/z further down.
+                        // The drop marker sits at x/y/z, passed as both position arguments.
+                        // Delivery itself is judged against the same point further down.
                         destination(46, destination_position, destination_position, 2f, Color.Blue, 0, 1.000000f);
                     }
                 }
@@ -202,7 +202,7 @@ public partial class buildamission : Script
                     }
                 }
                 // Completion is measured against vehicle_collect_position, built from the x/y/z
-                // parameters, not against destination_position where the checkpoint is drawn.
+                // parameters, where the checkpoint is drawn.
                 // Example: cargo 6 units from x/y/z and not attached advances; 6 units and still
                 // attached only shows the unhook prompt; 9 units does nothing.
                 if (World.GetDistance(vehicle_collect_position, my_cargobob_Props0[i].Position) <= 8D && my_cargobob_check2 == false)
@@ -1993,8 +1993,8 @@ public partial class buildamission : Script
                     my_cargobob_Props14[i].CurrentBlip.Remove();
                     if (my_destination_points.Count < 1)
                     {
-                        // The checkpoint goes to destinationPosx/y/z. The completion test in this
-                        // loop still uses x/y/z.
+                        // The checkpoint goes to x/y/z, the point the completion test in this
+                        // loop uses.
                         destination(46, destination_position, destination_position, 2f, Color.Blue, 0, 1.000000f);
                     }
                 }
