@@ -310,7 +310,6 @@ public partial class buildamission : Script
                         if (model.IsInCdImage && model.IsValid)
                         {
                             while (!model.IsLoaded) Script.Wait(50);
-                        }
 
                         // The vehicle is created through the native CREATE_VEHICLE with the saved
                         // heading. The two trailing zeros are the network and script-host
@@ -339,6 +338,7 @@ public partial class buildamission : Script
                         // my_vecs4, my_vecs_modle4 and my_vecsNumber4 are appended together for
                         // every vehicle, so index i refers to the same vehicle in all three.
                         my_vecsNumber4.Add(my_vecs4Number);
+                        }
 
                         model.MarkAsNoLongerNeeded();
                     }
@@ -822,7 +822,7 @@ public partial class buildamission : Script
                                         // in player_group. Each group-2 ped is added to it and
                                         // kept there, and seat position picks which passenger seat
                                         // it takes when the group enters a vehicle.
-                                        player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, player);
+                                        player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player.Handle);
                                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, ped2, player_group);
                                         Function.Call(Hash.SET_PED_NEVER_LEAVES_GROUP, ped2, true);
                                         Function.Call(Hash.SET_PED_GROUP_MEMBER_PASSENGER_INDEX, ped2, my_peds4SeatPosition);
