@@ -99,6 +99,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -133,6 +134,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -167,6 +169,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -201,6 +204,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -235,6 +239,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -269,6 +274,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -303,6 +309,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -337,6 +344,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -371,6 +379,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -405,6 +414,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -439,6 +449,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -473,6 +484,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -507,6 +519,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -541,6 +554,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -575,6 +589,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -609,6 +624,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -643,6 +659,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -677,6 +694,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -711,6 +729,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -745,6 +764,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -779,6 +799,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -813,6 +834,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -847,6 +869,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -881,6 +904,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -915,6 +939,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -949,6 +974,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -983,6 +1009,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -1017,6 +1044,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -1051,6 +1079,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -1085,6 +1114,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -1119,6 +1149,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -1153,6 +1184,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -1187,6 +1219,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -1221,6 +1254,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -1255,6 +1289,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -1289,6 +1324,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -1323,6 +1359,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -1357,6 +1394,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
@@ -1391,6 +1429,7 @@ public partial class buildamission : Script
                 if (TITLE == "")
                 {
                     UI.ShowSubtitle("~r~No Title Entered");
+                    Game.FadeScreenIn(900); Wait(900); // Fade In
                     return;
                 }
             
