@@ -118,6 +118,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -158,6 +159,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -197,6 +199,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -236,6 +239,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -275,6 +279,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -314,6 +319,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -353,6 +359,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -392,6 +399,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -431,6 +439,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -470,6 +479,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -509,6 +519,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -548,6 +559,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -587,6 +599,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -626,6 +639,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -665,6 +679,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -704,6 +719,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -743,6 +759,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -782,6 +799,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -821,6 +839,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -860,6 +879,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -900,6 +920,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -939,6 +960,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -978,6 +1000,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1017,6 +1040,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1056,6 +1080,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1095,6 +1120,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1134,6 +1160,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1173,6 +1200,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1212,6 +1240,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1251,6 +1280,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1290,6 +1320,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1329,6 +1360,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1368,6 +1400,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1407,6 +1440,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1446,6 +1480,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1485,6 +1520,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1524,6 +1560,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1563,6 +1600,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
@@ -1602,6 +1640,7 @@ public partial class buildamission : Script
                         if (TITLE == "")
                         {
                             UI.ShowSubtitle("~r~No Title Entered");
+                            Game.FadeScreenIn(900);
                             return;
                         }
                         modActivated = true;
