@@ -91,6 +91,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -121,6 +122,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -151,6 +153,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -181,6 +184,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -211,6 +215,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -241,6 +246,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -271,6 +277,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -301,6 +308,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -331,6 +339,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -361,6 +370,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -391,6 +401,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -421,6 +432,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -451,6 +463,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -481,6 +494,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -511,6 +525,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -541,6 +556,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -571,6 +587,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -601,6 +618,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -631,6 +649,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -661,6 +680,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -691,6 +711,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -721,6 +742,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -751,6 +773,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -781,6 +804,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -811,6 +835,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -841,6 +866,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -871,6 +897,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -901,6 +928,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -931,6 +959,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -961,6 +990,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -991,6 +1021,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -1021,6 +1052,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -1051,6 +1083,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -1081,6 +1114,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -1111,6 +1145,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -1141,6 +1176,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -1171,6 +1207,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -1201,6 +1238,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
@@ -1232,6 +1270,7 @@ public partial class buildamission : Script
 			if (TITLE == "")
 			{
 				UI.ShowSubtitle("~r~No Title Entered");
+				Game.FadeScreenIn(900);
 				return;
 			}
 			modActivated = true;
