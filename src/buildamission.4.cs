@@ -118,7 +118,7 @@ public partial class buildamission : Script {
                     // The hook state is read fresh on every call and is not stored, so the stage
                     // shown always follows what the game reports at this moment. The player's
                     // current vehicle is passed as the truck, whatever its model.
-                    bool hooked = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs0[i]);
 
                     if (hooked) {
@@ -268,7 +268,7 @@ public partial class buildamission : Script {
 
                     // hooked1 is local to this loop, so the hook state of a vehicle in another
                     // list has no bearing on the delivery test below.
-                    bool hooked1 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked1 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs1[i]);
 
                     if (hooked1) {
@@ -375,7 +375,7 @@ public partial class buildamission : Script {
 
                 if (my_vecsNumber2[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs2[i].IsAlive) {
 
-                    bool hooked2 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked2 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs2[i]);
 
                     if (hooked2) {
@@ -485,7 +485,7 @@ public partial class buildamission : Script {
 
                     // The current vehicle is passed whatever its model, so a vehicle hooked by any
                     // truck the game accepts counts as hooked here.
-                    bool hooked3 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked3 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs3[i]);
 
                     if (hooked3) {
@@ -596,7 +596,7 @@ public partial class buildamission : Script {
                     // If this vehicle is unhooked while another match in an earlier list is
                     // hooked, the else branch below deletes the drop-off that the earlier loop
                     // just created.
-                    bool hooked4 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked4 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs4[i]);
 
                     if (hooked4) {
@@ -702,7 +702,7 @@ public partial class buildamission : Script {
 
                 if (my_vecsNumber5[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs5[i].IsAlive) {
 
-                    bool hooked5 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked5 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs5[i]);
 
                     if (hooked5) {
@@ -812,7 +812,7 @@ public partial class buildamission : Script {
 
                     // The hook test follows the IsAlive check, so a vehicle the game reports dead
                     // never reaches the destination or completion code.
-                    bool hooked6 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked6 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs6[i]);
 
                     if (hooked6) {
@@ -922,7 +922,7 @@ public partial class buildamission : Script {
 
                     // hooked7 drives both the branch below and the completion test, so the hook
                     // state is read once per vehicle per call.
-                    bool hooked7 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked7 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs7[i]);
 
                     if (hooked7) {
@@ -1031,7 +1031,7 @@ public partial class buildamission : Script {
 
                     // As soon as the game reports the vehicle detached, the else branch restores
                     // its blip and route. Hook state is never cached.
-                    bool hooked8 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked8 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs8[i]);
 
                     if (hooked8) {
@@ -1140,7 +1140,7 @@ public partial class buildamission : Script {
 
                     // A hooked vehicle's own blip is removed, so the Exists check in the else
                     // branch is what brings it back after unhooking.
-                    bool hooked9 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked9 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs9[i]);
 
                     if (hooked9) {
@@ -1248,7 +1248,7 @@ public partial class buildamission : Script {
 
                     // The truck argument is read from the player each call, so switching trucks
                     // mid-tow is checked against the new vehicle.
-                    bool hooked10 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked10 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs10[i]);
 
                     if (hooked10) {
@@ -1356,7 +1356,7 @@ public partial class buildamission : Script {
 
                     // The hooked branch here removes the vehicle blip and hands guidance to the
                     // drop-off, as in the other loops.
-                    bool hooked11 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked11 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs11[i]);
 
                     if (hooked11) {
@@ -1462,7 +1462,7 @@ public partial class buildamission : Script {
 
                     // As in every loop, the hook is tested only for vehicles whose number matches
                     // the key. Other vehicles in the list are left untouched.
-                    bool hooked12 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked12 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs12[i]);
 
                     if (hooked12) {
@@ -1567,7 +1567,7 @@ public partial class buildamission : Script {
 
                 if (my_vecsNumber13[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs13[i].IsAlive) {
 
-                    bool hooked13 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked13 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs13[i]);
 
                     if (hooked13) {
@@ -1677,7 +1677,7 @@ public partial class buildamission : Script {
 
                     // While hooked, the subtitle becomes the text argument, unless the unhook
                     // prompt below replaces it inside the radius.
-                    bool hooked14 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked14 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs14[i]);
 
                     if (hooked14) {
@@ -1785,7 +1785,7 @@ public partial class buildamission : Script {
 
                     // The vehicle blip is removed rather than only hidden, so nothing for this
                     // vehicle is left on the map while it is towed.
-                    bool hooked15 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked15 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs15[i]);
 
                     if (hooked15) {
@@ -1895,7 +1895,7 @@ public partial class buildamission : Script {
                     // The hook check and the following branch run every call, so the drop-off and
                     // vehicle blip swap back and forth as often as the vehicle is hooked and
                     // unhooked.
-                    bool hooked16 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked16 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs16[i]);
 
                     if (hooked16) {
@@ -2003,7 +2003,7 @@ public partial class buildamission : Script {
 
                     // This vehicle's blip is rebuilt only after unhooking, and only when none
                     // exists, which keeps one blip per vehicle.
-                    bool hooked17 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked17 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs17[i]);
 
                     if (hooked17) {
@@ -2111,7 +2111,7 @@ public partial class buildamission : Script {
 
                     // A vehicle in this list can clear the shared drop-off made for a vehicle in
                     // another list, because the destination lists are not tied to any one vehicle.
-                    bool hooked18 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked18 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs18[i]);
 
                     if (hooked18) {
@@ -2220,7 +2220,7 @@ public partial class buildamission : Script {
 
                     // Any subtitle set by this loop is the last one in the call, so it is the one
                     // left on screen.
-                    bool hooked19 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
+                    bool hooked19 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK
                         , Game.Player.Character.CurrentVehicle, my_vecs19[i]);
 
                     if (hooked19) {
