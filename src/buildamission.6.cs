@@ -125,7 +125,7 @@ public partial class buildamission : Script
             if (my_vecsNumber0[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs0[i].IsAlive)
             {
                 // This asks about the player's current vehicle, not this trailer.
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
 
                 bool iCanAttach = false;
 
@@ -319,7 +319,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber1[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs1[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs1[i].Model.ToString() == "0xA7FF33F5"
@@ -478,7 +478,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber2[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs2[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs2[i].Model.ToString() == "0xA7FF33F5"
@@ -637,7 +637,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber3[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs3[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs3[i].Model.ToString() == "0xA7FF33F5"
@@ -795,7 +795,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber4[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs4[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs4[i].Model.ToString() == "0xA7FF33F5"
@@ -954,7 +954,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber5[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs5[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs5[i].Model.ToString() == "0xA7FF33F5"
@@ -1112,7 +1112,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber6[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs6[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs6[i].Model.ToString() == "0xA7FF33F5"
@@ -1269,7 +1269,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber7[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs7[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs7[i].Model.ToString() == "0xA7FF33F5"
@@ -1427,7 +1427,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber8[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs8[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs8[i].Model.ToString() == "0xA7FF33F5"
@@ -1584,7 +1584,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber9[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs9[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs9[i].Model.ToString() == "0xA7FF33F5"
@@ -1744,7 +1744,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber10[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs10[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs10[i].Model.ToString() == "0xA7FF33F5"
@@ -1901,7 +1901,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber11[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs11[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs11[i].Model.ToString() == "0xA7FF33F5"
@@ -2057,7 +2057,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber12[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs12[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs12[i].Model.ToString() == "0xA7FF33F5"
@@ -2215,7 +2215,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber13[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs13[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs13[i].Model.ToString() == "0xA7FF33F5"
@@ -2373,7 +2373,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber14[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs14[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs14[i].Model.ToString() == "0xA7FF33F5"
@@ -2529,7 +2529,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber15[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs15[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs15[i].Model.ToString() == "0xA7FF33F5"
@@ -2685,7 +2685,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber16[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs16[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs16[i].Model.ToString() == "0xA7FF33F5"
@@ -2842,7 +2842,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber17[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs17[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs17[i].Model.ToString() == "0xA7FF33F5"
@@ -2999,7 +2999,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber18[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs18[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs18[i].Model.ToString() == "0xA7FF33F5"
@@ -3156,7 +3156,7 @@ public partial class buildamission : Script
 
             if (my_vecsNumber19[i] == my_Objectivepeds_Task[my_Objectivepeds_Task.Count - 1] && my_vecs19[i].IsAlive)
             {
-                bool weAttached = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
+                bool weAttached = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, Game.Player.Character.CurrentVehicle);
                 bool iCanAttach = false;
 
                 if (my_vecs19[i].Model.ToString() == "0xA7FF33F5"
