@@ -77,7 +77,7 @@ void CheckObjectiveGetVehicle(int flow, string type, string text, float x, float
   }
   int i = 0;
   bool flag2 = false;
-  bool flag3 = Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, new InputArgument[]
+  bool flag3 = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TRAILER, new InputArgument[]
   {
     Game.Player.Character.CurrentVehicle
   });
