@@ -171,4 +171,18 @@ public class MissionPlayTests
             Assert.Equal(new[] { 1, 1 }, game.Field<List<int>>("my_Objectivepeds_Task"));
         }
     }
+
+    [Fact]
+    public void AnActorFollowingAVehicleLoadsWhileItsSeatIsTaken()
+    {
+        using (var game = new Session())
+        {
+            game.Mission("Follow", "my_peds0.txt", "my_peds0Count = 2\nmy_peds0[0]Model = g_m_y_famca_01\nmy_peds0[0]Task = 8\nmy_peds0[1]Model = g_m_y_famca_01\nmy_peds0[1]Task = 8\n");
+            game.Mission("Follow", "my_vecs0.txt", "my_vecs0Count = 1\nmy_vecs0[0]Model = sultan\n");
+            game.Start();
+            Load(game);
+            Assert.Equal(3, game.Field<int>("MissionFlow"));
+            Assert.Single(World.GetAllVehicles());
+        }
+    }
 }
