@@ -289,12 +289,9 @@ public partial class buildamission : Script
                 ModeloCarro.Request(250);
                 if (ModeloCarro.IsInCdImage && ModeloCarro.IsValid)
                 {
-                    // Unlike the prop loops, the creation below sits outside this if. It runs even
-                    // when the model failed the check.
                     while (!ModeloCarro.IsLoaded)
                         Script.Wait(50);
 
-                }
 
                 // CREATE_VEHICLE is called with the heading as its fifth argument. The two
                 // trailing zeros are the native's flag arguments.
@@ -318,6 +315,7 @@ public partial class buildamission : Script
                 my_vecs12.Add(meuVeiculo);
                 my_vecs_modle12.Add(Modelo);
                 my_vecsNumber12.Add(my_vec12_numb);
+                }
                 // The vehicle model is released on every pass.
                 ModeloCarro.MarkAsNoLongerNeeded();
             }
