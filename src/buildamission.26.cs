@@ -389,8 +389,6 @@ public partial class buildamission : Script
                 Model veh_02 = my_loaded_model_02;
                 veh_02.Request(250);
 
-                // Only the wait depends on this check. CREATE_VEHICLE below runs for every entry
-                // either way.
                 if (veh_02.IsInCdImage && veh_02.IsValid)
                 {
                     while (!veh_02.IsLoaded)
@@ -398,7 +396,6 @@ public partial class buildamission : Script
 
                         Script.Wait(50);
                     }
-                }
 
                 // The heading goes straight into CREATE_VEHICLE. Position is passed as three
                 // separate floats, not as a vector.
@@ -430,6 +427,7 @@ public partial class buildamission : Script
                 my_vecs_modle14.Add(my_loaded_model_02);
 
                 my_vecsNumber14.Add(my_loaded_vecs_number_14);
+                }
 
                 veh_02.MarkAsNoLongerNeeded();
 
