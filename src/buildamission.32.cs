@@ -247,8 +247,6 @@ public partial class buildamission : Script
                 {
                     while (!my_vecs2_model.IsLoaded) Script.Wait(50);
 
-                }
-                // The vehicle is created whether or not the model check above passed.
                 my_vecs2 = Function.Call<Vehicle>(Hash.CREATE_VEHICLE, (Model)my_vecs2_model, (float)my_vecs2_spawn_Pos.X, (float)my_vecs2_spawn_Pos.Y, (float)my_vecs2_spawn_Pos.Z, (float)my_vehicle_Heading, false, false);
                 Function.Call(Hash.SET_ENTITY_AS_MISSION_ENTITY, my_vecs2.Handle, true, false);
                 Function.Call(Hash.SET_VEHICLE_DOORS_LOCKED, my_vecs2.Handle, 1, 1);
@@ -268,6 +266,7 @@ public partial class buildamission : Script
                 // loop pass.
                 my_vecs_modle2.Add(my_vecs2model);
                 my_vecsNumber2.Add(my_vecs_number);
+                }
                 my_vecs2_model.MarkAsNoLongerNeeded();
             }
 
