@@ -253,15 +253,12 @@ public partial class buildamission : Script
                 pos.Z = my_vecs_pos_z9;
                 var my_vecs_model = new Model(my_vecs_model9);
                 my_vecs_model.Request(250);
-                // Unlike props and peds, a vehicle is created even when the model check fails. A
-                // bad model name then reaches CREATE_VEHICLE without being loaded.
                 if (my_vecs_model.IsInCdImage && my_vecs_model.IsValid)
                 {
                     while (!my_vecs_model.IsLoaded)
                     {
                         Wait(50);
                     }
-                }
                 var vec = Function.Call<Vehicle>(Hash.CREATE_VEHICLE, my_vecs_model, pos.X, pos.Y, pos.Z, my_vecs_heading9, false, 0);
                 // Making the vehicle a mission entity keeps the game from removing it while the
                 // mission still refers to it.
@@ -280,6 +277,7 @@ public partial class buildamission : Script
                 my_vecs9.Add(vec);
                 my_vecs_modle9.Add(my_vecs_model9);
                 my_vecsNumber9.Add(my_vecs_vecsNumber9);
+                }
                 my_vecs_model.MarkAsNoLongerNeeded();
             }
             // The objective is set up after props, crates and vehicles already exist. It gets 0
