@@ -302,12 +302,9 @@ public partial class buildamission : Script
                 var my_vecs_modle2 = new Model(my_vecsModel);
                 my_vecs_modle2.Request(250);
 
-                // Unlike props and peds, a vehicle is created even when the model check fails, so
-                // the vehicle lists still get one entry per configured vehicle.
                 if (my_vecs_modle2.IsInCdImage && my_vecs_modle2.IsValid)
                 {
                     while (!my_vecs_modle2.IsLoaded) Wait(50);
-                }
                 Ped player = Game.Player.Character;
 
                 // The vehicle is created through the native call so the heading can be passed
@@ -331,6 +328,7 @@ public partial class buildamission : Script
                 my_vecs0.Add(my_Vecs);
                 my_vecs_modle0.Add(my_vecsModel);
                 my_vecsNumber0.Add(my_vecsNumber);
+                }
                 my_vecs_modle2.MarkAsNoLongerNeeded();
             }
 
