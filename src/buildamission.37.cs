@@ -307,7 +307,6 @@ public partial class buildamission : Script {
                     while (!my_vecs1ModelProto.IsLoaded) {
                         Script.Wait(50);
                     }
-                }
 
                 Vehicle my_new_vecs1Proto = Function.Call<Vehicle>(Hash.CREATE_VEHICLE, my_vecs1ModelProto, my_vecs1PositionProto.X, my_vecs1PositionProto.Y, my_vecs1PositionProto.Z, my_vecs1HeadingProto, 0, 0);
                 // The vehicle is marked as a mission entity, so the game keeps it instead of
@@ -331,6 +330,7 @@ public partial class buildamission : Script {
                 my_vecs1.Add(my_new_vecs1Proto);
                 my_vecs_modle1.Add(my_vecs1ModleProto);
                 my_vecsNumber1.Add(my_vecs1NoProto);
+                }
 
 
                 // Released after creation and the list adds. The vehicle remains; only the
