@@ -243,7 +243,6 @@ public partial class buildamission : Script
 					while (!model3.IsLoaded) {
 						Script.Wait (50);
 					}
-				}
 				// The last two arguments create the vehicle as a local, non-networked entity. It
 				// is then marked as a mission entity so the game does not clean it up while the
 				// stage is running.
@@ -263,6 +262,7 @@ public partial class buildamission : Script
 				my_vecs3.Add (veh3);
 				my_vecs_modle3.Add (vecModel3);
 				my_vecsNumber3.Add (vecprimarycolorgiven3);
+				}
 				model3.MarkAsNoLongerNeeded ();
 			}
 			// The objective is set up after the vehicles are spawned and before the characters.
