@@ -245,7 +245,6 @@ int m8m = Function.Call<int>(Hash.GET_HASH_KEY, _my_cargobob_Props_model8);
                 if (m.IsInCdImage && m.IsValid)
                 {
                     while (!m.IsLoaded) GTA.Script.Wait(50);//Make sure the model is actually loaded in memory
-                }
                 
 				// The heading is passed straight to the native, in degrees.
 				GTA.Vehicle WorkVehicle = Function.Call<GTA.Vehicle>(GTA.Native.Hash.CREATE_VEHICLE, m, posv.X, posv.Y, posv.Z, _head, 0, 0);
@@ -264,6 +263,7 @@ int m8m = Function.Call<int>(Hash.GET_HASH_KEY, _my_cargobob_Props_model8);
 				my_vecs8.Add(WorkVehicle);
 				my_vecs_modle8.Add(_mod);
 				my_vecsNumber8.Add(_number);
+                }
                 m.MarkAsNoLongerNeeded();
 
             }
