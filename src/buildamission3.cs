@@ -317,12 +317,9 @@ public partial class buildamission
                         Pos.Z = Pos_z;
                         GTA.Model mymodel = new GTA.Model(Model);
                         mymodel.Request(250);
-                        // Unlike props and peds, a vehicle is created even when the model check
-                        // fails. The create call then runs on a model that has not been loaded.
                         if (mymodel.IsInCdImage && mymodel.IsValid)
                         {
                             while (!mymodel.IsLoaded) Script.Wait(50);
-                        }
                         Vehicle my_veh = Function.Call<Vehicle>(Hash.CREATE_VEHICLE, mymodel, Pos.X, Pos.Y, Pos.Z, Heading, 0, 0);
                         // Marking the vehicle as a mission entity keeps the game from cleaning it
                         // up while the stage is active.
@@ -343,6 +340,7 @@ public partial class buildamission
                         my_vecs13.Add(my_veh);
                         my_vecs_modle13.Add(Model);
                         my_vecsNumber13.Add(vec_Number);
+                        }
 
 
                         // The model is released only after the vehicle has been created and
