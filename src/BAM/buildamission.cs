@@ -296,7 +296,6 @@ using System.Drawing;
                             {
                                 Script.Wait(50);
                             }
-                        }
                         Vehicle my_temp_veh11 = Function.Call<Vehicle>(Hash.CREATE_VEHICLE, my_temp_veh_type, my_temp_veh_Placement.X, my_temp_veh_Placement.Y, my_temp_veh_Placement.Z, my_temp_veh_heading, 0, 0);
                         // Marking the vehicle as a mission entity keeps the game from cleaning it
                         // up while the mission is running.
@@ -315,6 +314,7 @@ using System.Drawing;
                         my_vecs11.Add(my_temp_veh11);
                         my_vecs_modle11.Add(my_temp_veh_type_s);
                         my_vecsNumber11.Add(my_temp_veh_number);
+                        }
                         // The model is released once the vehicle exists. The vehicle keeps its own
                         // reference.
                         my_temp_veh_type.MarkAsNoLongerNeeded();
