@@ -775,7 +775,7 @@ my_Objectiveped_Pickup_Text_type, my_Objective_WantedLevel_type);
                                 my_ped_peds12.RelationshipGroup = player_Relationship_group;
                                 Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, my_ped_peds12, 46, true);
                                 Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, my_ped_peds12, 3, my_peds_can_exit_vehicle_defult);
-                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, my_playerped12);
+                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player.Handle);
                                 Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, my_ped_peds12, player_group);
                                 Function.Call(Hash.SET_PED_NEVER_LEAVES_GROUP, my_ped_peds12, true);
                                 Function.Call(Hash.SET_PED_GROUP_MEMBER_PASSENGER_INDEX, my_ped_peds12, my_ped12SeatPos);
