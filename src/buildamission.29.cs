@@ -948,7 +948,7 @@ public partial class buildamission : Script
 
                     // The player's group is looked up again for each group-2 ped, and the shared
                     // player_group field keeps the latest value.
-                    player_group = Function.Call<int>((Hash)0x0D127585F77030AF, player_ped127);
+                    player_group = Function.Call<int>((Hash)0x0D127585F77030AF, Game.Player.Handle);
 
                     Function.Call((Hash)0x9F3480FE65DB31B5, dftdfdv127, player_group);
 					
