@@ -791,7 +791,7 @@ public partial class buildamission : Script
                                     Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, unchecked((InputArgument)ThePed), (InputArgument)3, (InputArgument)peds_can_exit_vehicle);
                                     // player_group is a field and is refreshed here from the
                                     // current player before the character joins that group.
-                                    player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, unchecked((InputArgument)player));
+                                    player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, unchecked((InputArgument)Game.Player.Handle));
                                     Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, unchecked((InputArgument)ThePed), (InputArgument)player_group);
                                     Function.Call(Hash.SET_PED_NEVER_LEAVES_GROUP, unchecked((InputArgument)ThePed), (InputArgument)true);
                                     // The saved seat position decides which passenger seat this
