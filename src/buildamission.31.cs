@@ -805,7 +805,7 @@ public partial class buildamission : Script
                                 // Group 2 joins the player's own group and never leaves it. The
                                 // seat index picks the seat it takes when the group gets into a
                                 // vehicle, and the formation is reset to 0.
-                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, player);
+                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player.Handle);
                                 Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, ped, player_group);
                                 Function.Call(Hash.SET_PED_NEVER_LEAVES_GROUP, ped, true);
                                 Function.Call(Hash.SET_PED_GROUP_MEMBER_PASSENGER_INDEX, ped, seatPosition);
