@@ -881,7 +881,7 @@ public partial class buildamission : Script
 
                                 // The ped joins the player's group, never leaves it, takes the
                                 // configured passenger seat and the group uses formation 0.
-                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, player);
+                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player.Handle);
                                 Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, my_peds, player_group);
                                 Function.Call(Hash.SET_PED_NEVER_LEAVES_GROUP, my_peds, true);
                                 Function.Call(Hash.SET_PED_GROUP_MEMBER_PASSENGER_INDEX, my_peds, my_pedsSeatPosition);
