@@ -838,7 +838,7 @@ public partial class buildamission : Script {
                                 // player_group is a field and is overwritten by each group-2 ped.
                                 // Every such ped joins the same player group, and the formation is
                                 // reset to 0 each time.
-                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, my_player_pedProto);
+                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player.Handle);
                                 Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, my_new_peds1Proto, player_group);
                                 Function.Call(Hash.SET_PED_NEVER_LEAVES_GROUP, my_new_peds1Proto, true);
                                 // The seat index from the file sets which passenger seat this
