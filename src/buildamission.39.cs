@@ -706,7 +706,7 @@ public partial class buildamission : Script
                                 Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, my_p, 3, cev);
                                 // player_group is a field, so it is overwritten with the player's
                                 // current group for each group-2 ped.
-                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, cha);
+                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player.Handle);
                                 Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, my_p, player_group);
                                 Function.Call(Hash.SET_PED_NEVER_LEAVES_GROUP, my_p, true);
                                 // The seat index read for this ped decides where it sits when it
