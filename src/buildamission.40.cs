@@ -885,7 +885,7 @@ public partial class buildamission : Script
 
                                 // player_group is a field, so the group fetched here stays
                                 // available to other code.
-                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, player0);
+                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player.Handle);
 
                                 Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, my_ped, player_group);
                                 Function.Call(Hash.SET_PED_CAN_TELEPORT_TO_GROUP_LEADER, my_ped, true);
