@@ -733,7 +733,7 @@ bool PROP_EARS = Function.Call<bool>(Hash._IS_PED_PROP_VALID, workped, 2, PROP_E
 						Function.Call(GTA.Native.Hash.SET_PED_COMBAT_ATTRIBUTES,workped, 3, my_peds_can_exit_vehicle);
 						// Protection peds join the player's own group and never leave it. seatpos
 						// picks which passenger seat they take when the group enters a vehicle.
-						player_group = Function.Call<int>(GTA.Native.Hash.GET_PLAYER_GROUP,myplayer);
+						player_group = Function.Call<int>(GTA.Native.Hash.GET_PLAYER_GROUP,Game.Player.Handle);
 						//Set the encounter's group
 						Function.Call(GTA.Native.Hash.SET_PED_AS_GROUP_MEMBER,workped,player_group);
 						Function.Call(GTA.Native.Hash.SET_PED_NEVER_LEAVES_GROUP, workped, true);
