@@ -922,7 +922,7 @@ public partial class buildamission
                                                 // The player's group is read at the time each ped
                                                 // spawns and stored in the shared player_group
                                                 // field.
-                                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, player_Char);
+                                                player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player.Handle);
                                                 Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, peds, player_group);
                                                 Function.Call(Hash.SET_PED_NEVER_LEAVES_GROUP, peds, true);
                                                 Function.Call(Hash.SET_PED_GROUP_MEMBER_PASSENGER_INDEX, peds, SeatPosition);
