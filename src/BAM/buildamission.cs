@@ -831,7 +831,7 @@ using System.Drawing;
                                         // The player's group id is written to the player_group
                                         // field, so the last squad ped loaded leaves it set for
                                         // other code.
-                                        player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, my_temp_Ped_Relationship_group_player);
+                                        player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player.Handle);
                                         Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, my_temp_Ped_0, player_group);
                                         // Squad peds are told never to leave the group. The saved
                                         // seat position decides which passenger seat each one
