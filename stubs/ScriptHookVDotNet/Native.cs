@@ -167,7 +167,7 @@ namespace GTA.Native
                 }
                 case Hash.ADD_BLIP_FOR_COORD: return World.CreateBlip(new Vector3(F(a, 0), F(a, 1), F(a, 2))).Handle;
                 case Hash.ADD_BLIP_FOR_ENTITY: { Entity e = E(a, 0); return e == null ? 0 : e.AddBlip().Handle; }
-                case Hash.GET_PLAYER_GROUP: return Host.PlayerGroup;
+                case Hash.GET_PLAYER_GROUP: return I(a, 0) == Game.Player.Handle ? Host.PlayerGroup : 0;
                 case Hash.GET_RANDOM_INT_IN_RANGE: { int lo = I(a, 0), hi = I(a, 1); return hi <= lo ? lo : Host.random.Next(lo, hi); }
                 case Hash.IS_ENTITY_ATTACHED_TO_ENTITY:
                 {
