@@ -125,6 +125,22 @@ public class MissionCheckTests
         }
     }
 
+    // The player's group is asked for by the player's index, not by the player's character.
+    [Fact]
+    public void AnActorReachedOnTheWayToADestinationJoinsThePlayersGroup()
+    {
+        using (var game = new Session())
+        {
+            game.Mission("Escort", "Objectives.txt", Obj(1, "GoToActor", 150, more: "#Heading = 5\n#my_objective_has_destinationPos = True\n"));
+            game.Mission("Escort", "my_peds0.txt", Spawn("my_peds0", "g_m_y_famca_01 110 1"));
+            game.Start();
+            Load(game, "Escort");
+            Ped famca = Find<Ped>("g_m_y_famca_01");
+            Do(game, () => Host.MovePlayer(new Vector3(108, 0, 0)));
+            Assert.Equal(Host.PlayerGroup, famca.Group);
+        }
+    }
+
     [Fact]
     public void AMissionPassesAfterItsLastObjectiveOrFailsWhenItsTargetIsLostAndThenAnotherCanBeLoaded()
     {
