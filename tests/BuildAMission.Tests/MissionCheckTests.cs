@@ -141,6 +141,20 @@ public class MissionCheckTests
         }
     }
 
+    // A vehicle entry whose model is not valid spawns nothing, so it is no target that can never be destroyed.
+    [Fact]
+    public void AVehicleEntryWithoutAModelIsNoTarget()
+    {
+        using (var game = new Session())
+        {
+            game.Mission("Wreck", "Objectives.txt", Obj(1, "DestroyVehicles"));
+            game.Mission("Wreck", "my_vecs0.txt", Spawn("my_vecs0", " 20 1", "adder 30 1"));
+            game.Start();
+            Load(game, "Wreck");
+            Assert.Contains("subtitle: ~y~Mission Passed", Do(game, () => Find<Vehicle>("adder").Health = 0));
+        }
+    }
+
     [Fact]
     public void AMissionPassesAfterItsLastObjectiveOrFailsWhenItsTargetIsLostAndThenAnotherCanBeLoaded()
     {
