@@ -244,4 +244,22 @@ public class MissionCheckTests
             Assert.Contains("subtitle: ~y~Mission Passed", Do(game, () => Host.Attach(Find<Vehicle>("tanker"), player.CurrentVehicle)));
         }
     }
+
+    // The health bar follows a driven target, and the target destroyed while driven fails the mission.
+    [Fact]
+    public void ADrivenTargetVehicleShowsItsHealthAndFailsTheMissionWhenDestroyed()
+    {
+        using (var game = new Session())
+        {
+            game.Mission("Drive", "Objectives.txt", Obj(1, "DeliverVehicle", 250));
+            game.Mission("Drive", "my_vecs0.txt", Spawn("my_vecs0", "banshee 190 1"));
+            game.Start();
+            Load(game, "Drive");
+            Vehicle banshee = Find<Vehicle>("banshee");
+            Do(game, () => Host.PutIntoVehicle(Game.Player.Character, banshee));
+            Do(game, () => banshee.EngineHealth = 400);
+            Assert.Contains("bar: Vehicle Health 40%", Host.Frame);
+            Assert.Contains("subtitle: ~r~Mission Failed", Do(game, () => banshee.Health = 0));
+        }
+    }
 }
