@@ -262,4 +262,22 @@ public class MissionCheckTests
             Assert.Contains("subtitle: ~r~Mission Failed", Do(game, () => banshee.Health = 0));
         }
     }
+
+    // A towed vehicle's checkpoint is drawn at the objective's position, the drop-off the editor marks, where unhooking delivers it.
+    [Fact]
+    public void ATowedVehicleIsDeliveredAtTheCheckpointDrawnAtItsDropOff()
+    {
+        using (var game = new Session())
+        {
+            game.Mission("Tow", "Objectives.txt", Obj(1, "DeliverVehicleTowTruck", 300).Replace("my_destinationPosx = 300", "my_destinationPosx = 285"));
+            game.Mission("Tow", "my_vecs0.txt", Spawn("my_vecs0", "towtruck 260 0", "blista 265 1"));
+            game.Start();
+            Load(game, "Tow");
+            Vehicle blista = Find<Vehicle>("blista");
+            Do(game, () => { Host.PutIntoVehicle(Game.Player.Character, Find<Vehicle>("towtruck")); Host.Attach(blista, Game.Player.Character.CurrentVehicle); });
+            Assert.Equal(new[] { new Vector3(300, 0, 0) }, Host.Checkpoints.Values);
+            Host.MovePlayer(new Vector3(300, 0, 0));
+            Assert.Contains("subtitle: ~y~Mission Passed", Do(game, () => Host.Detach(blista)));
+        }
+    }
 }
