@@ -21,10 +21,9 @@ public partial class buildamission : Script
         // the last entry of my_Objectivepeds_Task. That list must hold at least one entry, because
         // indexing Count - 1 on an empty list throws. Each my_vecsNumberN must be at least as long
         // as its my_vecsN, since both are read with the same index d.
-        GTA.Math.Vector3 destinationPos = new GTA.Math.Vector3(destinationPosx, destinationPosy, destinationPosz);
-        // The drop is measured from pos, built from x, y, z. The checkpoint is placed at
-        // destinationPos. The marker the player sees and the zone that completes the step only
-        // line up when the caller passes the same coordinates in both sets.
+        GTA.Math.Vector3 destinationPos = new GTA.Math.Vector3(x, y, z);
+        // The drop is measured from pos, built from x, y, z, the drop-off where the editor draws
+        // its marker. The checkpoint is placed at destinationPos, the same point.
         GTA.Math.Vector3 pos = new GTA.Math.Vector3(x, y, z);
         int aliveactors = 0;
         //SPAWNED VEHICLES
