@@ -23,12 +23,12 @@ public partial class buildamission : Script
     bool my_objective_has_destination, bool my_objective_has_pickup, string my_Objectiveped_Pickup_Type,
     bool kill_all_actors, string Objectiveped_Pickup_Text, int tasks, float heading)
     {
-        // Position handed to destination() for the checkpoint shown while driving. The delivery
-        // distance test below is measured from numberv, not from this value.
+        // Position handed to destination() for the checkpoint shown while driving: (x, y, z), the
+        // same point numberv below holds for the delivery distance test.
         Vector3 destinatios;
-        destinatios.X = destinationPosx;
-        destinatios.Y = destinationPosy;
-        destinatios.Z = destinationPosz;
+        destinatios.X = x;
+        destinatios.Y = y;
+        destinatios.Z = z;
         // Point the delivery test measures every target vehicle against. A target within 2.5 units
         // of it completes the step.
         Vector3 numberv;
