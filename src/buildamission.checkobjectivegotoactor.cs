@@ -101,7 +101,6 @@ public partial class buildamission : Script
                     // MissionFlow and MisstionIndex below change.
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         // Stops whatever the ped is doing at once, before its relationship group
                         // and player group membership are changed.
@@ -210,7 +209,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds1[index].Task.ClearAllImmediately();
                         my_peds1[index].RelationshipGroup = player_Relationship_group;
@@ -294,7 +292,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds2[index].Task.ClearAllImmediately();
                         my_peds2[index].RelationshipGroup = player_Relationship_group;
@@ -379,7 +376,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds3[index].Task.ClearAllImmediately();
                         my_peds3[index].RelationshipGroup = player_Relationship_group;
@@ -463,7 +459,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds4[index].Task.ClearAllImmediately();
                         my_peds4[index].RelationshipGroup = player_Relationship_group;
@@ -547,7 +542,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds5[index].Task.ClearAllImmediately();
                         my_peds5[index].RelationshipGroup = player_Relationship_group;
@@ -631,7 +625,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds6[index].Task.ClearAllImmediately();
                         my_peds6[index].RelationshipGroup = player_Relationship_group;
@@ -715,7 +708,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds7[index].Task.ClearAllImmediately();
                         my_peds7[index].RelationshipGroup = player_Relationship_group;
@@ -799,7 +791,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds8[index].Task.ClearAllImmediately();
                         my_peds8[index].RelationshipGroup = player_Relationship_group;
@@ -883,7 +874,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds9[index].Task.ClearAllImmediately();
                         my_peds9[index].RelationshipGroup = player_Relationship_group;
@@ -967,7 +957,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds10[index].Task.ClearAllImmediately();
                         my_peds10[index].RelationshipGroup = player_Relationship_group;
@@ -1051,7 +1040,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds11[index].Task.ClearAllImmediately();
                         my_peds11[index].RelationshipGroup = player_Relationship_group;
@@ -1135,7 +1123,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds12[index].Task.ClearAllImmediately();
                         my_peds12[index].RelationshipGroup = player_Relationship_group;
@@ -1219,7 +1206,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds13[index].Task.ClearAllImmediately();
                         my_peds13[index].RelationshipGroup = player_Relationship_group;
@@ -1303,7 +1289,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds14[index].Task.ClearAllImmediately();
                         my_peds14[index].RelationshipGroup = player_Relationship_group;
@@ -1387,7 +1372,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds15[index].Task.ClearAllImmediately();
                         my_peds15[index].RelationshipGroup = player_Relationship_group;
@@ -1471,7 +1455,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds16[index].Task.ClearAllImmediately();
                         my_peds16[index].RelationshipGroup = player_Relationship_group;
@@ -1555,7 +1538,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds17[index].Task.ClearAllImmediately();
                         my_peds17[index].RelationshipGroup = player_Relationship_group;
@@ -1639,7 +1621,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds18[index].Task.ClearAllImmediately();
                         my_peds18[index].RelationshipGroup = player_Relationship_group;
@@ -1724,7 +1705,6 @@ public partial class buildamission : Script
                 {
                     if (my_objective_has_destination)
                     {
-                        Ped player = Game.Player.Character;
 
                         my_peds19[index].Task.ClearAllImmediately();
                         my_peds19[index].RelationshipGroup = player_Relationship_group;

@@ -305,7 +305,6 @@ public partial class buildamission : Script
                 if (my_vecs_modle2.IsInCdImage && my_vecs_modle2.IsValid)
                 {
                     while (!my_vecs_modle2.IsLoaded) Wait(50);
-                Ped player = Game.Player.Character;
 
                 // The vehicle is created through the native call so the heading can be passed
                 // directly as a float.
@@ -837,7 +836,6 @@ public partial class buildamission : Script
 
                     if (modActivated)
                     {
-                        Ped player = Game.Player.Character;
 
                         // Group 0 is a friendly ally, 1 an enemy, 2 a member of the player's own
                         // group and 3 a neutral respected ped; any other number gets no group or

@@ -1176,7 +1176,6 @@ public partial class buildamission : Script
                     // Otherwise the character keeps its default relationship group.
                     if (modActivated == true)
                     {
-                        Ped local_player = Game.Player.Character;
 
                         switch (my_ped_property_Gruop)
                         {

@@ -791,7 +791,6 @@ using System.Drawing;
                             // set peds group
                             if (modActivated == true)
                             {
-                                Ped my_temp_Ped_Relationship_group_player = Game.Player.Character;
                                 // Group 0 is an ally, 1 is an enemy, 2 joins the player's squad
                                 // and 3 is in the respect group. Any other value leaves the ped
                                 // with no side and no blip.

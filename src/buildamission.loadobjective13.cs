@@ -737,7 +737,6 @@ my_Objectiveped_Pickup_Text_type, my_Objective_WantedLevel_type);
                     // active.
                     if (modActivated)
                     {
-                        Ped my_playerped12 = Game.Player.Character;
                         switch (my_ped12Group)
                         {
                             // Group 0 joins the player's relationship group as an independent ally

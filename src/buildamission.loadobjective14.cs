@@ -872,7 +872,6 @@ public partial class buildamission
                                     // still gets its tasks, stats and weapon.
                                     if (modActivated)
                                     {
-                                        Ped player_Char = Game.Player.Character;
 
                                         // A group number outside 0 to 3 gets no relationship group
                                         // and no marker.

@@ -1162,7 +1162,6 @@ public partial class buildamission : Script
                     if (modActivated)
                     {
 
-                        Ped player1 = Game.Player.Character;
 
                         switch (my_peds_group_14)
                         {

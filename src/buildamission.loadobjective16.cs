@@ -683,7 +683,6 @@ public partial class buildamission : Script
                     if (modActivated == true) //if mod is on they follow bam rules else rockstar rules.
                     {
                         // player15 is needed only by group 2, to look up the player's group.
-                        Ped player15 = Game.Player.Character;
                         switch (Pedgroup)
                         {
                             case 0://player group 

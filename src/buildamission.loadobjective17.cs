@@ -866,7 +866,6 @@ public partial class buildamission : Script
                     // is active. The later settings below apply either way.
                     if(modActivated)
                     {
-                        Ped player_character = Game.Player.Character;
 
                         // Groups: 0 is a player-side ally with a yellow blip, 1 is an enemy with a
                         // red blip, 2 joins the player's group with a green blip, and 3 is the

@@ -897,7 +897,6 @@ public partial class buildamission : Script
 					// keeps its default side and has no blip.
 					if (modActivated == true)
 					{
-						Ped player_ped127 = Game.Player.Character;
 
 						// Group 0 is a friendly fighter, 1 is an enemy, and 2 joins the player's
 						// group and takes the seat from the file. Group 3 goes to the respect

@@ -755,7 +755,6 @@ public partial class buildamission : Script
                         // relationships and gets no blip.
                         if (modActivated)
                         {
-                            Ped player = Game.Player.Character;
 
                             switch (peds_group)
                             {

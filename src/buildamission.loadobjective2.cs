@@ -787,7 +787,6 @@ public partial class buildamission : Script {
                     // modActivated is true. Otherwise the ped spawns with none of them, and tasks
                     // below still runs.
                     if (modActivated == true) {
-                        Ped my_player_pedProto = Game.Player.Character;
 
                         // Group 0 and group 2 both join player_Relationship_group. Group 2 is also
                         // added to the player's own group, given a seat index and shown with a

@@ -770,7 +770,6 @@ public partial class buildamission : Script
                     // blip.
                     if (modActivated)
                     {
-                        Ped player = Game.Player.Character;
                         switch (pedGroup)
                         {
                             case 0:

@@ -698,7 +698,6 @@ public partial class buildamission : Script
                     // settings from step 726 on.
                     if (modActivated)
                     {
-                        Ped my_mod_player = Game.Player.Character;
                         // Group 0 makes a friendly fighter, 1 an enemy, 2 a member of the player's
                         // squad, and 3 a ped in Respect_group_Relationship_group. Other numbers
                         // get no group or blip here.

@@ -661,7 +661,6 @@ public partial class buildamission : Script
 					// Team setup only happens while the mod is active. Otherwise the character
 					// keeps the default relationship group and gets no map marker.
 					if (modActivated == true) {
-						Ped playe3d1 = Game.Player.Character;
 						switch (ped3Group) {
 						case 0:
 							ped3.RelationshipGroup = player_Relationship_group;

@@ -775,7 +775,6 @@ public partial class buildamission : Script
                             // its tasks, stats and list entries, but no side and no blip.
                             if (modActivated == true)
                             {
-                                Ped player = Game.Player.Character;
 
 
                                 // Group 0 is a friendly ped on the player's side with a yellow

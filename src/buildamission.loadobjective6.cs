@@ -671,7 +671,6 @@ public partial class buildamission : Script
                     // active. Otherwise the ped keeps the model's default side.
                     if (modActivated)
                     {
-                        Ped cha = Game.Player.Character;
                         // Group 0 is a friend on the player's side, 1 is an enemy, 2 joins the
                         // player's group and 3 is a respect-group ped. Any other number gets no
                         // side or blip.

@@ -842,7 +842,6 @@ public partial class buildamission : Script
                     // the character keeps its default relationship and has no blip.
                     if (modActivated)
                     {
-                        Ped player0 = Game.Player.Character;
 
                         switch (Group0)
                         {

@@ -857,7 +857,6 @@ public partial class buildamission : Script
                     // blip from this switch.
                     if (modActivated == true)
                     {
-                        Ped playerPed = Game.Player.Character;
                         switch (my_peds7Group)
                         {
                             // Group 0 is an ally in the player's relationship group that fights

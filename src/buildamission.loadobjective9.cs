@@ -697,7 +697,6 @@ bool PROP_EARS = Function.Call<bool>(Hash._IS_PED_PROP_VALID, workped, 2, PROP_E
 		 if (modActivated)
             {
 
-				GTA.Ped myplayer = Game.Player.Character;
 				// Group 0 is a friendly ped, 1 an enemy, 2 a member of the player's group and 3 a
 				// respect candidate. Other values get no group, combat flags or blip.
 				switch (gr)
