@@ -13,7 +13,7 @@ public partial class buildamission : Script
     /// lists. It acts only when the slot 0 drawable list changes. The mode list then decides
     /// whether the outfit is reset, randomised or built piece by piece from slots 0 to 11.
     /// </summary>
-    public void OnListChange72(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorComponent0ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == actorMenu)
         {

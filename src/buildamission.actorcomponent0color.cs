@@ -12,7 +12,7 @@ public partial class buildamission : Script
     /// twelve piece/colour list pairs is read on every call, so one change reapplies every piece in
     /// Custom mode.
     /// </summary>
-    public void OnListChange73(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorComponent0ColorListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == actorMenu)
         {

@@ -14,7 +14,7 @@ public partial class buildamission : Script
     /// Runs for every list change on any menu, so the guard below must filter to the one list this
     /// handler serves; other lists fall through with no effect.
     /// </summary>
-    public void OnListChange74(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorComponent1ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Only a change to the slot 1 drawable list restyles the preview, even though all twelve
         // slots are read below. Moving another slot's list or any colour list does not reapply the

@@ -15,7 +15,7 @@ public partial class buildamission : Script
 	/// component-10 drawer list. The clothing changes below apply only to the first preview actor,
 	/// temp_ped[0], and only while at least one exists.
 	/// </summary>
-	public void OnListChange94(NativeUI.UIMenu sender, NativeUI.UIMenuListItem list, int index)
+	public void OnActorComponent10ListChange(NativeUI.UIMenu sender, NativeUI.UIMenuListItem list, int index)
 	{
 		// Several list-change handlers may be attached to the same event, so this one returns at
 		// once for any other menu.

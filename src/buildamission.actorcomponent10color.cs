@@ -13,7 +13,7 @@ public partial class buildamission : Script
     /// Fires on every list change in any menu, but acts only when the colour list of component 10
     /// changes on actorMenu; changes to the other lists do nothing here until that list moves.
     /// </summary>
-    public void OnListChange95(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorComponent10ColorListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender != actorMenu)
             return;

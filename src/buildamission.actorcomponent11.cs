@@ -10,7 +10,7 @@ public partial class buildamission
     /// Runs on every list change in any menu, so the guard below filters to the last outfit slot of
     /// actorMenu; other list items in that menu are ignored here.
     /// </summary>
-    public void OnListChange96(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorComponent11ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Only a change to the component 11 list triggers this handler, yet it re-reads and
         // re-applies all twelve slots, so changing any earlier slot has no visible effect here

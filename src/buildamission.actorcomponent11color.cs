@@ -12,7 +12,7 @@ public partial class buildamission : Script
     /// list in the actor menu. Every other list change in that menu is ignored here and must be
     /// handled by another handler.
     /// </summary>
-    public void OnListChange97(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorComponent11ColorListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // The menu check comes first so that changes in other menus never read the actor list
         // items.

@@ -9,7 +9,7 @@ public partial class buildamission : Script
 /// the actor menu changes, then re-applies all twelve component slots (0 to 11) to the preview
 /// actor so the preview matches every current choice, not just the one that changed.
 /// </summary>
-void OnListChange75(UIMenu sender,UIMenuListItem list,int index)
+void OnActorComponent1ColorListChange(UIMenu sender,UIMenuListItem list,int index)
   {
     // Early return keeps changes to other lists, including the slot 1 drawable list, from
     // triggering a re-apply through this handler.

@@ -18,7 +18,7 @@ public partial class buildamission : Script
     /// is read from the variation list, so switching that list alone reapplies nothing until this
     /// colour list changes again.
     /// </summary>
-    public void OnListChange77(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorComponent2ColorListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Reference comparison on both the menu and the list item; another menu sharing this
         // handler, or any other list on actorMenu, returns here before anything is read.

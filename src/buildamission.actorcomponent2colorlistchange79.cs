@@ -17,7 +17,7 @@ public partial class buildamission : Script
         /// Handler for list changes in the actor menu. Only a change to the slot 2 colour list does
         /// anything, and it then re-applies clothing for all twelve slots, not just slot 2.
         /// </summary>
-        public void OnListChange79(UIMenu sender, UIMenuListItem list, int index)
+        public void OnActorComponent2ColorListChangeAgain(UIMenu sender, UIMenuListItem list, int index)
         {
 				if (sender == actorMenu && list == actorsCOMPONENT2ColorVARIATIONListItem)
 				{

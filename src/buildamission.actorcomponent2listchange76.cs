@@ -11,7 +11,7 @@ public partial class buildamission : Script
 	/// the outfit, "Random" randomizes it, "Custom" applies the chosen drawable and texture of all
 	/// twelve slots. Any other mode string does nothing.
 	/// </summary>
-	public void OnListChange76(UIMenu sender, UIMenuListItem list, int index)
+	public void OnActorComponent2ListChangeAgain(UIMenu sender, UIMenuListItem list, int index)
 	{
 		if (sender != actorMenu || list != actorsCOMPONENT2VARIATIONListItem)
 		{

@@ -6,7 +6,7 @@ public partial class buildamission : GTA.Script
 /// Runs on every list change in the menu but acts only when the component-2 list on actorMenu
 /// moves. Even then all twelve slots are reread and reapplied, not just slot 2.
 /// </summary>
-public void OnListChange78(NativeUI.UIMenu sender, NativeUI.UIMenuListItem list, int index)
+public void OnActorComponent2ListChange(NativeUI.UIMenu sender, NativeUI.UIMenuListItem list, int index)
 		{
 			if (sender != actorMenu || list != actorsCOMPONENT2VARIATIONListItem)
             {

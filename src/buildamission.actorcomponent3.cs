@@ -11,7 +11,7 @@ public partial class buildamission : GTA.Script
     /// Runs only when the list for component 3 changes, but it re-reads and re-applies all twelve
     /// components. An invalid choice in one slot therefore never blocks the others.
     /// </summary>
-    public void OnListChange80(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorComponent3ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Both the menu and the specific list item must match. Other list changes in this menu
         // fall through untouched, so each component list needs its own branch or handler to

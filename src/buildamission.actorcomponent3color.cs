@@ -14,7 +14,7 @@ public partial class buildamission : Script
   /// Runs when any list item changes, but only the component-3 colour list triggers an update;
   /// changes to the other lists are ignored here.
   /// </summary>
-  public void OnListChange81(UIMenu sender, UIMenuListItem list, int index)
+  public void OnActorComponent3ColorListChange(UIMenu sender, UIMenuListItem list, int index)
   {
       // Handler may be shared by several menus; anything not raised by the actor menu is ignored
       // before any list is read.

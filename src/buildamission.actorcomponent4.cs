@@ -15,7 +15,7 @@ public partial class buildamission : Script
     /// changes. Even then it re-reads all twelve drawable and texture selections and reapplies
     /// them, so one edit refreshes the whole outfit on the preview actor.
     /// </summary>
-    public void OnListChange82(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorComponent4ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
 
         // Every list item in every menu shares this handler, so events from any other menu must be

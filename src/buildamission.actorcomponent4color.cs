@@ -14,7 +14,7 @@ public partial class buildamission : Script
     /// Handles a list change on the actor menu, but acts only when the changed list is the colour
     /// list of component 4; changes to any other list reach this handler and do nothing here.
     /// </summary>
-    public void OnListChange83(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorComponent4ColorListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == actorMenu)
         {

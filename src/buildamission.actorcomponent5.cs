@@ -17,7 +17,7 @@ public partial class buildamission : GTA.Script
         /// "Custom" mode, reapplies all twelve slots. So changing that one list refreshes the whole
         /// outfit and every availability label together.
         /// </summary>
-        public void OnListChange84(UIMenu sender, UIMenuListItem list, int index)
+        public void OnActorComponent5ListChange(UIMenu sender, UIMenuListItem list, int index)
         {
             if (sender == actorMenu)
             {

@@ -12,7 +12,7 @@ public partial class buildamission : Script
  /// preview ped. All three modes run again each time, so the ped always reflects the current
  /// selections, not just the one item that changed.
  /// </summary>
- public void OnListChange85(UIMenu sender, UIMenuListItem list, int index)
+ public void OnActorComponent5ColorListChange(UIMenu sender, UIMenuListItem list, int index)
         {
         // Only the colour list of component slot 5 triggers this handler. Changes to any other
         // list item on this menu are ignored here.

@@ -10,7 +10,7 @@ public partial class buildamission : Script
     /// Only a change to the component 6 list on the actors menu does anything here. Changes to the
     /// other eleven component lists return without touching the ped.
     /// </summary>
-    public void OnListChange86(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorComponent6ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Check if the changed menu is the actors menu
         if (sender != actorMenu)

@@ -13,7 +13,7 @@ public partial class buildamission: Script
     /// Handles a change on any list in any menu, but acts only when the colour list for component
     /// slot 6 in the actor menu changes; other senders and lists fall through with no effect.
     /// </summary>
-    public void OnListChange87(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorComponent6ColorListChange(UIMenu sender, UIMenuListItem list, int index)
         {
             // Reference equality on both menu and list, so a different menu holding the same item,
             // or another list in this menu, is ignored.

@@ -11,7 +11,7 @@ public partial class buildamission : Script
     /// actor's outfit in the chosen mode: game default, random, or the twelve custom drawable and
     /// colour pairs.
     /// </summary>
-    public void OnListChange88(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorComponent7ListChange(UIMenu sender, UIMenuListItem list, int index)
 {
     if (sender == actorMenu)
     {

@@ -13,7 +13,7 @@ public partial class buildamission : Script
 	/// only the first placed actor, temp_ped[0]; any further entries in temp_ped are left as they
 	/// are.
 	/// </summary>
-	public void OnListChange89(UIMenu sender, UIMenuListItem list, int index)
+	public void OnActorComponent7ColorListChange(UIMenu sender, UIMenuListItem list, int index)
 	{
 		// NativeUI raises this event for every menu, so anything other than the actor menu is
 		// ignored.

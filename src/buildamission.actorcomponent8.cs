@@ -12,7 +12,7 @@ public partial class buildamission : Script
     /// Handler for list changes in the actor menu. It reapplies the placed actor's clothing from
     /// the current menu selections, but only when the COMPONENT8 variation list changed.
     /// </summary>
-    public void OnListChange90(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorComponent8ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // The handler can receive list changes from other menus, so anything not raised by
         // actorMenu is ignored.

@@ -11,7 +11,7 @@ public partial class buildamission : Script
     /// Runs on every list change in any menu but acts only on one list, so edits to the other
     /// clothing lists take effect only when this last color list is moved.
     /// </summary>
-    public void OnListChange91(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorComponent8ColorListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == actorMenu)
         {

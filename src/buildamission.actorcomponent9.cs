@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using NativeUI;
 using System.Linq;
 public partial class buildamission : Script {
-public void OnListChange92(UIMenu sender, UIMenuListItem list, int index) {
+public void OnActorComponent9ListChange(UIMenu sender, UIMenuListItem list, int index) {
 						// This handler acts only when the change comes from the slot 9 drawable
 						// list in actorMenu. Any other list or menu passes through without
 						// touching the actor.

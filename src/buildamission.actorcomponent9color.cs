@@ -15,7 +15,7 @@ public partial class buildamission : Script {
     /// the actor menu changed. All twelve component and colour values are read again each time, so
     /// one change re-applies the whole outfit.
     /// </summary>
-    public void OnListChange93(UIMenu sender, UIMenuListItem list, int index) {
+    public void OnActorComponent9ColorListChange(UIMenu sender, UIMenuListItem list, int index) {
         if ((sender == actorMenu) && (list == actorsCOMPONENT9ColorVARIATIONListItem)) {
 
             // The selected text of the variation list picks the mode. Only "Default", "Random" and

@@ -10,7 +10,7 @@ using Control = GTA.Control;
 
 public partial class buildamission : Script
 {
-    public void OnListChange44(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorGangsListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // The same handler is shared by every list in every menu. Any other menu or list returns
         // at once, so changing their indexes never respawns the preview.

@@ -14,7 +14,7 @@ public partial class buildamission : Script
 	/// Runs on every list change in the menus, but acts only when the character list item 4 of
 	/// actorMenu changes; every other sender or list falls straight through.
 	/// </summary>
-	public void OnListChange46(UIMenu sender, UIMenuListItem list, int index)
+	public void OnActorMenListChange(UIMenu sender, UIMenuListItem list, int index)
 	{
 		
 		// Every outfit value starts at 0. All of them are read from their menu lists before the

@@ -18,7 +18,7 @@ public partial class buildamission : Script
         /// Every other list is read at its current index, so the preview always reflects the whole
         /// menu state, not just the item that changed.
         /// </summary>
-        public void OnListChange54(UIMenu sender, UIMenuListItem list, int index)
+        public void OnActorOutfitListChange(UIMenu sender, UIMenuListItem list, int index)
         {
             // Only the appearance list on the actor menu triggers a rebuild. Other list changes
             // routed to this handler are ignored.

@@ -14,7 +14,7 @@ public partial class buildamission : Script
 	/// and prop slot are then re-applied from their own list items, so the new figure matches the
 	/// menu.
 	/// </summary>
-	public void OnListChange45(UIMenu sender, UIMenuListItem list, int index)
+	public void OnActorPoliceListChange(UIMenu sender, UIMenuListItem list, int index)
 	{
 		// The handler is shared by every list change in every menu, so anything other than this
 		// one list is ignored before any state is touched.

@@ -10,7 +10,7 @@ public partial class buildamission : Script
     /// Runs only when the list that raised the event is actorsProp0VARIATIONListItem on actorMenu.
     /// Changes to any other list in this menu are ignored here.
     /// </summary>
-    public void OnListChange98(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorProp0ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == actorMenu && list == actorsProp0VARIATIONListItem)
         {

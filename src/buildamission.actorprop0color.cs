@@ -13,7 +13,7 @@ public partial class buildamission : Script
 		/// of every clothing and accessory list. Menu selections are kept even when the actor
 		/// cannot wear them, so the same inputs can later turn valid again.
 		/// </summary>
-		public void OnListChange101(UIMenu sender, UIMenuListItem list, int index)
+		public void OnActorProp0ColorListChange(UIMenu sender, UIMenuListItem list, int index)
 		{
 			if (sender == actorMenu && list == actorsProp0ColorVARIATIONListItem)
 			{

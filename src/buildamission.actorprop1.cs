@@ -14,7 +14,7 @@ public partial class buildamission : Script
     /// Prop 1 list, and then it reapplies the whole look of the preview actor from the current menu
     /// selections.
     /// </summary>
-    public void OnListChange99(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorProp1ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == actorMenu && list == actorsProp1VARIATIONListItem)
         {

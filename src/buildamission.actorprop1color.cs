@@ -16,7 +16,7 @@ public partial class buildamission : Script
 	/// currently picked in the menu. It also updates each list's description to show whether that
 	/// pick exists for the ped's model.
 	/// </summary>
-	public void OnListChange102(UIMenu sender, UIMenuListItem list, int index)
+	public void OnActorProp1ColorListChange(UIMenu sender, UIMenuListItem list, int index)
 	{
 		if (sender == this.actorMenu && list == this.actorsProp1ColorVARIATIONListItem)
 		{

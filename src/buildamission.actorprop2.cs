@@ -9,7 +9,7 @@ public partial class buildamission : Script
 /// comes from actorsVARIATIONListItem, and the slot and texture values come from the component and
 /// prop lists.
 /// </summary>
-public void OnListChange100(UIMenu sender, UIMenuListItem list, int index)
+public void OnActorProp2ListChange(UIMenu sender, UIMenuListItem list, int index)
         {
             // List changes raised by any other menu are ignored, even if they come from lists with
             // the same shape.

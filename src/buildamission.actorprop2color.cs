@@ -9,7 +9,7 @@ using int32_t = System.Int32;
 
 public partial class buildamission : Script
 {
-    public void OnListChange103(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorProp2ColorListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Every list change on every menu reaches this handler, so it returns unless the change
         // came from the actor menu's Prop 2 colour list. Only that one list starts a refresh, even

@@ -14,7 +14,7 @@ public partial class buildamission : Script
     /// Every list handler returns early for other menus, since all of them receive every list
     /// change.
     /// </summary>
-    public void OnListChange65(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorCombatRangeListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender != actorMenu) return;
         if (list == actorsCombatEngaugeRangeListSelectItem)
@@ -25,7 +25,7 @@ public partial class buildamission : Script
             combat_display_timer = Game.GameTime;
         }
     }
-    public void OnListChange66(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorSeeingRangeListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender != actorMenu) return;
         if (list == actorsSeeingRangeListSelectItem)
@@ -34,7 +34,7 @@ public partial class buildamission : Script
             seeing_display_timer = Game.GameTime;
         }
     }
-    public void OnListChange67(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorHearingRangeListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender != actorMenu) return;
         if (list == actorsHearingRangeListSelectItem)
@@ -42,7 +42,7 @@ public partial class buildamission : Script
             hearinging_display_timer = Game.GameTime;
         }
     }
-    public void OnListChange68(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorGuardRangeListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender != actorMenu) return;
         if (list == actorsGuardRangeListSelectItem)
@@ -50,7 +50,7 @@ public partial class buildamission : Script
             guard_display_timer = Game.GameTime;
         }
     }
-    public void OnListChange69(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorScenarioListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender != actorMenu) return;
         if (list == actorsSCENARIOListItem)
@@ -64,7 +64,7 @@ public partial class buildamission : Script
             }
         }
     }
-    public void OnListChange70(UIMenu sender, UIMenuListItem list, int index)
+    public void OnCollectPickupListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender != CollectPickup) return;
         if (list == AddCollectPickupListItem)
@@ -81,7 +81,7 @@ public partial class buildamission : Script
             createProp(PickupTypeName);
         }
     }
-    public void OnListChange71(UIMenu sender, UIMenuListItem list, int index)
+    public void OnCargobobPropListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender != CargobobPropsMenu) return;
         if (list == CargobobpropListItem)

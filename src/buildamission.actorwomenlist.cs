@@ -9,7 +9,7 @@ using System.ComponentModel;
 
 public partial class buildamission : Script
         {
-    public void OnListChange47(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorWomenListChange(UIMenu sender, UIMenuListItem list, int index)
         {
             // Events from other menus are ignored, since this handler is shared by list changes
             // across menus.

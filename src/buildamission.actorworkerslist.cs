@@ -13,7 +13,7 @@ using NativeUI;
 public partial class buildamission : Script
     {
 // Choose a Model boxes event
-public void OnListChange48(UIMenu sender, UIMenuListItem list, int index)
+public void OnActorWorkersListChange(UIMenu sender, UIMenuListItem list, int index)
 {
 	// Several model lists share this signature, so this handler reacts only to list 6 of the actor
 	// menu and ignores events from every other menu or list.

@@ -19,7 +19,7 @@ public partial class buildamission : Script
         /// Shared list-change handler. It acts only when the changed item is the destroy vehicle
         /// list in the destroy menu, so colour or livery changes do not create a vehicle here.
         /// </summary>
-        public void OnListChange34(UIMenu sender, UIMenuListItem list, int index)
+        public void OnDestroyVehicleCarsListChange(UIMenu sender, UIMenuListItem list, int index)
         {
             if (sender != DISTROYVehicleObjectiveMenu) { return; }
             if (list != vehicleDistroyListItem) { return; }
@@ -38,7 +38,7 @@ public partial class buildamission : Script
             creatVehicle(vehicle, vehicleColor, vehicleColor2, livery);
         }
 
-        public void OnListChange35(UIMenu sender, UIMenuListItem list, int index)
+        public void OnGetVehicleCarsListChange(UIMenu sender, UIMenuListItem list, int index)
         {
             if (sender != GetVehicleObjectiveMenu) { return; }
             if (list != vehicleGetListItem) { return; }

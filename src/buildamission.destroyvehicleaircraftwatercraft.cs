@@ -18,7 +18,7 @@ public partial class buildamission : Script
     /// aircraft, 5 watercraft); it picks which list supplies the model name.
     /// </summary>
 
-    public void OnListChange32(UIMenu sender, UIMenuListItem list, int index)
+    public void OnDestroyVehicleAircraftListChange(UIMenu sender, UIMenuListItem list, int index)
     {
 
         // The handler receives list changes from every menu, so anything outside the
@@ -71,7 +71,7 @@ public partial class buildamission : Script
         creatVehicle(vDVehicle, vDvar2, vDvar3, pDvar4);
     }
 
-    public void OnListChange33(UIMenu sender, UIMenuListItem list, int index)
+    public void OnDestroyVehicleWatercraftListChange(UIMenu sender, UIMenuListItem list, int index)
     {
 
 

@@ -19,7 +19,7 @@ public partial class buildamission : GTA.Script
     /// Runs on every list change in any menu it is attached to. It reads the current selections
     /// from the items themselves, not from the index argument.
     /// </summary>
-    public void OnListChange13(UIMenu sender, UIMenuListItem list, int index)
+    public void OnDestroyVehicleSecondColourListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Only a change of the second colour in the destroy-vehicle menu rebuilds the preview.
         // Changes in other lists are ignored here.
@@ -43,7 +43,7 @@ public partial class buildamission : GTA.Script
             creatVehicle(vehicle_modela, PrimaryColor, SecondaryColor, liiverqd);
         }
     }
-    public void OnListChange14(UIMenu sender, UIMenuListItem list, int index)
+    public void OnDestroyVehicleColourListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Same rebuild as above, but it is triggered by a change of the primary colour.
         if (sender == DISTROYVehicleObjectiveMenu && list == vehicleDistroycolorListItem)

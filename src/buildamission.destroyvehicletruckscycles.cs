@@ -13,7 +13,7 @@ public partial class buildamission : Script
 	/// Handles a change in the truck list of the destroy-vehicle menu and spawns the chosen truck
 	/// with the colours and livery currently picked in the same menu.
 	/// </summary>
-	public void OnListChange30(UIMenu sender, UIMenuListItem list, int index) 
+	public void OnDestroyVehicleTrucksListChange(UIMenu sender, UIMenuListItem list, int index) 
 	{ 
 		if (sender == DISTROYVehicleObjectiveMenu) 
 		{ 
@@ -60,7 +60,7 @@ public partial class buildamission : Script
 	/// <summary>
 	/// Same as the truck handler, but for the bike list, which is category 3.
 	/// </summary>
-	public void OnListChange31(UIMenu sender, UIMenuListItem list, int index) 
+	public void OnDestroyVehicleCyclesListChange(UIMenu sender, UIMenuListItem list, int index) 
 	{ 
 		if (sender == DISTROYVehicleObjectiveMenu) 
 		{ 

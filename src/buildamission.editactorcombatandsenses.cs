@@ -16,7 +16,7 @@ public partial class buildamission : Script
     /// the chosen combat ability for one actor of one objective. Nothing is applied to a live actor
     /// here. The new value is only written into the stored per-objective list.
     /// </summary>
-    public void OnListChange115(NativeUI.UIMenu sender, NativeUI.UIMenuListItem list, int index)
+    public void OnEditActorCombatAbilityListChange(NativeUI.UIMenu sender, NativeUI.UIMenuListItem list, int index)
     {
         // The menu and the list are compared by reference, because the same handler signature is
         // shared by many lists. A list with the same items in another menu must not trigger this
@@ -134,7 +134,7 @@ public partial class buildamission : Script
     /// It also restarts the guard range display timer. It has the same menu check, the same list
     /// check and the same bounds rules as the combat ability handler.
     /// </summary>
-    public void OnListChange116(NativeUI.UIMenu sender, NativeUI.UIMenuListItem list, int index)
+    public void OnEditActorGuardRangeListChange(NativeUI.UIMenu sender, NativeUI.UIMenuListItem list, int index)
     {
         if (!ReferenceEquals(sender, DeleteActorsMenu))
         {
@@ -245,7 +245,7 @@ public partial class buildamission : Script
     /// and restarts the seeing range display timer. Apart from the timer, it follows the same
     /// pattern as the guard range handler.
     /// </summary>
-    public void OnListChange117(NativeUI.UIMenu sender, NativeUI.UIMenuListItem list, int index)
+    public void OnEditActorSeeingRangeListChange(NativeUI.UIMenu sender, NativeUI.UIMenuListItem list, int index)
     {
         if (!ReferenceEquals(sender, DeleteActorsMenu))
         {
@@ -354,7 +354,7 @@ public partial class buildamission : Script
     /// This handler stores the chosen hearing range for the selected actor of the selected
     /// objective and restarts the hearing range display timer.
     /// </summary>
-    public void OnListChange118(NativeUI.UIMenu sender, NativeUI.UIMenuListItem list, int index)
+    public void OnEditActorHearingRangeListChange(NativeUI.UIMenu sender, NativeUI.UIMenuListItem list, int index)
     {
         if (!ReferenceEquals(sender, DeleteActorsMenu))
         {
@@ -465,7 +465,7 @@ public partial class buildamission : Script
     /// my_peds_CanLeaveGuardRange lists must compare against those exact strings. This handler
     /// restarts no display timer.
     /// </summary>
-    public void OnListChange119(NativeUI.UIMenu sender, NativeUI.UIMenuListItem list, int index)
+    public void OnEditActorCanLeaveGuardRangeListChange(NativeUI.UIMenu sender, NativeUI.UIMenuListItem list, int index)
     {
         if (!ReferenceEquals(sender, DeleteActorsMenu))
         {

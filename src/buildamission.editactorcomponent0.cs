@@ -8,7 +8,7 @@ using NativeUI;
 
 public partial class buildamission : Script
 {
-    public void OnListChange123(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorComponent0ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // The handler is shared by list changes from every menu, so events from any other menu end
         // here.

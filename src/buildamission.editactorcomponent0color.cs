@@ -19,7 +19,7 @@ public partial class buildamission : GTA.Script
 	/// and writes the result into the descriptions of both component 0 lists. Changes on any other
 	/// list or menu are ignored.
 	/// </summary>
-	public void OnListChange124(UIMenu sender, UIMenuListItem list, int index)
+	public void OnEditActorComponent0ColorListChange(UIMenu sender, UIMenuListItem list, int index)
 	{
 		if (sender == DeleteActorsMenu && list == actorsEditCOMPONENT0ColorVARIATIONListItem)
 		{

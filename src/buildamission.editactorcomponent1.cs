@@ -9,7 +9,7 @@ public partial class buildamission : Script
 {
     //Events
     #region Event List
-    public void OnListChange125(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorComponent1ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Only a change to the slot 1 item list in this menu is handled. Other menus and other
         // lists in the same menu fall through and nothing is applied.

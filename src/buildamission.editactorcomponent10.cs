@@ -15,7 +15,7 @@ public partial class buildamission : Script
 	/// selected actor, applies them if the game accepts the pair, and shows the result in the
 	/// descriptions of both list entries.
 	/// </summary>
-	public void OnListChange143(UIMenu sender, UIMenuListItem list, int index)
+	public void OnEditActorComponent10ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == DeleteActorsMenu && list == actorsEditCOMPONENT10VARIATIONListItem) {
         	// The group number picks which my_pedsN list holds the actor. Only the values 0 to 19

@@ -15,7 +15,7 @@ public partial class buildamission : Script
    /// DeleteActorsMenu and the changed list is the colour list for clothing slot 10. Any other
    /// sender or list returns without touching an actor or a description.
    /// </summary>
-   public void OnListChange144(UIMenu sender, UIMenuListItem list, int index)
+   public void OnEditActorComponent10ColorListChange(UIMenu sender, UIMenuListItem list, int index)
    {
       if (sender == DeleteActorsMenu && list == actorsEditCOMPONENT10ColorVARIATIONListItem)
       {

@@ -12,7 +12,7 @@ public partial class buildamission : Script
 	/// the actor edit menu changes. It reads the current drawable and texture and applies them to
 	/// the chosen actor. Changes to other lists, or from other menus, fall through with no effect.
 	/// </summary>
-	public void OnListChange145(UIMenu sender, UIMenuListItem list, int index)
+	public void OnEditActorComponent11ListChange(UIMenu sender, UIMenuListItem list, int index)
 	{
 		if (sender == DeleteActorsMenu && list == actorsEditCOMPONENT11VARIATIONListItem)
 		{

@@ -18,7 +18,7 @@ public partial class buildamission : Script
     /// SET_PED_COMPONENT_VARIATION. Both list descriptions are then updated together, so the two
     /// entries always show the same state.
     /// </summary>
-    public void OnListChange146(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorComponent11ColorListChange(UIMenu sender, UIMenuListItem list, int index)
     {
 
         // The sender and list are compared by reference, so another menu or list raising this

@@ -23,7 +23,7 @@ public partial class buildamission : Script
     /// <param name = "sender">The UIMenu that generated the event.This is the menu responsible for the list change event.</param>
     /// <param name = "list">The UIMenuListItem.This is the list item that generated the event.This is the item selected</param>
     /// <param name = "index">The index of the sender menu list item.</param>
-    public void OnListChange126(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorComponent1ColorListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // This handler only reacts to the component-1 colour list in DeleteActorsMenu. Every other
         // list change on any menu returns here, so the same handler can be attached to a menu's

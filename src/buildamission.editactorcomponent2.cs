@@ -15,7 +15,7 @@ using NativeUI;
         /// DeleteActorsMenu does anything here. Every other sender or list falls through untouched,
         /// so the handler must stay cheap for them.
         /// </summary>
-        public void OnListChange127(UIMenu sender, UIMenuListItem list, int index)
+        public void OnEditActorComponent2ListChange(UIMenu sender, UIMenuListItem list, int index)
         {
             // Menus share this handler, so the sender check keeps edits from unrelated menus away
             // from the actor lists below.

@@ -6,7 +6,7 @@ using NativeUI;
 using GTA.Native;
 
 public partial class buildamission : GTA.Script
-{    public void OnListChange128(UIMenu sender, UIMenuListItem list, int index)
+{    public void OnEditActorComponent2ColorListChange(UIMenu sender, UIMenuListItem list, int index)
     {
 
         // Runs only when the hair colour list of the actor edit menu changes; any other menu or

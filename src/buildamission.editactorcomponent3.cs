@@ -18,7 +18,7 @@ public partial class buildamission : Script
     /// selected actor and applies it only when the game reports it valid. Changes from any other
     /// menu or list item fall through with no effect.
     /// </summary>
-    public void OnListChange129(UIMenu sender, UIMenuListItem list, int index) {
+    public void OnEditActorComponent3ListChange(UIMenu sender, UIMenuListItem list, int index) {
         if (sender == DeleteActorsMenu && list == actorsEditCOMPONENT3VARIATIONListItem) {
             // a picks which of the twenty lists my_peds0 through my_peds19 holds the actor. Only
             // values 0 to 19 match a branch below, so any other value leaves the ped and both

@@ -15,7 +15,7 @@ public partial class buildamission : GTA.Script
 /// description of both the style list and the colour list so the menu shows whether the pair is
 /// available.
 /// </summary>
-public void OnListChange130(UIMenu sender, UIMenuListItem list, Int32 index)
+public void OnEditActorComponent3ColorListChange(UIMenu sender, UIMenuListItem list, Int32 index)
 {
 // Any other menu or list item leaves the handler at once, so changing some other setting never
 // re-applies component 3 to an actor.

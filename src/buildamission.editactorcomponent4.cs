@@ -15,7 +15,7 @@ public partial class buildamission : Script
     /// check below, so picking a new colour on its own does not re-validate or apply anything until
     /// the drawable list is changed again.
     /// </summary>
-    public void OnListChange131(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorComponent4ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Both conditions must hold. Any other list change on this menu, or a change on another
         // menu, falls through with no effect.

@@ -16,7 +16,7 @@ public partial class buildamission : Script
     /// style list by itself does not trigger this branch, so a new style is tested and applied only
     /// together with the next colour change.
     /// </summary>
-    public void OnListChange132(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorComponent4ColorListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Both conditions are needed, because other menus and other list items can route through
         // this handler. Reference equality on the menu and the item is enough here.

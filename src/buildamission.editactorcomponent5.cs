@@ -14,7 +14,7 @@ public partial class buildamission : Script
     /// chosen drawable and texture pair against the selected actor, applies it if the game accepts
     /// it, and labels both component 5 list items with the result.
     /// </summary>
-    public void OnListChange133(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorComponent5ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // NativeUI calls this handler for list changes in any menu, so it only acts when both the
         // menu and the changed item are the component 5 drawable list. A change on the component 5

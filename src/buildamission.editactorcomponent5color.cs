@@ -16,7 +16,7 @@ using NativeUI;
         /// colour are then checked against one actor and applied only if the game accepts them. All
         /// twenty branches do the same work and differ only in which my_pedsN list they read.
         /// </summary>
-        public void OnListChange134(UIMenu sender, UIMenuListItem list, int index)
+        public void OnEditActorComponent5ColorListChange(UIMenu sender, UIMenuListItem list, int index)
         {
             if (sender == DeleteActorsMenu)
             {

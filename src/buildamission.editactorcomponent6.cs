@@ -12,7 +12,7 @@ public partial class buildamission : Script
     /// drawable list on DeleteActorsMenu is the one that moved. Every other sender or list falls
     /// through with no effect, so other handlers can share this event without interfering.
     /// </summary>
-    public void OnListChange135(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorComponent6ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Both the menu and the list item are compared by reference. A rebuilt menu or item that
         // is a different instance will not match, and this handler will silently do nothing.

@@ -17,7 +17,7 @@ public partial class buildamission : Script
 	/// of slot 6 in the actor edit menu. Each group below picks one actor, checks the chosen style
 	/// and colour against that actor, and either applies them or leaves the actor as it was.
 	/// </summary>
-	public void OnListChange136(UIMenu sender, UIMenuListItem list, int index)
+	public void OnEditActorComponent6ColorListChange(UIMenu sender, UIMenuListItem list, int index)
 	{
 		// Both conditions must hold, so a change in another menu or to another list item does
 		// nothing here.

@@ -16,7 +16,7 @@ public partial class buildamission : Script
     /// changes in DeleteActorsMenu. A change to the component 7 texture list does not enter this
     /// branch.
     /// </summary>
-    public void OnListChange137(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorComponent7ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == DeleteActorsMenu)
         {

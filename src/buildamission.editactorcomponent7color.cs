@@ -16,7 +16,7 @@ public partial class buildamission : GTA.Script
     /// it tests the chosen slot 7 drawable and colour. If the pair is valid it applies it to that
     /// ped, and either way it marks both slot 7 list items as Available or Not Available.
     /// </summary>
-    public void OnListChange138(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorComponent7ColorListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // This handler only acts when the colour list for component 7 in DeleteActorsMenu changes.
         // Changes from any other list or menu fall through and do nothing.

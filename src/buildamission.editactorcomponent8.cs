@@ -15,7 +15,7 @@ public partial class buildamission : Script
     /// drawable and texture for slot 8 are passed to the game; the other slots are left as they are
     /// on the ped.
     /// </summary>
-    public void OnListChange139(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorComponent8ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // The handler can be registered on more than one menu, so it returns early unless the
         // event comes from DeleteActorsMenu. The actor editor's list items live on that menu even

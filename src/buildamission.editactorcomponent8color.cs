@@ -13,7 +13,7 @@ public partial class buildamission : Script
     /// Runs on every list change in any menu, but acts only when the colour list for component slot
     /// 8 changes in DeleteActorsMenu; every other sender or list returns without doing anything.
     /// </summary>
-    public void OnListChange140(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorComponent8ColorListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == DeleteActorsMenu && list == actorsEditCOMPONENT8ColorVARIATIONListItem)
         {

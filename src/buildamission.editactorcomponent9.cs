@@ -20,7 +20,7 @@ public partial class buildamission : Script
 	/// pair only if the game reports it as valid for that actor. The outcome shows on both rows as
 	/// green "Available" or red "Not Available".
 	/// </summary>
-	public void OnListChange141(UIMenu sender, UIMenuListItem list, int index)
+	public void OnEditActorComponent9ListChange(UIMenu sender, UIMenuListItem list, int index)
 	{
 		// ReferenceEquals compares object identity, so only these exact menu and item instances
 		// get past this check. Any other menu or list item raising the same event returns without

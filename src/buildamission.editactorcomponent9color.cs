@@ -14,7 +14,7 @@ public partial class buildamission : Script
     /// This is a list-change handler with the NativeUI signature (menu, list item, new index). The
     /// index argument is not used; every value is read from each list item's current Index instead.
     /// </summary>
-    public  void OnListChange142(UIMenu sender, UIMenuListItem list, int index)
+    public  void OnEditActorComponent9ColorListChange(UIMenu sender, UIMenuListItem list, int index)
     {
 		// This handler reacts only to the accessory colour list in DeleteActorsMenu. It checks and
 		// applies slot 9 with the chosen variation and colour, and leaves every other slot as it

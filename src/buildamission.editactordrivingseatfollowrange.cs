@@ -8,7 +8,7 @@ using NativeUI;
 
 public partial class buildamission : Script 
 {
-  public void OnListChange110 (UIMenu sender, UIMenuListItem list, int index)
+  public void OnEditActorDrivingSpeedListChange (UIMenu sender, UIMenuListItem list, int index)
   {
     // All of these handlers are attached to the same menu event, so each one returns at once
     // unless the change came from its own list on DeleteActorsMenu.
@@ -67,7 +67,7 @@ public partial class buildamission : Script
       my_peds_DrivingSpeed19[index3] = a;
   }
 
-  public void OnListChange111 (UIMenu sender, UIMenuListItem list, int index)
+  public void OnEditActorDrivingStyleListChange (UIMenu sender, UIMenuListItem list, int index)
   {
     // This handler returns unless the change came from the driving-style list on DeleteActorsMenu.
     if (sender != DeleteActorsMenu || list != actorsEditDrivingStyleListSelectItem)
@@ -120,7 +120,7 @@ public partial class buildamission : Script
       my_peds_DrivingStyle19[index3] = a;
   }
 
-  public void OnListChange112 (UIMenu sender, UIMenuListItem list, int index)
+  public void OnEditActorSeatListChange (UIMenu sender, UIMenuListItem list, int index)
   {
     // This handler returns unless the change came from the seat list on DeleteActorsMenu.
     if (sender != DeleteActorsMenu || list != actorEditSeatPosItem)
@@ -208,7 +208,7 @@ public partial class buildamission : Script
       my_peds_seatpos19[index3] = num;
   }
 
-  public void OnListChange113 (UIMenu sender, UIMenuListItem list, int index)
+  public void OnEditActorFollowDistanceListChange (UIMenu sender, UIMenuListItem list, int index)
   {
     // This handler returns unless the change came from the follow-distance list on
     // DeleteActorsMenu.
@@ -261,7 +261,7 @@ public partial class buildamission : Script
       my_peds_VecFallowDist19[index3] = a;
   }
 
-  public void OnListChange114 (UIMenu sender, UIMenuListItem list, int index)
+  public void OnEditActorCombatRangeListChange (UIMenu sender, UIMenuListItem list, int index)
   {
     // The menu raises this handler for every list change, so it returns unless the change came
     // from the combat-range list on DeleteActorsMenu.

@@ -13,7 +13,7 @@ public partial class buildamission : GTA.Script
     /// chosen actor's props, then applies each of the three prop slots only if the game accepts
     /// that combination. Each pair of menu entries is then labelled "Available" or "Not Available".
     /// </summary>
-    public void OnListChange147(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorProp0ListChange(UIMenu sender, UIMenuListItem list, int index)
       {
 		// Only a change on the first prop variation list in DeleteActorsMenu reaches this code.
 		// Changes to the other prop or colour lists do not re-run it, so their labels update only

@@ -24,7 +24,7 @@ public partial class buildamission : GTA.Script
 /// reports that combination valid. Each slot's two lists then show whether their combination is
 /// available. Example: group value 3 and actor value 1 edit my_peds3[1].
 /// </summary>
-public void OnListChange148(UIMenu sender, UIMenuListItem list,int index)
+public void OnEditActorProp0ColorListChange(UIMenu sender, UIMenuListItem list,int index)
 {
     // A list change raised by any menu other than DeleteActorsMenu returns at once. The empty
     // block on the true side simply lets execution continue.

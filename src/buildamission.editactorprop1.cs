@@ -13,7 +13,7 @@ public partial class buildamission : GTA.Script
 	/// actorIndex is beyond the chosen list, nothing is called on any actor and every description
 	/// keeps its previous text.
 	/// </summary>
-	public void OnListChange149(UIMenu sender, UIMenuListItem list, int index)
+	public void OnEditActorProp1ListChange(UIMenu sender, UIMenuListItem list, int index)
 	{
 		// Only a change to the slot-1 prop list in DeleteActorsMenu is handled here. The slot-0
 		// and slot-2 lists and all three colour lists are read as inputs, but changing them does

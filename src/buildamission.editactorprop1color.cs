@@ -16,7 +16,7 @@ public partial class buildamission : Script
 	 /// colour changed. The variation and colour items of each slot get a description showing
 	 /// whether that pair was applied.
 	 /// </summary>
-	 public void OnListChange150(UIMenu sender, UIMenuListItem list, int index)
+	 public void OnEditActorProp1ColorListChange(UIMenu sender, UIMenuListItem list, int index)
         {
             // Changes raised by any other menu pass through with no effect.
             if (sender == DeleteActorsMenu)

@@ -16,7 +16,7 @@ public partial class buildamission : Script
     /// read back from the menu items, not from the index argument, so the other two slots use
     /// whatever their items show now.
     /// </summary>
-    public void OnListChange151(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorProp2ListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender != DeleteActorsMenu || list != actorsEditProp2VARIATIONListItem)
         {

@@ -12,7 +12,7 @@ using System.Security.Cryptography;
 public partial class buildamission : Script
 {
 
-public void OnListChange120(UIMenu sender, UIMenuListItem list, int index)
+public void OnEditActorScenarioListChange(UIMenu sender, UIMenuListItem list, int index)
 {
 	// Runs only for the scenario list in the actor editor menu. The objective, scenario and actor
 	// are read from the lists' current positions rather than from the index argument, so the three
@@ -139,7 +139,7 @@ public void OnListChange120(UIMenu sender, UIMenuListItem list, int index)
 
 
 
-public void OnListChange121(UIMenu sender, UIMenuListItem list, int index)
+public void OnEditActorTaskListSelectListChange(UIMenu sender, UIMenuListItem list, int index)
 {
 	// Only "List 1" and "List 2" change anything. Any other text leaves both task pickers as they
 	// are, so exactly one is enabled only after one of these two has been chosen.
@@ -164,7 +164,7 @@ public void OnListChange121(UIMenu sender, UIMenuListItem list, int index)
 
 
 
-public void OnListChange122(UIMenu sender, UIMenuListItem list, int index)
+public void OnEditActorSecondTaskListChange(UIMenu sender, UIMenuListItem list, int index)
 {
 	// This handler responds only to the second task picker. Picks made in actorsEditTASKItem are
 	// not stored here.

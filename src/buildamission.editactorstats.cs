@@ -13,7 +13,7 @@ public partial class buildamission : Script
 /// Handles a change in the accuracy list of the actor-editing menu. It writes the chosen value into
 /// the accuracy list of the selected objective, at the position of the selected actor.
 /// </summary>
-public void OnListChange105(UIMenu sender, UIMenuListItem list, int index)
+public void OnEditActorAccuracyListChange(UIMenu sender, UIMenuListItem list, int index)
 		{
 			// Every list change in the menu reaches this handler. The checks on sender and list
 			// keep it to changes of the accuracy item.
@@ -119,7 +119,7 @@ public void OnListChange105(UIMenu sender, UIMenuListItem list, int index)
 		/// Handles a change in the health list. It follows the same objective and actor selection
 		/// and checks as the accuracy handler.
 		/// </summary>
-		public void OnListChange106(UIMenu sender, UIMenuListItem list, int index)
+		public void OnEditActorHealthListChange(UIMenu sender, UIMenuListItem list, int index)
 		{
 			if (sender == DeleteActorsMenu && list == actorsEditHealthListSelectItem)
 			{
@@ -216,7 +216,7 @@ public void OnListChange105(UIMenu sender, UIMenuListItem list, int index)
 		/// Handles a change in the armour list. It uses the same selection and checks as the
 		/// accuracy handler.
 		/// </summary>
-		public void OnListChange107(UIMenu sender, UIMenuListItem list, int index)
+		public void OnEditActorArmourListChange(UIMenu sender, UIMenuListItem list, int index)
 		{
 			if (sender == DeleteActorsMenu && list == actorsEditArmourListSelectItem)
 			{
@@ -314,7 +314,7 @@ public void OnListChange105(UIMenu sender, UIMenuListItem list, int index)
 		/// rather than as a flag, so any code that reads it back has to compare against the same
 		/// strings the list offers.
 		/// </summary>
-		public void OnListChange108(UIMenu sender, UIMenuListItem list, int index)
+		public void OnEditActorInvincibleListChange(UIMenu sender, UIMenuListItem list, int index)
 		{
 			if (sender == DeleteActorsMenu && list == actorsEditInvincibleListSelectItem)
 			{
@@ -412,7 +412,7 @@ public void OnListChange105(UIMenu sender, UIMenuListItem list, int index)
 		/// Handles a change in the group-number list. It uses the same selection and checks as the
 		/// accuracy handler.
 		/// </summary>
-		public void OnListChange109(UIMenu sender, UIMenuListItem list, int index)
+		public void OnEditActorGroupNumberListChange(UIMenu sender, UIMenuListItem list, int index)
 		{
 			if (sender == DeleteActorsMenu && list == actorsEditGroupNumberListSelectItem)
 			{

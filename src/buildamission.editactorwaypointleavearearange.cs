@@ -37,7 +37,7 @@ public partial class buildamission : Script
     /// <summary>
     /// This runs on a list change in the leave-area menu and only resets the range display timer.
     /// </summary>
-    public void OnListChange153(UIMenu sender, UIMenuListItem list, int index)
+    public void OnLeaveAreaRangeListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // The handler returns early unless the range list in the leave-area menu changed. This
         // stops other menus from restarting the display timer.
@@ -52,7 +52,7 @@ public partial class buildamission : Script
     /// <summary>
     /// This stores the picked waypoint for the chosen actor of the chosen objective.
     /// </summary>
-    public void OnListChange154(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorWaypointListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Every list-change event in the class can reach this handler. It only acts when the
         // waypoint list inside the delete-actors menu changed, so changes to other lists can't

@@ -80,7 +80,7 @@ public partial class buildamission : Script
         { "Flare", WeaponHash.Flare }
     };
 
-    public void OnListChange104(UIMenu sender, UIMenuListItem list, int index)
+    public void OnEditActorWeaponListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // This handler is attached to list changes in general, so it acts only on the weapon list
         // in DeleteActorsMenu.

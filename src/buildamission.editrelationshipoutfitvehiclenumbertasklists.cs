@@ -21,7 +21,7 @@ public partial class buildamission : Script
  /// Handles a change on the friend/foe list in the actor edit menu. The chosen label is stored as a
  /// number in the relationship list of the selected objective, at the selected actor's position.
  /// </summary>
- public void OnListChange61(UIMenu sender, UIMenuListItem list, int index)
+ public void OnEditActorRelationshipListChange(UIMenu sender, UIMenuListItem list, int index)
      {
          // The handler runs for every list change in every menu it is attached to. This check
          // makes it act only on the friend/foe item in DeleteActorsMenu.
@@ -170,7 +170,7 @@ public partial class buildamission : Script
           }
          
          // Objectives 11 to 19 repeat the same pattern. A new objective slot needs its own branch
-         // here, and also in OnListChange62 and OnListChange63.
+         // here, and also in OnEditVehicleNumberListChange and OnEditActorOutfitListChange.
          if (editOBJ == 11 & my_peds_group_11.Count > 0 & editNR <= my_peds_group_11.Count -1) {
            switch (selectedItem)
            {
@@ -267,7 +267,7 @@ public partial class buildamission : Script
    /// Handles a change on the vehicle number list. The chosen number is stored for the selected
    /// vehicle of the selected objective.
    /// </summary>
-   public void OnListChange62(UIMenu sender, UIMenuListItem list, int index)
+   public void OnEditVehicleNumberListChange(UIMenu sender, UIMenuListItem list, int index)
      {
          // This acts only on the number item in DeleteVehiclessMenu, so changes on other lists in
          // that menu are ignored.
@@ -401,10 +401,10 @@ public partial class buildamission : Script
    /// Handles a change on the variation list in the actor edit menu. The chosen label is stored as
    /// text for the selected actor of the selected objective.
    /// </summary>
-   public void OnListChange63(UIMenu sender, UIMenuListItem list, int index)
+   public void OnEditActorOutfitListChange(UIMenu sender, UIMenuListItem list, int index)
      {
          // This filters on the variation item of DeleteActorsMenu. The actor objective and
-         // position list items are shared with OnListChange61, so both handlers edit the same
+         // position list items are shared with OnEditActorRelationshipListChange, so both handlers edit the same
          // actor.
          if (sender == DeleteActorsMenu && list == actorsEditVARIATIONListItem) 
          { 
@@ -640,7 +640,7 @@ public partial class buildamission : Script
     /// Switches which of the two task items in the actor menu can be used. Exactly one of them is
     /// enabled after a recognised choice.
     /// </summary>
-    public void OnListChange64(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorTaskListSelectListChange(UIMenu sender, UIMenuListItem list, int index)
      {
          // The handler reacts only to the task list selector in actorMenu.
          if (sender == actorMenu && list == actorsTASKListSelectItem) 

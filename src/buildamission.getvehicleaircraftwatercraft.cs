@@ -12,7 +12,7 @@ public partial class buildamission : Script
     /// Records which model list the last spawn came from, with 1 to 5 meaning general, truck,
     /// cycle, aircraft and watercraft lists; the handlers below set it before reading it.
     /// </summary>
-    public void OnListChange38(UIMenu sender, UIMenuListItem list, int index)
+    public void OnGetVehicleAircraftListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Every list change on every menu reaches this handler, so both checks keep it to the
         // aircraft list of the vehicle objective menu.
@@ -50,7 +50,7 @@ public partial class buildamission : Script
             creatVehicle(vehicleName, color, color2, livery);
         }
     }
-    public void OnListChange39(UIMenu sender, UIMenuListItem list, int index)
+    public void OnGetVehicleWatercraftListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == GetVehicleObjectiveMenu && list == vehicleGetWatercraftListItem)
         {

@@ -18,7 +18,7 @@ public partial class buildamission : Script
     /// Runs for every list change in any menu, so it acts only when the primary colour list of the
     /// vehicle objective menu changed.
     /// </summary>
-    public void OnListChange40(UIMenu sender, UIMenuListItem list, int index)
+    public void OnGetVehicleColourListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == GetVehicleObjectiveMenu && list == vehicleGetcolorListItem)
         {
@@ -58,10 +58,10 @@ public partial class buildamission : Script
     }
 
     /// <summary>
-    /// Same as OnListChange40 but triggered by the secondary colour list; the two handlers must
+    /// Same as OnGetVehicleColourListChange but triggered by the secondary colour list; the two handlers must
     /// stay in step.
     /// </summary>
-    public void OnListChange41(UIMenu sender, UIMenuListItem list, int index)
+    public void OnGetVehicleSecondColourListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == GetVehicleObjectiveMenu && list == vehicleGetcolor2ListItem)
         {

@@ -4,7 +4,7 @@ using NativeUI;
 public partial class buildamission : Script
 {
 
-    public void OnListChange42(UIMenu sender, UIMenuListItem list, int index)
+    public void OnGetVehicleLiveryListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // The handler receives list changes from every menu, so it acts only on the livery item of
         // the vehicle-objective menu.

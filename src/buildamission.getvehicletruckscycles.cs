@@ -12,7 +12,7 @@ public partial class buildamission : Script { int vehicle_model_seelected_List =
 /// Handler for NativeUI list changes; acts only when the truck list on the vehicle objective menu
 /// changed, then respawns using the truck list's current item.
 /// </summary>
-public void OnListChange36(UIMenu sender, UIMenuListItem list, int index)
+public void OnGetVehicleTrucksListChange(UIMenu sender, UIMenuListItem list, int index)
         { 
             if (sender == GetVehicleObjectiveMenu && list == vehicleGetTruckListItem)
             {
@@ -49,7 +49,7 @@ String Livery = vehicleGetLiveryListItem.IndexToItem(vehicleGetLiveryListItem.In
               creatVehicle(str,color1,color2,Livery);
             }
         }
-public void OnListChange37(UIMenu sender, UIMenuListItem list, int index)
+public void OnGetVehicleCyclesListChange(UIMenu sender, UIMenuListItem list, int index)
         { 
             if (sender == GetVehicleObjectiveMenu && list == vehicleGetCycleListItem)
             {

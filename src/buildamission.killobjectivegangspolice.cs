@@ -18,7 +18,7 @@ public partial class buildamission : Script
       /// currently picked in the task and weapon lists. Returns at once for any other menu or list,
       /// so the same handler can be registered for every list change.
       /// </summary>
-      public void OnListChange49(UIMenu sender, UIMenuListItem list, int index)
+      public void OnKillActorGangsListChange(UIMenu sender, UIMenuListItem list, int index)
       {
           // we need to know which menu is calling and which list is calling so we can post the right information...
           if (sender == ActorObjectiveMenu && list == objectiveactorsListItem2)
@@ -278,11 +278,11 @@ public partial class buildamission : Script
       }
 
       /// <summary>
-      /// Same flow as OnListChange49, for the third objective-actor model list. It records 3
+      /// Same flow as OnKillActorGangsListChange, for the third objective-actor model list. It records 3
       /// instead of 2, so later code can tell which model list made the last selection. Changes to
       /// one handler usually need the same change in the other.
       /// </summary>
-      public void OnListChange50(UIMenu sender, UIMenuListItem list, int index)
+      public void OnKillActorPoliceListChange(UIMenu sender, UIMenuListItem list, int index)
       {
           if (sender == ActorObjectiveMenu && list == objectiveactorsListItem3)
           {

@@ -21,7 +21,7 @@ public partial class buildamission : GTA.Script
      /// This shows a preview of the actor chosen from list 4. It replaces any earlier preview,
      /// places the new one near the player, and applies the selected task and weapon.
      /// </summary>
-     public void OnListChange51(UIMenu sender, UIMenuListItem list, int index)
+     public void OnKillActorMenListChange(UIMenu sender, UIMenuListItem list, int index)
      {
          // This runs for every list change on every menu, so it acts only when list 4 of the actor
          // objective menu changes.
@@ -282,7 +282,7 @@ public partial class buildamission : GTA.Script
     /// <summary>
     /// This is the same preview flow for list 5. It differs only in how the task code is read.
     /// </summary>
-    public void OnListChange52(UIMenu sender, UIMenuListItem list, int index)
+    public void OnKillActorWomenListChange(UIMenu sender, UIMenuListItem list, int index)
         {
             // Like list 4, this acts only when list 5 of the actor objective menu changes.
             if (sender == ActorObjectiveMenu && list == objectiveactorsListItem5)

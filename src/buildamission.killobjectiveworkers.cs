@@ -7,7 +7,7 @@ using NativeUI;
 
 public partial class buildamission : Script
 {
-public void OnListChange53(UIMenu sender, UIMenuListItem list, int index)
+public void OnKillActorWorkersListChange(UIMenu sender, UIMenuListItem list, int index)
   {
    // This handler fires for every list change in any menu, so it returns unless the change comes
    // from the objective actor model list.

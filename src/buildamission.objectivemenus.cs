@@ -192,7 +192,7 @@ public partial class buildamission : Script
         GotoActor.OnItemSelect += OnItemSelect77;
         DeliverActor.OnItemSelect += OnItemSelect78;
         CollectPickup.OnItemSelect += OnItemSelect80;
-        CollectPickup.OnListChange += OnListChange70;
+        CollectPickup.OnListChange += OnCollectPickupListChange;
         CollectVehicle_TowTruck.OnItemSelect += OnItemSelect82;
         DeliverVehicles_TowTruck.OnItemSelect += OnItemSelect83;
         CollectVehicle_Trailer.OnItemSelect += OnItemSelect84;
@@ -202,23 +202,23 @@ public partial class buildamission : Script
         Collect_Container_Cargobob.OnItemSelect += OnItemSelect88;
         Deliver_Container_Cargobob.OnItemSelect += OnItemSelect89;
         DeliverVehicles.OnItemSelect += OnItemSelectb115;
-        LeaveAreaMenu.OnListChange += OnListChange153;
+        LeaveAreaMenu.OnListChange += OnLeaveAreaRangeListChange;
         LeaveAreaMenu.OnItemSelect += OnItemSelect97;
         PLACEMENTMenu.OnItemSelect += OnItemSelectb101;
         PLACEMENTMenu.OnItemSelect += OnItemSelect99;
         PLACEMENTMenu.OnItemSelect += OnItemSelect94;
         WayPointssMenu.OnItemSelect += OnItemSelectb100;
         WayPointssMenu.OnItemSelect += OnItemSelect98;
-        TaskSeqsMenu.OnListChange += OnListChange155;
+        TaskSeqsMenu.OnListChange += OnTaskSeqTypeListChange;
         TaskSeqsMenu.OnItemSelect += OnItemSelectb103;
         TaskSeqsMenu.OnItemSelect += OnItemSelectb102;
         CargobobPropsMenu.OnItemSelect += OnItemSelect96;
         CargobobPropsMenu.OnItemSelect += OnItemSelect95;
-        CargobobPropsMenu.OnListChange += OnListChange71;
+        CargobobPropsMenu.OnListChange += OnCargobobPropListChange;
         CutscenesMenu.OnItemSelect += OnItemSelect76;
 
         // The option lists start as the first task type needs them.
-        OnListChange155(TaskSeqsMenu, objectiveTaskSeqTypeListItem, 0);
+        OnTaskSeqTypeListChange(TaskSeqsMenu, objectiveTaskSeqTypeListItem, 0);
     }
 
     // While a placement menu is open, the marker shows where the next objective or point goes.

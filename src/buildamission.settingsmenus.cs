@@ -34,10 +34,10 @@ public partial class buildamission : Script
         creatNewMissionbut = new UIMenuItem("Create New Mission", "Clears the map and starts the editor.");
         AmbientSettingsMenu.AddItem(creatNewMissionbut);
         AmbientSettingsMenu.OnItemSelect += OnItemSelectb116;
-        AmbientSettingsMenu.OnListChange += OnListChange8;
+        AmbientSettingsMenu.OnListChange += OnNewMissionWeatherListChange;
         AmbientSettingsMenu.OnListChange += OnListChangeSetTime;
-        AmbientSettingsMenu.OnListChange += OnListChange9;
-        AmbientSettingsMenu.OnListChange += OnListChange10;
+        AmbientSettingsMenu.OnListChange += OnNewMissionRadioListChange;
+        AmbientSettingsMenu.OnListChange += OnNewMissionWantedLevelListChange;
 
         testMissionButton = new UIMenuItem("Test Mission");
         mainMenu.AddItem(testMissionButton);

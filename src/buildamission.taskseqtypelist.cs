@@ -16,7 +16,7 @@ public partial class buildamission : Script
     /// driving items back off. When adding a task type, give it a case that sets every option item
     /// and drive style button, or it inherits whatever the previous type switched on.
     /// </summary>
-    public void OnListChange155(UIMenu sender, UIMenuListItem list, int index)
+    public void OnTaskSeqTypeListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Both checks compare references. The handler acts only when the change comes from
         // objectiveTaskSeqTypeListItem in TaskSeqsMenu. A change to any other list in that menu,

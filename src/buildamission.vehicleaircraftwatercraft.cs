@@ -11,7 +11,7 @@ public partial class buildamission : Script
     //                                 EDIT2
     // Youre able to showcase the Vehicles here sorted by user which vehicle list he has chosen.
     // Handle list changes
-    public void OnListChange28(UIMenu sender, UIMenuListItem list, int index)
+    public void OnVehicleAircraftListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // ### CHECK_MENU
         if (sender != VEHICLEMenu || list != vehicleAircraftListItem) return; // Act only on this menu and list
@@ -49,7 +49,7 @@ public partial class buildamission : Script
     }
 
     // Handle list changes
-    public void OnListChange29(UIMenu sender, UIMenuListItem list, int index)
+    public void OnVehicleWatercraftListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // ### CHECK_MENU
         if (sender != VEHICLEMenu || list != vehicleWatercraftListItem) return; // Act only on this menu and list

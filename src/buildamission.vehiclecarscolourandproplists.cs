@@ -18,7 +18,7 @@ public partial class buildamission : Script
     /// Handles a change on the main vehicle list: marks it as the model source, then respawns with
     /// the current colors and livery.
     /// </summary>
-    public void OnListChange2(UIMenu sender, UIMenuListItem list, int index)
+    public void OnVehicleCarsListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender != VEHICLEMenu || list != vehicleListItem) return;
         // Set before the branches below, so in this handler only the first branch ever runs.
@@ -57,7 +57,7 @@ public partial class buildamission : Script
     /// <summary>
     /// Places the prop whose name is at the newly selected index of the props list.
     /// </summary>
-    public void OnListChange3(UIMenu sender, UIMenuListItem list, int index)
+    public void OnPropListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender != PropsMenu || list != propListItem) return;
         string props_List = list.IndexToItem(index).ToString(); // Find name of item and copy to string
@@ -68,7 +68,7 @@ public partial class buildamission : Script
     /// Handles a change of the primary color list: respawns the vehicle from whichever list last
     /// set the model source, keeping the other current selections.
     /// </summary>
-    public void OnListChange4(UIMenu sender, UIMenuListItem list, int index)
+    public void OnVehicleColourListChange(UIMenu sender, UIMenuListItem list, int index)
     {
 
         if (sender != VEHICLEMenu || list != vehicleColorListItem) return;

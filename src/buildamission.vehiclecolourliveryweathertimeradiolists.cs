@@ -13,7 +13,7 @@ public partial class buildamission : Script
     /// Runs for every list change on any menu, so it checks both the sender and the list item
     /// first. The model is respawned only when the second colour list changes.
     /// </summary>
-    public void OnListChange5(UIMenu sender, UIMenuListItem list, int index)
+    public void OnVehicleSecondColourListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == VEHICLEMenu)
         {
@@ -55,7 +55,7 @@ public partial class buildamission : Script
             }
         }
     }
-    public void OnListChange6(UIMenu sender, UIMenuListItem list, int index)
+    public void OnActorsListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == actorMenu)
         {
@@ -66,10 +66,10 @@ public partial class buildamission : Script
         }
     }
     /// <summary>
-    /// Same rebuild as OnListChange5, triggered by the livery list instead. The livery read below
+    /// Same rebuild as OnVehicleSecondColourListChange, triggered by the livery list instead. The livery read below
     /// therefore already reflects the new choice.
     /// </summary>
-    public void OnListChange7(UIMenu sender, UIMenuListItem list, int index)
+    public void OnVehicleLiveryListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == VEHICLEMenu)
         {
@@ -105,7 +105,7 @@ public partial class buildamission : Script
             }
         }
     }
-    public void OnListChange8(UIMenu sender, UIMenuListItem list, int index)
+    public void OnNewMissionWeatherListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == AmbientSettingsMenu)
         {
@@ -131,7 +131,7 @@ public partial class buildamission : Script
             }
         }
     }
-    public void OnListChange9(UIMenu sender, UIMenuListItem list, int index)
+    public void OnNewMissionRadioListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         if (sender == AmbientSettingsMenu)
         {

@@ -115,18 +115,18 @@ public partial class buildamission : Script
         vehicleColorListItem = AddList(VEHICLEMenu, "Colour", colours, 0);
         vehicleColor2ListItem = AddList(VEHICLEMenu, "Second colour", colours, 0);
         vehicleLIVERYListItem = AddList(VEHICLEMenu, "Livery", liveries, 0);
-        VEHICLEMenu.OnListChange += OnListChange2;
-        VEHICLEMenu.OnListChange += OnListChange4;
-        VEHICLEMenu.OnListChange += OnListChange5;
-        VEHICLEMenu.OnListChange += OnListChange7;
-        VEHICLEMenu.OnListChange += OnListChange26;
-        VEHICLEMenu.OnListChange += OnListChange27;
-        VEHICLEMenu.OnListChange += OnListChange28;
-        VEHICLEMenu.OnListChange += OnListChange29;
+        VEHICLEMenu.OnListChange += OnVehicleCarsListChange;
+        VEHICLEMenu.OnListChange += OnVehicleColourListChange;
+        VEHICLEMenu.OnListChange += OnVehicleSecondColourListChange;
+        VEHICLEMenu.OnListChange += OnVehicleLiveryListChange;
+        VEHICLEMenu.OnListChange += OnVehicleTrucksListChange;
+        VEHICLEMenu.OnListChange += OnVehicleCyclesListChange;
+        VEHICLEMenu.OnListChange += OnVehicleAircraftListChange;
+        VEHICLEMenu.OnListChange += OnVehicleWatercraftListChange;
 
         PropsMenu = ObjectiveSubMenu(mainMenu, new UIMenuItem("Props"), "~b~PROPS");
         propListItem = AddList(PropsMenu, "Prop", new List<dynamic> { "prop_barrel_01a", "prop_box_wood02a", "prop_cs_cardbox_01", "prop_roadcone02a", "prop_mp_barrier_02b", "prop_bench_01a", "prop_dumpster_01a", "prop_ld_health_pack", "prop_armour_pickup" }, 0);
-        PropsMenu.OnListChange += OnListChange3;
+        PropsMenu.OnListChange += OnPropListChange;
 
         GetVehicleObjectiveMenu = ObjectiveSubMenu(mainMenu, new UIMenuItem("Get Vehicle Objective"), "~b~GET VEHICLE OBJECTIVE");
         vehicleGetListItem = AddList(GetVehicleObjectiveMenu, "Cars", cars, 0);
@@ -143,14 +143,14 @@ public partial class buildamission : Script
         GetVehicleObjectiveMenu.AddItem(place_Get_destination_Button);
         GetVehicleObjectiveMenu.OnItemSelect += OnItemSelect53;
         GetVehicleObjectiveMenu.OnItemSelect += OnItemSelect52;
-        GetVehicleObjectiveMenu.OnListChange += OnListChange35;
-        GetVehicleObjectiveMenu.OnListChange += OnListChange36;
-        GetVehicleObjectiveMenu.OnListChange += OnListChange37;
-        GetVehicleObjectiveMenu.OnListChange += OnListChange38;
-        GetVehicleObjectiveMenu.OnListChange += OnListChange39;
-        GetVehicleObjectiveMenu.OnListChange += OnListChange40;
-        GetVehicleObjectiveMenu.OnListChange += OnListChange41;
-        GetVehicleObjectiveMenu.OnListChange += OnListChange42;
+        GetVehicleObjectiveMenu.OnListChange += OnGetVehicleCarsListChange;
+        GetVehicleObjectiveMenu.OnListChange += OnGetVehicleTrucksListChange;
+        GetVehicleObjectiveMenu.OnListChange += OnGetVehicleCyclesListChange;
+        GetVehicleObjectiveMenu.OnListChange += OnGetVehicleAircraftListChange;
+        GetVehicleObjectiveMenu.OnListChange += OnGetVehicleWatercraftListChange;
+        GetVehicleObjectiveMenu.OnListChange += OnGetVehicleColourListChange;
+        GetVehicleObjectiveMenu.OnListChange += OnGetVehicleSecondColourListChange;
+        GetVehicleObjectiveMenu.OnListChange += OnGetVehicleLiveryListChange;
 
         DISTROYVehicleObjectiveMenu = ObjectiveSubMenu(mainMenu, new UIMenuItem("Destroy Vehicle Objective"), "~b~DESTROY VEHICLE OBJECTIVE");
         vehicleDistroyListItem = AddList(DISTROYVehicleObjectiveMenu, "Cars", cars, 0);
@@ -161,13 +161,13 @@ public partial class buildamission : Script
         vehicleDistroycolorListItem = AddList(DISTROYVehicleObjectiveMenu, "Colour", colours, 0);
         vehicleDistroycolor2ListItem = AddList(DISTROYVehicleObjectiveMenu, "Second colour", colours, 0);
         vehicleDistroyLiveryListItem = AddList(DISTROYVehicleObjectiveMenu, "Livery", liveries, 0);
-        DISTROYVehicleObjectiveMenu.OnListChange += OnListChange13;
-        DISTROYVehicleObjectiveMenu.OnListChange += OnListChange14;
-        DISTROYVehicleObjectiveMenu.OnListChange += OnListChange30;
-        DISTROYVehicleObjectiveMenu.OnListChange += OnListChange31;
-        DISTROYVehicleObjectiveMenu.OnListChange += OnListChange32;
-        DISTROYVehicleObjectiveMenu.OnListChange += OnListChange33;
-        DISTROYVehicleObjectiveMenu.OnListChange += OnListChange34;
+        DISTROYVehicleObjectiveMenu.OnListChange += OnDestroyVehicleSecondColourListChange;
+        DISTROYVehicleObjectiveMenu.OnListChange += OnDestroyVehicleColourListChange;
+        DISTROYVehicleObjectiveMenu.OnListChange += OnDestroyVehicleTrucksListChange;
+        DISTROYVehicleObjectiveMenu.OnListChange += OnDestroyVehicleCyclesListChange;
+        DISTROYVehicleObjectiveMenu.OnListChange += OnDestroyVehicleAircraftListChange;
+        DISTROYVehicleObjectiveMenu.OnListChange += OnDestroyVehicleWatercraftListChange;
+        DISTROYVehicleObjectiveMenu.OnListChange += OnDestroyVehicleCarsListChange;
 
         // Picks a vehicle of the loaded mission by objective and index, and gives it a number.
         List<dynamic> indexes = Numbers(0, 19);
@@ -175,6 +175,6 @@ public partial class buildamission : Script
         VehicleDeleteObjectiveSelectListItem = AddList(DeleteVehiclessMenu, "Objective", Numbers(0, 19), 0);
         VehicleDeleteOListItem = AddList(DeleteVehiclessMenu, "Vehicle", indexes, 0);
         vehicleEditNumberListItem = AddList(DeleteVehiclessMenu, "Number", indexes, 0);
-        DeleteVehiclessMenu.OnListChange += OnListChange62;
+        DeleteVehiclessMenu.OnListChange += OnEditVehicleNumberListChange;
     }
 }

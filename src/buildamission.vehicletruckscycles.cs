@@ -8,7 +8,7 @@ public partial class buildamission : Script
 	/// Handles a list change for the truck choice; any other menu or list item is ignored, so the
 	/// cycle handler below can share the same event.
 	/// </summary>
-	public void OnListChange26(UIMenu sender, UIMenuListItem list, int index)
+	public void OnVehicleTrucksListChange(UIMenu sender, UIMenuListItem list, int index)
 	{
 		if ((object)sender != VEHICLEMenu || (object)list != vehicleTruckListItem)
 		{
@@ -51,7 +51,7 @@ public partial class buildamission : Script
 	/// <summary>
 	/// Same steps as the truck handler, but it marks the cycle list as active.
 	/// </summary>
-	public void OnListChange27(UIMenu sender, UIMenuListItem list, int index)
+	public void OnVehicleCyclesListChange(UIMenu sender, UIMenuListItem list, int index)
 	{
 		if ((object)sender != VEHICLEMenu || (object)list != vehicleCycleListItem)
 		{

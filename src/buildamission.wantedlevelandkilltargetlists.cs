@@ -18,7 +18,7 @@ public partial class buildamission : Script
     /// </summary>
     private int ped_spawn_distance = 15;
 
-    public void OnListChange10(UIMenu sender, UIMenuListItem list, int index)
+    public void OnNewMissionWantedLevelListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // Each list-change handler checks both its menu and its list, so one handler does not act
         // on another menu's events.
@@ -34,7 +34,7 @@ public partial class buildamission : Script
     }
 
 
-    public void OnListChange11(UIMenu sender, UIMenuListItem list, int index)
+    public void OnKillActorTargetsListChange(UIMenu sender, UIMenuListItem list, int index)
     {
         // This handler reacts only to the actor list. The weapon and task lists are read at their
         // current values, so changing either of them alone does not rebuild the preview.
