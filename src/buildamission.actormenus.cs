@@ -125,11 +125,11 @@ public partial class buildamission : Script
         actorMenu.OnListChange += OnActorComponent8ListChange;
         actorMenu.OnListChange += OnActorComponent10ListChange;
         actorMenu.OnListChange += OnActorComponent2ListChange;
-        actorMenu.OnItemSelect += OnItemSelect58;
-        actorMenu.OnItemSelect += OnItemSelect57;
-        actorMenu.OnItemSelect += OnItemSelect56;
-        actorMenu.OnItemSelect += OnItemSelect55;
-        actorMenu.OnItemSelect += OnItemSelect54;
+        actorMenu.OnItemSelect += OnActorWorkersSelect;
+        actorMenu.OnItemSelect += OnActorWomenSelect;
+        actorMenu.OnItemSelect += OnActorMenSelect;
+        actorMenu.OnItemSelect += OnActorPoliceSelect;
+        actorMenu.OnItemSelect += OnActorGangsSelect;
         actorMenu.OnListChange += OnActorsListChange;
         actorMenu.OnListChange += OnActorGangsListChange;
         actorMenu.OnListChange += OnActorPoliceListChange;
@@ -193,7 +193,7 @@ public partial class buildamission : Script
         kill_all_actors_Button = new UIMenuCheckboxItem("Kill All Actors", false);
         ActorObjectiveMenu.AddItem(kill_all_actors_Button);
 
-        ActorObjectiveMenu.OnItemSelect += OnItemSelect59;
+        ActorObjectiveMenu.OnItemSelect += OnKillActorGangsSelect;
         ActorObjectiveMenu.OnListChange += OnKillActorTargetsListChange;
         ActorObjectiveMenu.OnListChange += OnKillActorGangsListChange;
         ActorObjectiveMenu.OnListChange += OnKillActorPoliceListChange;

@@ -14,7 +14,7 @@ public partial class buildamission : Script
     /// Places one liftable prop in front of the player and files it under the chosen objective (0
     /// to 19) and group, with a blue package marker on the map.
     /// </summary>
-    public void OnItemSelect95(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnPlaceCargobobPropSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if((sender == CargobobPropsMenu) && (selectedItem == CargobobpropListItem))
         {
@@ -197,7 +197,7 @@ public partial class buildamission : Script
     /// Entering placement for liftable props: the player is made unarmed and the edit marker is
     /// turned on.
     /// </summary>
-    public void OnItemSelect94(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnPlacementCargobobPropsSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if(sender == PLACEMENTMenu)
         {
@@ -218,7 +218,7 @@ public partial class buildamission : Script
     /// The next four handlers each start marker editing for one delivery objective type in the same
     /// way.
     /// </summary>
-    public void OnItemSelect93(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnDeliverContainerCargobobObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == ObjectivesMenu)
         {
@@ -232,7 +232,7 @@ public partial class buildamission : Script
             
         }
     }
-    public void OnItemSelect92(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnDeliverVehicleCargobobObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == ObjectivesMenu)
         {
@@ -246,7 +246,7 @@ public partial class buildamission : Script
             
         }
     }
-    public void OnItemSelect91(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnDeliverVehicleTrailerObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == ObjectivesMenu)
         {
@@ -261,7 +261,7 @@ public partial class buildamission : Script
         }
     }
 
-    public void OnItemSelect90(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnDeliverVehicleTowTruckObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == ObjectivesMenu)
         {
@@ -279,7 +279,7 @@ public partial class buildamission : Script
     /// Adds a "deliver container by cargo helicopter" objective at the marker spot, unless the
     /// objective limit has been reached.
     /// </summary>
-    public void OnItemSelect89(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnAddDeliverContainerCargobobObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == Deliver_Container_Cargobob)
         {
@@ -349,7 +349,7 @@ public partial class buildamission : Script
     /// Adds a "collect container by cargo helicopter" objective; it works like the delivery handler
     /// but sets no destination marker.
     /// </summary>
-    public void OnItemSelect88(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnAddCollectContainerCargobobObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == Collect_Container_Cargobob)
         {
@@ -399,7 +399,7 @@ public partial class buildamission : Script
     /// Adds a "deliver vehicle by cargo helicopter" objective with a destination marker at the
     /// chosen spot.
     /// </summary>
-    public void OnItemSelect87(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnAddDeliverVehicleCargobobObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == DeliverVehicles_Cargobob)
         {
@@ -449,7 +449,7 @@ public partial class buildamission : Script
     /// <summary>
     /// Adds a "collect vehicle by cargo helicopter" objective; no destination marker is set.
     /// </summary>
-    public void OnItemSelect86(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnAddCollectVehicleCargobobObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == CollectVehicle_Cargobob)
         {
@@ -498,7 +498,7 @@ public partial class buildamission : Script
     /// <summary>
     /// Adds a "deliver vehicle by trailer" objective with a destination marker at the chosen spot.
     /// </summary>
-    public void OnItemSelect85(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnAddDeliverVehicleTrailerObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == DeliverVehicles_Trailer)
         {
@@ -548,7 +548,7 @@ public partial class buildamission : Script
     /// <summary>
     /// Adds a "collect vehicle by trailer" objective; no destination marker is set.
     /// </summary>
-    public void OnItemSelect84(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnAddCollectVehicleTrailerObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == CollectVehicle_Trailer)
         {

@@ -24,7 +24,7 @@ public partial class buildamission : Script
     /// - 100 = 160), and it must use that same index in both lists or the button loads another
     /// entry's title.
     /// </summary>
-    public void OnItemSelect260(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot160Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         // Compares against one fixed button, so only the handler whose index matches acts on a
         // selection. Because of the &&, indexing happens only when sender is newMenu, and then a
@@ -76,9 +76,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 159 in both lists. It follows the same steps and the same first-use empty-title
-    /// rule as OnItemSelect260.
+    /// rule as OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect259(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot159Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[159])
         {
@@ -111,9 +111,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 158 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect258(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot158Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[158])
         {
@@ -146,9 +146,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 157 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect257(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot157Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[157])
         {
@@ -181,9 +181,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 156 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect256(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot156Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[156])
         {
@@ -216,9 +216,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 155 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect255(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot155Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[155])
         {
@@ -251,9 +251,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 154 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect254(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot154Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[154])
         {
@@ -286,9 +286,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 153 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect253(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot153Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[153])
         {
@@ -321,9 +321,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 152 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect252(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot152Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[152])
         {
@@ -356,9 +356,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 151 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect251(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot151Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[151])
         {
@@ -391,9 +391,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 150 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect250(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot150Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[150])
         {
@@ -426,9 +426,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 149 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect249(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot149Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[149])
         {
@@ -461,9 +461,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 148 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect248(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot148Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[148])
         {
@@ -496,9 +496,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 147 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect247(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot147Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[147])
         {
@@ -531,9 +531,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 146 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect246(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot146Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[146])
         {
@@ -566,9 +566,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 145 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect245(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot145Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[145])
         {
@@ -601,9 +601,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 144 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect244(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot144Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[144])
         {
@@ -636,9 +636,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 143 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect243(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot143Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[143])
         {
@@ -671,9 +671,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 142 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect242(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot142Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[142])
         {
@@ -706,9 +706,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 141 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect241(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot141Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[141])
         {
@@ -741,9 +741,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 140 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect240(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot140Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[140])
         {
@@ -776,9 +776,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 139 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect239(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot139Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[139])
         {
@@ -811,9 +811,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 138 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect238(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot138Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[138])
         {
@@ -846,9 +846,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 137 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect237(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot137Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[137])
         {
@@ -881,9 +881,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 136 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect236(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot136Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[136])
         {
@@ -916,9 +916,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 135 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect235(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot135Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[135])
         {
@@ -951,9 +951,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 134 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect234(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot134Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[134])
         {
@@ -986,9 +986,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 133 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect233(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot133Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[133])
         {
@@ -1021,9 +1021,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 132 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect232(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot132Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[132])
         {
@@ -1056,9 +1056,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 131 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect231(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot131Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[131])
         {
@@ -1091,9 +1091,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 130 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect230(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot130Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[130])
         {
@@ -1126,9 +1126,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 129 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect229(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot129Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[129])
         {
@@ -1161,9 +1161,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 128 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect228(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot128Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[128])
         {
@@ -1196,9 +1196,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 127 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect227(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot127Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[127])
         {
@@ -1231,9 +1231,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 126 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect226(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot126Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[126])
         {
@@ -1266,9 +1266,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 125 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect225(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot125Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[125])
         {
@@ -1301,9 +1301,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 124 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect224(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot124Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[124])
         {
@@ -1336,9 +1336,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 123 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect223(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot123Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[123])
         {
@@ -1371,9 +1371,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 122 in both lists. It follows the same steps and empty-title rule as
-    /// OnItemSelect260.
+    /// OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect222(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot122Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[122])
         {
@@ -1406,9 +1406,9 @@ public partial class buildamission : Script
     }
     /// <summary>
     /// Uses index 121, the lowest in this group, in both lists. It follows the same steps and
-    /// empty-title rule as OnItemSelect260.
+    /// empty-title rule as OnLoadMissionSlot160Select.
     /// </summary>
-    public void OnItemSelect221(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot121Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == loadMissionButtons[121])
         {

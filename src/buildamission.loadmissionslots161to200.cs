@@ -7,7 +7,7 @@ using NativeUI;
 
 public partial class buildamission : Script {
     /// <summary>
-    /// The OnItemSelectN handlers read fixed positions 161 through 200. The list must be filled
+    /// The OnLoadMissionSlotNSelect handlers read fixed positions 161 through 200. The list must be filled
     /// past position 200 before selections on newMenu arrive.
     /// </summary>
     List<UIMenuItem> loadMissionButtons = new List<UIMenuItem>();
@@ -20,11 +20,11 @@ public partial class buildamission : Script {
     List<string> titless = new List<string>();
 
     /// <summary>
-    /// Handles the loadMissionButtons[200] entry. Each OnItemSelectN here serves entry N - 100, so
-    /// OnItemSelect261 serves entry 161. Steps run in this order: close the menus, fade out, set
+    /// Handles the loadMissionButtons[200] entry. Each OnLoadMissionSlotNSelect here serves entry N, so
+    /// OnLoadMissionSlot161Select serves entry 161. Steps run in this order: close the menus, fade out, set
     /// the title, check it, fade back in.
     /// </summary>
-    public void OnItemSelect300(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot200Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         // The item is matched by reference; the index argument is never used. Because ||
         // short-circuits, loadMissionButtons is only indexed for selections on newMenu. For those
         // it must hold at least 201 entries, or this line throws for every item picked there.
@@ -63,9 +63,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 199; both lists need at least 200 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 199; both lists need at least 200 entries.
     /// </summary>
-    public void OnItemSelect299(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot199Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[199])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -89,9 +89,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 198; both lists need at least 199 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 198; both lists need at least 199 entries.
     /// </summary>
-    public void OnItemSelect298(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot198Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[198])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -115,9 +115,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 197; both lists need at least 198 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 197; both lists need at least 198 entries.
     /// </summary>
-    public void OnItemSelect297(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot197Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[197])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -141,9 +141,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 196; both lists need at least 197 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 196; both lists need at least 197 entries.
     /// </summary>
-    public void OnItemSelect296(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot196Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[196])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -167,9 +167,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 195; both lists need at least 196 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 195; both lists need at least 196 entries.
     /// </summary>
-    public void OnItemSelect295(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot195Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[195])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -193,9 +193,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 194; both lists need at least 195 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 194; both lists need at least 195 entries.
     /// </summary>
-    public void OnItemSelect294(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot194Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[194])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -219,9 +219,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 193; both lists need at least 194 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 193; both lists need at least 194 entries.
     /// </summary>
-    public void OnItemSelect293(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot193Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[193])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -245,9 +245,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 192; both lists need at least 193 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 192; both lists need at least 193 entries.
     /// </summary>
-    public void OnItemSelect292(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot192Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[192])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -271,9 +271,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 191; both lists need at least 192 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 191; both lists need at least 192 entries.
     /// </summary>
-    public void OnItemSelect291(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot191Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[191])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -297,9 +297,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 190; both lists need at least 191 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 190; both lists need at least 191 entries.
     /// </summary>
-    public void OnItemSelect290(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot190Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[190])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -323,9 +323,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 189; both lists need at least 190 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 189; both lists need at least 190 entries.
     /// </summary>
-    public void OnItemSelect289(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot189Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[189])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -349,9 +349,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 188; both lists need at least 189 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 188; both lists need at least 189 entries.
     /// </summary>
-    public void OnItemSelect288(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot188Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[188])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -375,9 +375,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 187; both lists need at least 188 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 187; both lists need at least 188 entries.
     /// </summary>
-    public void OnItemSelect287(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot187Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[187])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -401,9 +401,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 186; both lists need at least 187 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 186; both lists need at least 187 entries.
     /// </summary>
-    public void OnItemSelect286(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot186Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[186])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -427,9 +427,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 185; both lists need at least 186 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 185; both lists need at least 186 entries.
     /// </summary>
-    public void OnItemSelect285(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot185Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[185])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -453,9 +453,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 184; both lists need at least 185 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 184; both lists need at least 185 entries.
     /// </summary>
-    public void OnItemSelect284(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot184Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[184])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -479,9 +479,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 183; both lists need at least 184 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 183; both lists need at least 184 entries.
     /// </summary>
-    public void OnItemSelect283(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot183Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[183])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -505,9 +505,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 182; both lists need at least 183 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 182; both lists need at least 183 entries.
     /// </summary>
-    public void OnItemSelect282(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot182Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[182])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -531,9 +531,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 181; both lists need at least 182 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 181; both lists need at least 182 entries.
     /// </summary>
-    public void OnItemSelect281(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot181Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[181])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -557,9 +557,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 180; both lists need at least 181 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 180; both lists need at least 181 entries.
     /// </summary>
-    public void OnItemSelect280(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot180Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[180])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -583,9 +583,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 179; both lists need at least 180 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 179; both lists need at least 180 entries.
     /// </summary>
-    public void OnItemSelect279(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot179Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[179])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -609,9 +609,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 178; both lists need at least 179 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 178; both lists need at least 179 entries.
     /// </summary>
-    public void OnItemSelect278(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot178Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[178])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -635,9 +635,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 177; both lists need at least 178 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 177; both lists need at least 178 entries.
     /// </summary>
-    public void OnItemSelect277(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot177Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[177])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -661,9 +661,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 176; both lists need at least 177 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 176; both lists need at least 177 entries.
     /// </summary>
-    public void OnItemSelect276(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot176Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[176])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -687,9 +687,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 175; both lists need at least 176 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 175; both lists need at least 176 entries.
     /// </summary>
-    public void OnItemSelect275(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot175Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[175])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -713,9 +713,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 174; both lists need at least 175 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 174; both lists need at least 175 entries.
     /// </summary>
-    public void OnItemSelect274(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot174Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[174])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -739,9 +739,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 173; both lists need at least 174 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 173; both lists need at least 174 entries.
     /// </summary>
-    public void OnItemSelect273(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot173Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[173])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -765,9 +765,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 172; both lists need at least 173 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 172; both lists need at least 173 entries.
     /// </summary>
-    public void OnItemSelect272(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot172Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[172])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -791,9 +791,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 171; both lists need at least 172 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 171; both lists need at least 172 entries.
     /// </summary>
-    public void OnItemSelect271(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot171Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[171])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -817,9 +817,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 170; both lists need at least 171 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 170; both lists need at least 171 entries.
     /// </summary>
-    public void OnItemSelect270(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot170Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[170])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -843,9 +843,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 169; both lists need at least 170 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 169; both lists need at least 170 entries.
     /// </summary>
-    public void OnItemSelect269(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot169Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[169])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -869,9 +869,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 168; both lists need at least 169 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 168; both lists need at least 169 entries.
     /// </summary>
-    public void OnItemSelect268(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot168Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[168])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -895,9 +895,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 167; both lists need at least 168 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 167; both lists need at least 168 entries.
     /// </summary>
-    public void OnItemSelect267(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot167Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[167])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -921,9 +921,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 166; both lists need at least 167 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 166; both lists need at least 167 entries.
     /// </summary>
-    public void OnItemSelect266(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot166Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[166])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -947,9 +947,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 165; both lists need at least 166 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 165; both lists need at least 166 entries.
     /// </summary>
-    public void OnItemSelect265(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot165Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[165])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -973,9 +973,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 164; both lists need at least 165 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 164; both lists need at least 165 entries.
     /// </summary>
-    public void OnItemSelect264(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot164Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[164])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -999,9 +999,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 163; both lists need at least 164 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 163; both lists need at least 164 entries.
     /// </summary>
-    public void OnItemSelect263(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot163Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[163])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -1025,9 +1025,9 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 162; both lists need at least 163 entries.
+    /// Same as OnLoadMissionSlot200Select but for entry 162; both lists need at least 163 entries.
     /// </summary>
-    public void OnItemSelect262(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot162Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[162])
             return;
         if (_menuPool.IsAnyMenuOpen()) {
@@ -1051,10 +1051,10 @@ public partial class buildamission : Script {
     }
 
     /// <summary>
-    /// Same as OnItemSelect300 but for entry 161, the lowest here; both lists need at least 162
+    /// Same as OnLoadMissionSlot200Select but for entry 161, the lowest here; both lists need at least 162
     /// entries.
     /// </summary>
-    public void OnItemSelect261(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnLoadMissionSlot161Select(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender != newMenu || selectedItem != loadMissionButtons[161])
             return;
         if (_menuPool.IsAnyMenuOpen()) {

@@ -10,8 +10,8 @@ using Point = System.Drawing.Point;
 public partial class buildamission : Script
 {
     /// <summary>
-    /// Load buttons of the saved-mission list. A handler named OnItemSelect1NN owns the entry at
-    /// index NN, so OnItemSelect140 owns index 40 and OnItemSelect101 owns index 1. None of these
+    /// Load buttons of the saved-mission list. A handler named OnLoadMissionSlotNNSelect owns the entry at
+    /// index NN, so OnLoadMissionSlot40Select owns index 40 and OnLoadMissionSlot1Select owns index 1. None of these
     /// handlers owns index 0.
     /// </summary>
 	/// <summary>
@@ -27,7 +27,7 @@ public partial class buildamission : Script
 	/// indexing throws ArgumentOutOfRangeException once a newMenu selection reaches the button
 	/// check.
 	/// </summary>
-	public void OnItemSelect140(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot40Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		// Returns unless the selection came from newMenu and is the exact item stored at index 40.
 		// This lets handlers that share one selection event act only on their own button. The ||
@@ -72,9 +72,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 39 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 39 of both lists.
 	/// </summary>
-	public void OnItemSelect139(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot39Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[39]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -103,9 +103,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 38 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 38 of both lists.
 	/// </summary>
-	public void OnItemSelect138(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot38Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[38]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -134,9 +134,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 37 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 37 of both lists.
 	/// </summary>
-	public void OnItemSelect137(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot37Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[37]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -165,9 +165,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 36 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 36 of both lists.
 	/// </summary>
-	public void OnItemSelect136(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot36Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[36]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -196,9 +196,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 35 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 35 of both lists.
 	/// </summary>
-	public void OnItemSelect135(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot35Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[35]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -227,9 +227,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 34 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 34 of both lists.
 	/// </summary>
-	public void OnItemSelect134(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot34Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[34]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -258,9 +258,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 33 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 33 of both lists.
 	/// </summary>
-	public void OnItemSelect133(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot33Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[33]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -289,9 +289,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 32 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 32 of both lists.
 	/// </summary>
-	public void OnItemSelect132(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot32Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[32]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -320,9 +320,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 31 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 31 of both lists.
 	/// </summary>
-	public void OnItemSelect131(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot31Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[31]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -351,9 +351,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 30 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 30 of both lists.
 	/// </summary>
-	public void OnItemSelect130(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot30Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[30]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -382,9 +382,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 29 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 29 of both lists.
 	/// </summary>
-	public void OnItemSelect129(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot29Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[29]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -413,9 +413,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 28 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 28 of both lists.
 	/// </summary>
-	public void OnItemSelect128(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot28Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[28]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -444,9 +444,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 27 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 27 of both lists.
 	/// </summary>
-	public void OnItemSelect127(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot27Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[27]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -475,9 +475,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 26 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 26 of both lists.
 	/// </summary>
-	public void OnItemSelect126(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot26Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[26]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -506,9 +506,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 25 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 25 of both lists.
 	/// </summary>
-	public void OnItemSelect125(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot25Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[25]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -537,9 +537,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 24 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 24 of both lists.
 	/// </summary>
-	public void OnItemSelect124(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot24Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[24]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -568,9 +568,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 23 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 23 of both lists.
 	/// </summary>
-	public void OnItemSelect123(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot23Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[23]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -599,9 +599,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 22 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 22 of both lists.
 	/// </summary>
-	public void OnItemSelect122(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot22Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[22]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -630,9 +630,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 21 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 21 of both lists.
 	/// </summary>
-	public void OnItemSelect121(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot21Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[21]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -661,9 +661,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 20 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 20 of both lists.
 	/// </summary>
-	public void OnItemSelect120(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot20Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[20]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -692,9 +692,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 19 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 19 of both lists.
 	/// </summary>
-	public void OnItemSelect119(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot19Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[19]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -723,9 +723,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 18 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 18 of both lists.
 	/// </summary>
-	public void OnItemSelect118(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot18Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[18]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -754,9 +754,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 17 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 17 of both lists.
 	/// </summary>
-	public void OnItemSelect117(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot17Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[17]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -785,9 +785,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 16 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 16 of both lists.
 	/// </summary>
-	public void OnItemSelect116(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot16Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[16]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -816,9 +816,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 15 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 15 of both lists.
 	/// </summary>
-	public void OnItemSelect115(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot15Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[15]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -847,9 +847,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 14 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 14 of both lists.
 	/// </summary>
-	public void OnItemSelect114(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot14Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[14]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -878,9 +878,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 13 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 13 of both lists.
 	/// </summary>
-	public void OnItemSelect113(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot13Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[13]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -909,9 +909,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 12 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 12 of both lists.
 	/// </summary>
-	public void OnItemSelect112(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot12Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[12]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -940,9 +940,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 11 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 11 of both lists.
 	/// </summary>
-	public void OnItemSelect111(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot11Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[11]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -971,9 +971,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 10 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 10 of both lists.
 	/// </summary>
-	public void OnItemSelect110(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot10Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[10]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -1002,9 +1002,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 9 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 9 of both lists.
 	/// </summary>
-	public void OnItemSelect109(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot9Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[9]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -1033,9 +1033,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 8 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 8 of both lists.
 	/// </summary>
-	public void OnItemSelect108(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot8Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[8]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -1064,9 +1064,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 7 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 7 of both lists.
 	/// </summary>
-	public void OnItemSelect107(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot7Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[7]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -1095,9 +1095,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 6 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 6 of both lists.
 	/// </summary>
-	public void OnItemSelect106(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot6Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[6]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -1126,9 +1126,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 5 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 5 of both lists.
 	/// </summary>
-	public void OnItemSelect105(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot5Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[5]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -1157,9 +1157,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 4 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 4 of both lists.
 	/// </summary>
-	public void OnItemSelect104(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot4Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[4]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -1188,9 +1188,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 3 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 3 of both lists.
 	/// </summary>
-	public void OnItemSelect103(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot3Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[3]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -1219,9 +1219,9 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 2 of both lists.
+	/// Same steps as OnLoadMissionSlot40Select, for index 2 of both lists.
 	/// </summary>
-	public void OnItemSelect102(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot2Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[2]) return;
 		if (_menuPool.IsAnyMenuOpen())
@@ -1250,10 +1250,10 @@ public partial class buildamission : Script
 	}
     
 	/// <summary>
-	/// Same steps as OnItemSelect140, for index 1 of both lists. Both lists need at least 2
+	/// Same steps as OnLoadMissionSlot40Select, for index 1 of both lists. Both lists need at least 2
 	/// entries.
 	/// </summary>
-	public void OnItemSelect101(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot1Select(UIMenu sender, UIMenuItem selectedItem, int index)
 		{
 		if (sender != newMenu || selectedItem != loadMissionButtons[1]) return;
 		if (_menuPool.IsAnyMenuOpen())

@@ -62,202 +62,202 @@ public partial class buildamission : Script
     /// The slot is the handler's number minus 100, so 180 loads slot 80 and 141 loads slot 41. The
     /// index argument is not used.
     /// </summary>
-    public void OnItemSelect180(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot80Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 80);
     }
 
-    public void OnItemSelect179(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot79Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 79);
     }
 
-    public void OnItemSelect178(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot78Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 78);
     }
 
-    public void OnItemSelect177(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot77Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 77);
     }
 
-    public void OnItemSelect176(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot76Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 76);
     }
 
-    public void OnItemSelect175(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot75Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 75);
     }
 
-    public void OnItemSelect174(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot74Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 74);
     }
 
-    public void OnItemSelect173(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot73Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 73);
     }
 
-    public void OnItemSelect172(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot72Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 72);
     }
 
-    public void OnItemSelect171(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot71Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 71);
     }
 
-    public void OnItemSelect170(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot70Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 70);
     }
 
-    public void OnItemSelect169(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot69Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 69);
     }
 
-    public void OnItemSelect168(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot68Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 68);
     }
 
-    public void OnItemSelect167(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot67Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 67);
     }
 
-    public void OnItemSelect166(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot66Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 66);
     }
 
-    public void OnItemSelect165(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot65Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 65);
     }
 
-    public void OnItemSelect164(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot64Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 64);
     }
 
-    public void OnItemSelect163(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot63Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 63);
     }
 
-    public void OnItemSelect162(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot62Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 62);
     }
 
-    public void OnItemSelect161(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot61Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 61);
     }
 
-    public void OnItemSelect160(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot60Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 60);
     }
 
-    public void OnItemSelect159(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot59Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 59);
     }
 
-    public void OnItemSelect158(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot58Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 58);
     }
 
-    public void OnItemSelect157(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot57Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 57);
     }
 
-    public void OnItemSelect156(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot56Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 56);
     }
 
-    public void OnItemSelect155(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot55Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 55);
     }
 
-    public void OnItemSelect154(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot54Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 54);
     }
 
-    public void OnItemSelect153(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot53Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 53);
     }
 
-    public void OnItemSelect152(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot52Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 52);
     }
 
-    public void OnItemSelect151(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot51Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 51);
     }
 
-    public void OnItemSelect150(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot50Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 50);
     }
 
-    public void OnItemSelect149(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot49Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 49);
     }
 
-    public void OnItemSelect148(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot48Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 48);
     }
 
-    public void OnItemSelect147(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot47Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 47);
     }
 
-    public void OnItemSelect146(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot46Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 46);
     }
 
-    public void OnItemSelect145(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot45Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 45);
     }
 
-    public void OnItemSelect144(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot44Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 44);
     }
 
-    public void OnItemSelect143(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot43Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 43);
     }
 
-    public void OnItemSelect142(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot42Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 42);
     }
 
-    public void OnItemSelect141(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnLoadMissionSlot41Select(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         LoadSavedMissionSlot(sender, selectedItem, 41);
     }

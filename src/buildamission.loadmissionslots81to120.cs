@@ -23,11 +23,11 @@ public partial class buildamission : Script
 
 
         /// <summary>
-        /// Loads the saved mission in slot 120. A handler's number is always its slot plus 100, so
-        /// OnItemSelect220 uses slot 120 and OnItemSelect181 uses slot 81. Keep both indexes in
+        /// Loads the saved mission in slot 120. A handler's number is always its slot, so
+        /// OnLoadMissionSlot120Select uses slot 120 and OnLoadMissionSlot81Select uses slot 81. Keep both indexes in
         /// step when copying a handler.
         /// </summary>
-        public void OnItemSelect220(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot120Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             // Select events from other menus are ignored before any list is touched, so the
             // indexing below only runs for newMenu.
@@ -90,9 +90,9 @@ public partial class buildamission : Script
         }
         /// <summary>
         /// Slot 119, which is the handler number minus 100. The steps and their order match
-        /// OnItemSelect220.
+        /// OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect219(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot119Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -131,9 +131,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 118. The steps and their order match OnItemSelect220.
+        /// Slot 118. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect218(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot118Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -172,9 +172,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 117. The same fade, load and check sequence as OnItemSelect220.
+        /// Slot 117. The same fade, load and check sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect217(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot117Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -212,9 +212,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 116. The steps and their order match OnItemSelect220.
+        /// Slot 116. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect216(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot116Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -252,9 +252,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 115. The same sequence as OnItemSelect220.
+        /// Slot 115. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect215(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot115Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -292,9 +292,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 114. The steps and their order match OnItemSelect220.
+        /// Slot 114. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect214(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot114Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -332,9 +332,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 113. The same sequence as OnItemSelect220.
+        /// Slot 113. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect213(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot113Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -372,9 +372,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 112. The steps and their order match OnItemSelect220.
+        /// Slot 112. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect212(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot112Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -412,9 +412,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 111. The same sequence as OnItemSelect220.
+        /// Slot 111. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect211(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot111Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -452,9 +452,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 110. The steps and their order match OnItemSelect220.
+        /// Slot 110. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect210(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot110Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -492,9 +492,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 109. The same sequence as OnItemSelect220.
+        /// Slot 109. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect209(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot109Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -532,9 +532,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 108. The steps and their order match OnItemSelect220.
+        /// Slot 108. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect208(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot108Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -572,9 +572,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 107. The same sequence as OnItemSelect220.
+        /// Slot 107. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect207(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot107Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -612,9 +612,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 106. The steps and their order match OnItemSelect220.
+        /// Slot 106. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect206(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot106Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -652,9 +652,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 105. The same sequence as OnItemSelect220.
+        /// Slot 105. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect205(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot105Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -692,9 +692,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 104. The steps and their order match OnItemSelect220.
+        /// Slot 104. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect204(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot104Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -732,9 +732,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 103. The same sequence as OnItemSelect220.
+        /// Slot 103. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect203(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot103Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -772,9 +772,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 102. The steps and their order match OnItemSelect220.
+        /// Slot 102. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect202(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot102Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -812,9 +812,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 101. The same sequence as OnItemSelect220.
+        /// Slot 101. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect201(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot101Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -852,9 +852,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 100. The steps and their order match OnItemSelect220.
+        /// Slot 100. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect200(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot100Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -893,9 +893,9 @@ public partial class buildamission : Script
         }
         /// <summary>
         /// Slot 99, which is still the handler number minus 100. The same sequence as
-        /// OnItemSelect220.
+        /// OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect199(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot99Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -933,9 +933,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 98. The steps and their order match OnItemSelect220.
+        /// Slot 98. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect198(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot98Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -973,9 +973,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 97. The same sequence as OnItemSelect220.
+        /// Slot 97. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect197(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot97Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1013,9 +1013,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 96. The steps and their order match OnItemSelect220.
+        /// Slot 96. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect196(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot96Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1053,9 +1053,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 95. The same sequence as OnItemSelect220.
+        /// Slot 95. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect195(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot95Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1093,9 +1093,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 94. The steps and their order match OnItemSelect220.
+        /// Slot 94. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect194(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot94Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1133,9 +1133,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 93. The same sequence as OnItemSelect220.
+        /// Slot 93. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect193(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot93Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1173,9 +1173,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 92. The steps and their order match OnItemSelect220.
+        /// Slot 92. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect192(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot92Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1213,9 +1213,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 91. The same sequence as OnItemSelect220.
+        /// Slot 91. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect191(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot91Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1253,9 +1253,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 90. The steps and their order match OnItemSelect220.
+        /// Slot 90. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect190(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot90Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1293,9 +1293,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 89. The same sequence as OnItemSelect220.
+        /// Slot 89. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect189(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot89Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1333,9 +1333,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 88. The steps and their order match OnItemSelect220.
+        /// Slot 88. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect188(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot88Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1373,9 +1373,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 87. The same sequence as OnItemSelect220.
+        /// Slot 87. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect187(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot87Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1413,9 +1413,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 86. The steps and their order match OnItemSelect220.
+        /// Slot 86. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect186(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot86Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1453,9 +1453,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 85. The same sequence as OnItemSelect220.
+        /// Slot 85. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect185(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot85Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1493,9 +1493,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 84. The steps and their order match OnItemSelect220.
+        /// Slot 84. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect184(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot84Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1533,9 +1533,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 83. The same sequence as OnItemSelect220.
+        /// Slot 83. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect183(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot83Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1573,9 +1573,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 82. The steps and their order match OnItemSelect220.
+        /// Slot 82. The steps and their order match OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect182(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot82Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {
@@ -1613,9 +1613,9 @@ public partial class buildamission : Script
             }
         }
         /// <summary>
-        /// Slot 81, the lowest slot these handlers cover. The same sequence as OnItemSelect220.
+        /// Slot 81, the lowest slot these handlers cover. The same sequence as OnLoadMissionSlot120Select.
         /// </summary>
-        public void OnItemSelect181(UIMenu sender, UIMenuItem selectedItem, int index)
+        public void OnLoadMissionSlot81Select(UIMenu sender, UIMenuItem selectedItem, int index)
         {
             if (sender == newMenu)
             {

@@ -14,7 +14,7 @@ public partial class buildamission : Script {
 
     #region menumisc
 
-    public void OnItemSelect59(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnKillActorGangsSelect(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender == ActorObjectiveMenu && selectedItem == objectiveactorsListItem2) {
             string wantedLevelChange = WantedLevelChangeKillActorListItem.IndexToItem(WantedLevelChangeKillActorListItem.Index);
             string pickup = objectiveactorsPickupItem.IndexToItem(objectiveactorsPickupItem.Index).ToString();
@@ -75,14 +75,14 @@ public partial class buildamission : Script {
     /// Actor_model_seelected_List before calling creatPed, so the same ped-creation code knows
     /// which model group to draw from.
     /// </summary>
-    public void OnItemSelect58(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnActorWorkersSelect(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender == actorMenu && selectedItem == actorsListItem6) {
             Actor_model_seelected_List = 6;
             creatPed();
         }
     }
 
-    public void OnItemSelect57(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnActorWomenSelect(UIMenu sender, UIMenuItem selectedItem, int index) {
 
         if (sender == actorMenu && selectedItem == actorsListItem5) {
             Actor_model_seelected_List = 5;
@@ -90,7 +90,7 @@ public partial class buildamission : Script {
         }
     }
 
-    public void OnItemSelect56(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnActorMenSelect(UIMenu sender, UIMenuItem selectedItem, int index) {
 
         if (sender == actorMenu && selectedItem == actorsListItem4) {
             Actor_model_seelected_List = 4;
@@ -98,7 +98,7 @@ public partial class buildamission : Script {
         }
     }
 
-    public void OnItemSelect55(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnActorPoliceSelect(UIMenu sender, UIMenuItem selectedItem, int index) {
 
         if (sender == actorMenu && selectedItem == actorsListItem3) {
             Actor_model_seelected_List = 3;
@@ -106,7 +106,7 @@ public partial class buildamission : Script {
         }
     }
 
-    public void OnItemSelect54(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnActorGangsSelect(UIMenu sender, UIMenuItem selectedItem, int index) {
 
         if (sender == actorMenu && selectedItem == actorsListItem2) {
             Actor_model_seelected_List = 2;
@@ -117,7 +117,7 @@ public partial class buildamission : Script {
 
 
 
-    public void OnItemSelect53(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnGetVehiclePlaceDestinationSelect(UIMenu sender, UIMenuItem selectedItem, int index) {
 
         if (sender == GetVehicleObjectiveMenu && selectedItem == place_Get_destination_Button) {
 
@@ -148,7 +148,7 @@ public partial class buildamission : Script {
         }
     }
 
-    public void OnItemSelect52(UIMenu sender, UIMenuItem selectedItem, int index) {
+    public void OnGetVehicleHasDestinationSelect(UIMenu sender, UIMenuItem selectedItem, int index) {
         if (sender == GetVehicleObjectiveMenu && selectedItem == has_destination_Button) {
             // Both flags are flipped together, so they keep whatever relation they had before each
             // toggle.

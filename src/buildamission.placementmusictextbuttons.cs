@@ -220,7 +220,7 @@ public partial class buildamission : Script
         }
     }
 
-    public void OnItemSelect99(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnPlacementWaypointsSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == PLACEMENTMenu && selectedItem == menuItemWayPointsbutton)
         {
@@ -230,7 +230,7 @@ public partial class buildamission : Script
         }
     }
 
-    public void OnItemSelect98(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnPlaceWaypointSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == WayPointssMenu && selectedItem == WaypointPlaceButton)
         {
@@ -263,7 +263,7 @@ public partial class buildamission : Script
         }
     }
 
-    public void OnItemSelect97(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnAddLeaveAreaObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == LeaveAreaMenu && selectedItem == addLeaveAreaButton2)
         {
@@ -289,7 +289,7 @@ public partial class buildamission : Script
             }
         }
     }
-    public void OnItemSelect96(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnDeleteLastCargobobPropSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == CargobobPropsMenu && selectedItem == CargobobpropDeleteButton)
         {

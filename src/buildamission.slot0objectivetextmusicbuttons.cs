@@ -17,7 +17,7 @@ public partial class buildamission:Script
 	/// Load handler: fades to black, takes the first entry of titless as the mission title, and
 	/// fades back in.
 	/// </summary>
-	public void OnItemSelect100(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoadMissionSlot0Select(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		// Returns unless this exact menu and item were chosen, like every handler in this file.
 		if (!(sender==newMenu) || !(selectedItem==loadMissionButtons[0])) {

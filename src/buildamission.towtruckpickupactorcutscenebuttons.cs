@@ -15,7 +15,7 @@ using System.Drawing;
 public partial class buildamission : Script
 {
 
-    public void OnItemSelect83(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnAddDeliverVehicleTowTruckObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         //DeliverVehicleTowTruck
         if (sender == DeliverVehicles_TowTruck && selectedItem == AddDeliverVehicleTowTruckListItem)
@@ -86,7 +86,7 @@ public partial class buildamission : Script
     }
 
     //CollectVehicleTowTruck
-    public void OnItemSelect82(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnAddCollectVehicleTowTruckObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         // Adds a tow-truck vehicle collect objective; unlike the deliver handler it places no
         // marker.
@@ -145,7 +145,7 @@ public partial class buildamission : Script
     }
 
     //CollectPickup
-    public void OnItemSelect81(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnCollectPickupObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         // Choosing the pickup entry only arms placement mode; the objective itself is added from
         // the CollectPickup submenu.
@@ -164,7 +164,7 @@ public partial class buildamission : Script
     }
 
     //CollectPickup
-    public void OnItemSelect80(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnAddCollectPickupObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == CollectPickup && selectedItem == AddCollectPickupListItem)
         {
@@ -222,7 +222,7 @@ public partial class buildamission : Script
     }
 
     //DeliverActor
-    public void OnItemSelect79(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnDeliverActorObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == ObjectivesMenu)
         {
@@ -239,7 +239,7 @@ public partial class buildamission : Script
     }
 
     //DeliverActor
-    public void OnItemSelect78(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnAddDeliverActorObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         // Adds a deliver-actor objective; the marker and the stored objective are both made inside
         // the placement-mode switch.
@@ -319,7 +319,7 @@ public partial class buildamission : Script
     }
 
     //GotoActor
-    public void OnItemSelect77(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnAddGoToActorObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         // Adds a go-to-actor objective at the offset position; no placement mode or marker applies
         // here.
@@ -361,7 +361,7 @@ public partial class buildamission : Script
     }
 
     //Cutscenes
-    public void OnItemSelect76(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnDeleteLastCameraPointSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == CutscenesMenu)
         {

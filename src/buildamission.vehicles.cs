@@ -141,8 +141,8 @@ public partial class buildamission : Script
         place_Get_destination_Button = new UIMenuItem("Place destination");
         GetVehicleObjectiveMenu.AddItem(has_destination_Button);
         GetVehicleObjectiveMenu.AddItem(place_Get_destination_Button);
-        GetVehicleObjectiveMenu.OnItemSelect += OnItemSelect53;
-        GetVehicleObjectiveMenu.OnItemSelect += OnItemSelect52;
+        GetVehicleObjectiveMenu.OnItemSelect += OnGetVehiclePlaceDestinationSelect;
+        GetVehicleObjectiveMenu.OnItemSelect += OnGetVehicleHasDestinationSelect;
         GetVehicleObjectiveMenu.OnListChange += OnGetVehicleCarsListChange;
         GetVehicleObjectiveMenu.OnListChange += OnGetVehicleTrucksListChange;
         GetVehicleObjectiveMenu.OnListChange += OnGetVehicleCyclesListChange;
