@@ -107,7 +107,7 @@ public partial class buildamission : Script
     }
 
     /// <summary>
-    /// A numbered waypoint blip at pos, kept with its position until OnItemSelectb100 pops it.
+    /// A numbered waypoint blip at pos, kept with its position until OnDeleteLastWaypointSelect pops it.
     /// </summary>
     void CreateWayPoint(Vector3 pos)
     {

@@ -11,7 +11,7 @@ using GTA.Native;
 public partial class buildamission : Script
 {
 
-    public void OnItemSelectb108(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnAddTextMessageToObjectiveNoOpSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == TextMSGMenu && selectedItem == objectiveTextMESGObjectiveNumberListItem)
         {
@@ -20,7 +20,7 @@ public partial class buildamission : Script
         }
     }
 
-    public void OnItemSelectb107(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnPreviewTextMessageSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == TextMSGMenu && selectedItem == objectiveTextMESGListItem)
         {
@@ -92,7 +92,7 @@ public partial class buildamission : Script
         }
     }
 
-    public void OnItemSelectb106(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnRandomMissionSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == newMenu && selectedItem == RandomMissionButton)
         {
@@ -127,7 +127,7 @@ public partial class buildamission : Script
         }
     }
 
-    public void OnItemSelectb105(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnStopMusicSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == AmbientMusicMenu && selectedItem == MusicStopButton)
         {
@@ -139,7 +139,7 @@ public partial class buildamission : Script
         }
     }
 
-    public void OnItemSelectb104(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnPlayMusicSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == AmbientMusicMenu && selectedItem == objectiveMusicListItem)
         {
@@ -152,7 +152,7 @@ public partial class buildamission : Script
         }
     }
 
-    public void OnItemSelectb103(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnDeleteLastTaskSeqTaskSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == TaskSeqsMenu && selectedItem == TaskSeqDeleteButton)
         {
@@ -160,7 +160,7 @@ public partial class buildamission : Script
         }
     }
 
-    public void OnItemSelectb102(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnAddTaskSeqTaskSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == TaskSeqsMenu && selectedItem == objectiveTaskSeqTypeListItem)
         {
@@ -186,7 +186,7 @@ public partial class buildamission : Script
         }
     }
 
-    public void OnItemSelectb101(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnPlacementTaskSequencesSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == PLACEMENTMenu && selectedItem == menuItemTaskSeqsbutton)
         {
@@ -198,7 +198,7 @@ public partial class buildamission : Script
         }
     }
 
-    public void OnItemSelectb100(UIMenu sender, UIMenuItem selectedItem, int index)
+    public void OnDeleteLastWaypointSelect(UIMenu sender, UIMenuItem selectedItem, int index)
     {
         if (sender == WayPointssMenu && selectedItem == WayPointDeleteButton)
         {

@@ -33,7 +33,7 @@ public partial class buildamission : Script
         WantedListItem = AddList(AmbientSettingsMenu, "Wanted Level", WantedChanges(), 0);
         creatNewMissionbut = new UIMenuItem("Create New Mission", "Clears the map and starts the editor.");
         AmbientSettingsMenu.AddItem(creatNewMissionbut);
-        AmbientSettingsMenu.OnItemSelect += OnItemSelectb116;
+        AmbientSettingsMenu.OnItemSelect += OnCreateNewMissionSelect;
         AmbientSettingsMenu.OnListChange += OnNewMissionWeatherListChange;
         AmbientSettingsMenu.OnListChange += OnListChangeSetTime;
         AmbientSettingsMenu.OnListChange += OnNewMissionRadioListChange;
@@ -50,9 +50,9 @@ public partial class buildamission : Script
         MusicStopButton = new UIMenuItem("Stop Music");
         AmbientMusicMenu.AddItem(MusicStopButton);
         AmbientMusicObjectiveSelectListItem = AddList(AmbientMusicMenu, "Assign To Objective", objectives, 0, "Select to assign the music to the objective.");
-        AmbientMusicMenu.OnItemSelect += OnItemSelectb112;
-        AmbientMusicMenu.OnItemSelect += OnItemSelectb105;
-        AmbientMusicMenu.OnItemSelect += OnItemSelectb104;
+        AmbientMusicMenu.OnItemSelect += OnAssignMusicToObjectiveSelect;
+        AmbientMusicMenu.OnItemSelect += OnStopMusicSelect;
+        AmbientMusicMenu.OnItemSelect += OnPlayMusicSelect;
 
         TextMSGMenu = ObjectiveSubMenu(mainMenu, new UIMenuItem("Text Messages"), "~b~TEXT MESSAGES");
         TextSenderButton = new UIMenuItem("Sender");
@@ -66,13 +66,13 @@ public partial class buildamission : Script
         objectiveTextMESGObjectiveNumberListItem = AddList(TextMSGMenu, "Add To Objective", new List<dynamic>(objectives), 0, "Select to add the message to the objective.");
         TextDelteMessageButton = new UIMenuItem("Delete Last Message");
         TextMSGMenu.AddItem(TextDelteMessageButton);
-        TextMSGMenu.OnItemSelect += OnItemSelectb114;
-        TextMSGMenu.OnItemSelect += OnItemSelectb113;
-        TextMSGMenu.OnItemSelect += OnItemSelectb111;
-        TextMSGMenu.OnItemSelect += OnItemSelectb110;
-        TextMSGMenu.OnItemSelect += OnItemSelectb109;
-        TextMSGMenu.OnItemSelect += OnItemSelectb108;
-        TextMSGMenu.OnItemSelect += OnItemSelectb107;
+        TextMSGMenu.OnItemSelect += OnDeleteLastTextMessageSelect;
+        TextMSGMenu.OnItemSelect += OnAddTextMessageToObjectiveSelect;
+        TextMSGMenu.OnItemSelect += OnTextMessageSubjectSelect;
+        TextMSGMenu.OnItemSelect += OnTextMessageBodySelect;
+        TextMSGMenu.OnItemSelect += OnTextMessageSenderSelect;
+        TextMSGMenu.OnItemSelect += OnAddTextMessageToObjectiveNoOpSelect;
+        TextMSGMenu.OnItemSelect += OnPreviewTextMessageSelect;
 
         Enable_All_Missions_Button = new UIMenuCheckboxItem("Enable All Missions", false);
         mainMenu.AddItem(Enable_All_Missions_Button);

@@ -58,7 +58,7 @@ public partial class buildamission:Script
 	/// Each objective button below only enters placement mode by setting EditMarker; the objective
 	/// type itself is not recorded here.
 	/// </summary>
-	public void OnItemSelectb125(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnDestroyVehiclesObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==ObjectivesMenu) || !(selectedItem==AddDestroyVehicles)) {
 			return;
@@ -69,7 +69,7 @@ public partial class buildamission:Script
 		EditMarker=true;
 	}
 
-	public void OnItemSelectb124(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnCollectContainerCargobobObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==ObjectivesMenu) || !(selectedItem==AddCollectContainerCargobob)) {
 			return;
@@ -79,7 +79,7 @@ public partial class buildamission:Script
 		EditMarker=true;
 	}
 
-	public void OnItemSelectb123(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnCollectVehicleCargobobObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==ObjectivesMenu) || !(selectedItem==AddCollectVehicleCargobob)) {
 			return;
@@ -89,7 +89,7 @@ public partial class buildamission:Script
 		EditMarker=true;
 	}
 
-	public void OnItemSelectb122(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnCollectVehicleTrailerObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==ObjectivesMenu) || !(selectedItem==AddCollectVehicleTrailer)) {
 			return;
@@ -99,7 +99,7 @@ public partial class buildamission:Script
 		EditMarker=true;
 	}
 
-	public void OnItemSelectb121(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnCollectVehicleTowTruckObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==ObjectivesMenu) || !(selectedItem==AddCollectVehicleTowTruck)) {
 			return;
@@ -109,7 +109,7 @@ public partial class buildamission:Script
 		EditMarker=true;
 	}
 
-	public void OnItemSelectb120(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnGetInVehicleObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==ObjectivesMenu) || !(selectedItem==AddGetInVehicles)) {
 			return;
@@ -119,7 +119,7 @@ public partial class buildamission:Script
 		EditMarker=true;
 	}
 
-	public void OnItemSelectb119(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnGoToActorObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==ObjectivesMenu) || !(selectedItem==AddGotoactor)) {
 			return;
@@ -129,7 +129,7 @@ public partial class buildamission:Script
 		EditMarker=true;
 	}
 
-	public void OnItemSelectb118(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLeaveAreaObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==ObjectivesMenu) || !(selectedItem==addLeaveAreaButton)) {
 			return;
@@ -139,7 +139,7 @@ public partial class buildamission:Script
 		EditMarker=true;
 	}
 
-	public void OnItemSelectb117(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnLoseWantedLevelObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==ObjectivesMenu) || !(selectedItem==addLoseWantedLevelButton)) {
 			return;
@@ -152,7 +152,7 @@ public partial class buildamission:Script
 	/// <summary>
 	/// Creating a new mission clears the whole map through clearmap.
 	/// </summary>
-	public void OnItemSelectb116(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnCreateNewMissionSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==AmbientSettingsMenu) || !(selectedItem==creatNewMissionbut)) {
 			return;
@@ -160,7 +160,7 @@ public partial class buildamission:Script
 		clearmap();
 	}
 
-	public void OnItemSelectb115(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnDeliverVehicleTextSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==DeliverVehicles) || !(selectedItem==objectiveDeliverVehicleTextItem)) {
 			return;
@@ -172,7 +172,7 @@ public partial class buildamission:Script
 		objectiveDeliverVehicleTextItem.Description="~w~If left Blank ~g~Collect ~w~the ~b~Vehicle. ~w~Will Be Used. Currently Entered Text ="+temp_deliver_vehicle_text;
 	}
 
-	public void OnItemSelectb114(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnDeleteLastTextMessageSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==TextMSGMenu) || !(selectedItem==TextDelteMessageButton)) {
 			return;
@@ -371,7 +371,7 @@ public partial class buildamission:Script
 		}
 	}
 
-	public void OnItemSelectb113(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnAddTextMessageToObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==TextMSGMenu) || !(selectedItem==objectiveTextMESGObjectiveNumberListItem)) {
 			return;
@@ -618,7 +618,7 @@ public partial class buildamission:Script
 	/// Sets music file and setting for one objective. Choosing again for the same objective
 	/// overwrites both values; numbers outside 0 to 19 change nothing.
 	/// </summary>
-	public void OnItemSelectb112(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnAssignMusicToObjectiveSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==AmbientMusicMenu) || !(selectedItem==AmbientMusicObjectiveSelectListItem)) {
 			return;
@@ -712,7 +712,7 @@ public partial class buildamission:Script
 		}
 	}
 
-	public void OnItemSelectb111(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnTextMessageSubjectSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==TextMSGMenu) || !(selectedItem==TextSubjectButton)) {
 			return;
@@ -722,7 +722,7 @@ public partial class buildamission:Script
 		temp_subject=Game.GetUserInput(100);
 	}
 
-	public void OnItemSelectb110(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnTextMessageBodySelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==TextMSGMenu) || !(selectedItem==TextMessageButton)) {
 			return;
@@ -731,7 +731,7 @@ public partial class buildamission:Script
 		temp_message=Game.GetUserInput(84);
 	}
 
-	public void OnItemSelectb109(UIMenu sender, UIMenuItem selectedItem, int index)
+	public void OnTextMessageSenderSelect(UIMenu sender, UIMenuItem selectedItem, int index)
 	{
 		if (!(sender==TextMSGMenu) || !(selectedItem==TextSenderButton)) {
 			return;

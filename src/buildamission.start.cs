@@ -237,7 +237,7 @@ public partial class buildamission : Script
         newMenu.OnItemSelect += OnLoadMissionSlot2Select;
         newMenu.OnItemSelect += OnLoadMissionSlot1Select;
         newMenu.OnItemSelect += OnLoadMissionSlot0Select;
-        newMenu.OnItemSelect += OnItemSelectb106;
+        newMenu.OnItemSelect += OnRandomMissionSelect;
 
         BuildMissionSettingsMenus();
         BuildActorMenus();
