@@ -63,12 +63,12 @@ public partial class buildamission : Script
                         case "Default":
                             // Default passes only the ped handle. No availability labels are
                             // touched here, so they keep whatever the last Custom run set.
-                            Function.Call((Hash)0x45EEE61580806D63, temp_ped[0].Handle);
+                            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, temp_ped[0].Handle);
                             break;
                         case "Random":
                             // Random passes the handle plus true. Like Default, it leaves the
                             // availability labels unchanged.
-                            Function.Call((Hash)0xC8A9481A01E63C28, temp_ped[0].Handle, true);
+                            Function.Call(Hash.SET_PED_RANDOM_COMPONENT_VARIATION, temp_ped[0].Handle, true);
                             break;
                         // Each of the twelve components is checked on its own: a native is asked
                         // whether the piece and colour pair exists for that slot before it is set.
@@ -80,7 +80,7 @@ public partial class buildamission : Script
                             // final 2 as the set call below. If either call's arguments change,
                             // change both, or the label will describe a different pair than the
                             // one applied.
-                            exists0 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 0, choice1, choice2, 2);
+                            exists0 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 0, choice1, choice2, 2);
                             if (exists0 == true)
                             {
                                 // The set call runs only after the check succeeds, so an
@@ -104,7 +104,7 @@ public partial class buildamission : Script
                             // Component 1 follows the same check, set and relabel pattern, using
                             // choice3 and choice4.
                             bool exists1;
-                            exists1 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 1, choice3, choice4, 2);
+                            exists1 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 1, choice3, choice4, 2);
                             if (exists1 == true)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 1, choice3, choice4, 2);
@@ -119,7 +119,7 @@ public partial class buildamission : Script
 
                             // Component 2 uses choice5 and choice6.
                             bool exists2;
-                            exists2 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 2, choice5, choice6, 2);
+                            exists2 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 2, choice5, choice6, 2);
                             if (exists2 == true)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 2, choice5, choice6, 2);
@@ -134,7 +134,7 @@ public partial class buildamission : Script
 
                             // Component 3 uses choice7 and choice8.
                             bool exists3;
-                            exists3 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 3, choice7, choice8, 2);
+                            exists3 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 3, choice7, choice8, 2);
                             if (exists3 == true)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 3, choice7, choice8, 2);
@@ -149,7 +149,7 @@ public partial class buildamission : Script
 
                             // Component 4 uses choice9 and choice10.
                             bool exists4;
-                            exists4 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 4, choice9, choice10, 2);
+                            exists4 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 4, choice9, choice10, 2);
                             if (exists4 == true)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 4, choice9, choice10, 2);
@@ -164,7 +164,7 @@ public partial class buildamission : Script
 
                             // Component 5 uses choice11 and choice12.
                             bool exists5;
-                            exists5 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 5, choice11, choice12, 2);
+                            exists5 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 5, choice11, choice12, 2);
                             if (exists5 == true)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 5, choice11, choice12, 2);
@@ -179,7 +179,7 @@ public partial class buildamission : Script
 
                             // Component 6 uses choice13 and choice14.
                             bool exists6;
-                            exists6 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 6, choice13, choice14, 2);
+                            exists6 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 6, choice13, choice14, 2);
                             if (exists6 == true)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 6, choice13, choice14, 2);
@@ -194,7 +194,7 @@ public partial class buildamission : Script
 
                             // Component 7 uses choice15 and choice16.
                             bool exists7;
-                            exists7 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 7, choice15, choice16, 2);
+                            exists7 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 7, choice15, choice16, 2);
                             if (exists7 == true)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 7, choice15, choice16, 2);
@@ -209,7 +209,7 @@ public partial class buildamission : Script
 
                             // Component 8 uses choice17 and choice18.
                             bool exists8;
-                            exists8 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 8, choice17, choice18, 2);
+                            exists8 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 8, choice17, choice18, 2);
                             if (exists8 == true)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 8, choice17, choice18, 2);
@@ -224,7 +224,7 @@ public partial class buildamission : Script
 
                             // Component 9 uses choice19 and choice20.
                             bool exists9;
-                            exists9 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 9, choice19, choice20, 2);
+                            exists9 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 9, choice19, choice20, 2);
                             if (exists9 == true)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 9, choice19, choice20, 2);
@@ -239,7 +239,7 @@ public partial class buildamission : Script
 
                             // Component 10 uses choice21 and choice22.
                             bool exists10;
-                            exists10 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 10, choice21, choice22, 2);
+                            exists10 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 10, choice21, choice22, 2);
                             if (exists10 == true)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 10, choice21, choice22, 2);
@@ -254,7 +254,7 @@ public partial class buildamission : Script
 
                             // Component 11 is the last slot handled, using choice23 and choice24.
                             bool exists11;
-                            exists11 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 11, choice23, choice24, 2);
+                            exists11 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 11, choice23, choice24, 2);
                             if (exists11 == true)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 11, choice23, choice24, 2);

@@ -71,10 +71,10 @@ public partial class buildamission : Script
                         // the check rejected. The first argument after the ped is the slot,
                         // running 0 to 11. The selected drawable and colour follow, and the
                         // trailing 2 is the same in both calls.
-                        bool C0comp = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 0, COMPONENT0, COMPONENT0COLOR, 2);
+                        bool C0comp = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 0, COMPONENT0, COMPONENT0COLOR, 2);
                         if (C0comp == true)
                         {
-                            Function.Call((Hash)0x262B14F48D29DE80, temp_ped[0], 0, COMPONENT0, COMPONENT0COLOR, 2);
+                            Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 0, COMPONENT0, COMPONENT0COLOR, 2);
                             // The drawable list and its colour list share one result. A rejected
                             // pair marks both lists as not available, even if only the colour is
                             // out of range.
@@ -90,10 +90,10 @@ public partial class buildamission : Script
                         }
                         // Each slot is checked on its own, so a failure in one slot does not stop
                         // the later slots from being applied.
-                        bool C1comp = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 1, COMPONENT1, COMPONENT1COLOR, 2);
+                        bool C1comp = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 1, COMPONENT1, COMPONENT1COLOR, 2);
                         if (C1comp == true)
                         {
-                            Function.Call((Hash)0x262B14F48D29DE80, temp_ped[0], 1, COMPONENT1, COMPONENT1COLOR, 2);
+                            Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 1, COMPONENT1, COMPONENT1COLOR, 2);
                             actorsCOMPONENT1VARIATIONListItem.Description = "~g~Available";
                             actorsCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                         }
@@ -102,10 +102,10 @@ public partial class buildamission : Script
                             actorsCOMPONENT1VARIATIONListItem.Description = "~r~Not Available";
                             actorsCOMPONENT1ColorVARIATIONListItem.Description = "~r~Not Available";
                         }
-                        bool C2comp = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 2, COMPONENT2, COMPONENT2COLOR, 2);
+                        bool C2comp = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 2, COMPONENT2, COMPONENT2COLOR, 2);
                         if (C2comp == true)
                         {
-                            Function.Call((Hash)0x262B14F48D29DE80, temp_ped[0], 2, COMPONENT2, COMPONENT2COLOR, 2);
+                            Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 2, COMPONENT2, COMPONENT2COLOR, 2);
                             actorsCOMPONENT2VARIATIONListItem.Description = "~g~Available";
                             actorsCOMPONENT2ColorVARIATIONListItem.Description = "~g~Available";
                         }
@@ -114,10 +114,10 @@ public partial class buildamission : Script
                             actorsCOMPONENT2VARIATIONListItem.Description = "~r~Not Available";
                             actorsCOMPONENT2ColorVARIATIONListItem.Description = "~r~Not Available";
                         }
-                        bool C3comp = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 3, COMPONENT3, COMPONENT3COLOR, 2);
+                        bool C3comp = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 3, COMPONENT3, COMPONENT3COLOR, 2);
                         if (C3comp == true)
                         {
-                            Function.Call((Hash)0x262B14F48D29DE80, temp_ped[0], 3, COMPONENT3, COMPONENT3COLOR, 2);
+                            Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 3, COMPONENT3, COMPONENT3COLOR, 2);
                             actorsCOMPONENT3VARIATIONListItem.Description = "~g~Available";
                             actorsCOMPONENT3ColorVARIATIONListItem.Description = "~g~Available";
                         }
@@ -126,10 +126,10 @@ public partial class buildamission : Script
                             actorsCOMPONENT3VARIATIONListItem.Description = "~r~Not Available";
                             actorsCOMPONENT3ColorVARIATIONListItem.Description = "~r~Not Available";
                         }
-                        bool C4comp = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 4, COMPONENT4, COMPONENT4COLOR, 2);
+                        bool C4comp = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 4, COMPONENT4, COMPONENT4COLOR, 2);
                         if (C4comp == true)
                         {
-                            Function.Call((Hash)0x262B14F48D29DE80, temp_ped[0], 4, COMPONENT4, COMPONENT4COLOR, 2);
+                            Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 4, COMPONENT4, COMPONENT4COLOR, 2);
                             actorsCOMPONENT4VARIATIONListItem.Description = "~g~Available";
                             actorsCOMPONENT4ColorVARIATIONListItem.Description = "~g~Available";
                         }
@@ -138,10 +138,10 @@ public partial class buildamission : Script
                             actorsCOMPONENT4VARIATIONListItem.Description = "~r~Not Available";
                             actorsCOMPONENT4ColorVARIATIONListItem.Description = "~r~Not Available";
                         }
-                        bool C5comp = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 5, COMPONENT5, COMPONENT5COLOR, 2);
+                        bool C5comp = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 5, COMPONENT5, COMPONENT5COLOR, 2);
                         if (C5comp == true)
                         {
-                            Function.Call((Hash)0x262B14F48D29DE80, temp_ped[0], 5, COMPONENT5, COMPONENT5COLOR, 2);
+                            Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 5, COMPONENT5, COMPONENT5COLOR, 2);
                             actorsCOMPONENT5VARIATIONListItem.Description = "~g~Available";
                             actorsCOMPONENT5ColorVARIATIONListItem.Description = "~g~Available";
                         }
@@ -150,10 +150,10 @@ public partial class buildamission : Script
                             actorsCOMPONENT5VARIATIONListItem.Description = "~r~Not Available";
                             actorsCOMPONENT5ColorVARIATIONListItem.Description = "~r~Not Available";
                         }
-                        bool C6comp = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 6, COMPONENT6, COMPONENT6COLOR, 2);
+                        bool C6comp = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 6, COMPONENT6, COMPONENT6COLOR, 2);
                         if (C6comp == true)
                         {
-                            Function.Call((Hash)0x262B14F48D29DE80, temp_ped[0], 6, COMPONENT6, COMPONENT6COLOR, 2);
+                            Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 6, COMPONENT6, COMPONENT6COLOR, 2);
                             actorsCOMPONENT6VARIATIONListItem.Description = "~g~Available";
                             actorsCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
                         }
@@ -162,10 +162,10 @@ public partial class buildamission : Script
                             actorsCOMPONENT6VARIATIONListItem.Description = "~r~Not Available";
                             actorsCOMPONENT6ColorVARIATIONListItem.Description = "~r~Not Available";
                         }
-                        bool C7comp = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 7, COMPONENT7, COMPONENT7COLOR, 2);
+                        bool C7comp = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 7, COMPONENT7, COMPONENT7COLOR, 2);
                         if (C7comp == true)
                         {
-                            Function.Call((Hash)0x262B14F48D29DE80, temp_ped[0], 7, COMPONENT7, COMPONENT7COLOR, 2);
+                            Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 7, COMPONENT7, COMPONENT7COLOR, 2);
                             actorsCOMPONENT7VARIATIONListItem.Description = "~g~Available";
                             actorsCOMPONENT7ColorVARIATIONListItem.Description = "~g~Available";
                         }
@@ -174,10 +174,10 @@ public partial class buildamission : Script
                             actorsCOMPONENT7VARIATIONListItem.Description = "~r~Not Available";
                             actorsCOMPONENT7ColorVARIATIONListItem.Description = "~r~Not Available";
                         }
-                        bool C8comp = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 8, COMPONENT8, COMPONENT8COLOR, 2);
+                        bool C8comp = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 8, COMPONENT8, COMPONENT8COLOR, 2);
                         if (C8comp == true)
                         {
-                            Function.Call((Hash)0x262B14F48D29DE80, temp_ped[0], 8, COMPONENT8, COMPONENT8COLOR, 2);
+                            Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 8, COMPONENT8, COMPONENT8COLOR, 2);
                             actorsCOMPONENT8VARIATIONListItem.Description = "~g~Available";
                             actorsCOMPONENT8ColorVARIATIONListItem.Description = "~g~Available";
                         }
@@ -186,10 +186,10 @@ public partial class buildamission : Script
                             actorsCOMPONENT8VARIATIONListItem.Description = "~r~Not Available";
                             actorsCOMPONENT8ColorVARIATIONListItem.Description = "~r~Not Available";
                         }
-                        bool C9comp = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 9, COMPONENT9, COMPONENT9COLOR, 2);
+                        bool C9comp = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 9, COMPONENT9, COMPONENT9COLOR, 2);
                         if (C9comp == true)
                         {
-                            Function.Call((Hash)0x262B14F48D29DE80, temp_ped[0], 9, COMPONENT9, COMPONENT9COLOR, 2);
+                            Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 9, COMPONENT9, COMPONENT9COLOR, 2);
                             actorsCOMPONENT9VARIATIONListItem.Description = "~g~Available";
                             actorsCOMPONENT9ColorVARIATIONListItem.Description = "~g~Available";
                         }
@@ -198,10 +198,10 @@ public partial class buildamission : Script
                             actorsCOMPONENT9VARIATIONListItem.Description = "~r~Not Available";
                             actorsCOMPONENT9ColorVARIATIONListItem.Description = "~r~Not Available";
                         }
-                        bool C10comp = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 10, COMPONENT10, COMPONENT10COLOR, 2);
+                        bool C10comp = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 10, COMPONENT10, COMPONENT10COLOR, 2);
                         if (C10comp == true)
                         {
-                            Function.Call((Hash)0x262B14F48D29DE80, temp_ped[0], 10, COMPONENT10, COMPONENT10COLOR, 2);
+                            Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 10, COMPONENT10, COMPONENT10COLOR, 2);
                             actorsCOMPONENT10VARIATIONListItem.Description = "~g~Available";
                             actorsCOMPONENT10ColorVARIATIONListItem.Description = "~g~Available";
                         }
@@ -210,10 +210,10 @@ public partial class buildamission : Script
                             actorsCOMPONENT10VARIATIONListItem.Description = "~r~Not Available";
                             actorsCOMPONENT10ColorVARIATIONListItem.Description = "~r~Not Available";
                         }
-                        bool C11comp = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, temp_ped[0], 11, COMPONENT11, COMPONENT11COLOR, 2);
+                        bool C11comp = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 11, COMPONENT11, COMPONENT11COLOR, 2);
                         if (C11comp == true)
                         {
-                            Function.Call((Hash)0x262B14F48D29DE80, temp_ped[0], 11, COMPONENT11, COMPONENT11COLOR, 2);
+                            Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 11, COMPONENT11, COMPONENT11COLOR, 2);
                             actorsCOMPONENT11VARIATIONListItem.Description = "~g~Available";
                             actorsCOMPONENT11ColorVARIATIONListItem.Description = "~g~Available";
                         }
@@ -224,14 +224,14 @@ public partial class buildamission : Script
                         }
                         // This call runs once, after all twelve component slots and before any
                         // prop is checked or set.
-                        Function.Call((Hash)0xCD8A7537A9B52F06, temp_ped[0]);
+                        Function.Call(Hash.CLEAR_ALL_PED_PROPS, temp_ped[0]);
                         // Props use a separate check and apply pair from the components, with slot
                         // indices 0 to 2. As with components, a prop is applied only when its
                         // check passes.
-                        bool p0 = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, temp_ped[0], 0, PROP0, PROP0COLOR, 2);
+                        bool p0 = Function.Call<bool>(Hash._IS_PED_PROP_VALID, temp_ped[0], 0, PROP0, PROP0COLOR, 2);
                         if (p0 == true)
                         {
-                            Function.Call((Hash)0x93376B65A266EB5F, temp_ped[0], 0, PROP0, PROP0COLOR, 2);
+                            Function.Call(Hash.SET_PED_PROP_INDEX, temp_ped[0], 0, PROP0, PROP0COLOR, 2);
                             actorsProp0VARIATIONListItem.Description = "~g~Available";
                             actorsProp0ColorVARIATIONListItem.Description = "~g~Available";
                         }
@@ -242,10 +242,10 @@ public partial class buildamission : Script
                             actorsProp0VARIATIONListItem.Description = "~r~Not Available";
                             actorsProp0ColorVARIATIONListItem.Description = "~r~Not Available";
                         }
-                        bool p1 = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, temp_ped[0], 1, PROP1, PROP1COLOR, 2);
+                        bool p1 = Function.Call<bool>(Hash._IS_PED_PROP_VALID, temp_ped[0], 1, PROP1, PROP1COLOR, 2);
                         if (p1 == true)
                         {
-                            Function.Call((Hash)0x93376B65A266EB5F, temp_ped[0], 1, PROP1, PROP1COLOR, 2);
+                            Function.Call(Hash.SET_PED_PROP_INDEX, temp_ped[0], 1, PROP1, PROP1COLOR, 2);
                             actorsProp1VARIATIONListItem.Description = "~g~Available";
                             actorsProp1ColorVARIATIONListItem.Description = "~g~Available";
                         }
@@ -254,10 +254,10 @@ public partial class buildamission : Script
                             actorsProp1VARIATIONListItem.Description = "~r~Not Available";
                             actorsProp1ColorVARIATIONListItem.Description = "~r~Not Available";
                         }
-                        bool p2 = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, temp_ped[0], 2, PROP2, PROP2COLOR, 2);
+                        bool p2 = Function.Call<bool>(Hash._IS_PED_PROP_VALID, temp_ped[0], 2, PROP2, PROP2COLOR, 2);
                         if (p2 == true)
                         {
-                            Function.Call((Hash)0x93376B65A266EB5F, temp_ped[0], 2, PROP2, PROP2COLOR, 2);
+                            Function.Call(Hash.SET_PED_PROP_INDEX, temp_ped[0], 2, PROP2, PROP2COLOR, 2);
                             actorsProp2VARIATIONListItem.Description = "~g~Available";
                             actorsProp2ColorVARIATIONListItem.Description = "~g~Available";
                         }

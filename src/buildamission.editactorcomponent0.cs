@@ -62,7 +62,7 @@ public partial class buildamission : Script
                 // true, so an unfitting choice never reaches the ped. Both calls must pass the
                 // same ped, component slot 0, drawable, texture and trailing 2, or the check would
                 // vouch for a different combination than the one applied.
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds0[list_id], 0, drawablei, texturei, 2)){Function.Call((Hash)0x262B14F48D29DE80, my_peds0[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available";}
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds0[list_id], 0, drawablei, texturei, 2)){Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds0[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available";}
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; } 
             }
             // This block follows the same pattern as collection 0, with my_peds1 in place of
@@ -74,101 +74,101 @@ public partial class buildamission : Script
                 // Both the style and colour items get the same description, so whichever one the
                 // user looks at shows the result of the last check. The text starts with a colour
                 // code: green for a fitting pair, red otherwise.
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds1[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds1[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds1[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds1[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; }
             }
             // The blocks do not use else, but at most one can run, because each compares i with a
             // different constant.
             if (i == 2 && list_id <= my_peds2.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds2[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds2[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds2[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds2[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; } 
             }
             if (i == 3 && list_id <= my_peds3.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds3[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds3[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds3[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds3[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; } 
             }
             if (i == 4 && list_id <= my_peds4.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds4[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds4[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds4[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds4[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; } 
             }
             if (i == 5 && list_id <= my_peds5.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds5[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds5[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds5[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds5[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; } 
             }
             if (i == 6 && list_id <= my_peds6.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds6[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds6[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds6[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds6[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; } 
             }
             if (i == 7 && list_id <= my_peds7.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds7[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds7[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds7[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds7[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; } 
             }
             if (i == 8 && list_id <= my_peds8.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds8[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds8[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds8[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds8[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; } 
             }
             if (i == 9 && list_id <= my_peds9.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds9[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds9[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds9[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds9[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; } 
             }
             if (i == 10 && list_id <= my_peds10.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds10[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds10[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds10[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds10[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; } 
             }
             if (i == 11 && list_id <= my_peds11.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds11[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds11[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds11[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds11[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; } 
             }
             if (i == 12 && list_id <= my_peds12.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds12[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds12[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds12[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds12[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; } 
             }
             if (i == 13 && list_id <= my_peds13.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds13[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds13[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds13[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds13[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; } 
             }
             if (i == 14 && list_id <= my_peds14.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds14[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds14[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds14[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds14[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; }
             }
             
             // The blank line above has no effect. This block works like the ones before it.
             if (i == 15 && list_id <= my_peds15.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds15[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds15[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds15[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds15[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available";}
             }
             if (i == 16 && list_id <= my_peds16.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds16[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds16[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available";}
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds16[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds16[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available";}
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; }
             }
             if (i == 17 && list_id <= my_peds17.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds17[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds17[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available";}
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds17[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds17[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available";}
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; } 
             }
             if (i == 18 && list_id <= my_peds18.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds18[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds18[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available";}
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds18[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds18[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available";}
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; }
             }
             if (i == 19 && list_id <= my_peds19.Count - 1)
             {
-                if (Function.Call< bool >((Hash)0xE825F6B6CEA7671D, my_peds19[list_id], 0, drawablei, texturei, 2)) { Function.Call((Hash)0x262B14F48D29DE80, my_peds19[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
+                if (Function.Call< bool >(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds19[list_id], 0, drawablei, texturei, 2)) { Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds19[list_id], 0, drawablei, texturei, 2); actorsEditCOMPONENT0VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available"; }
                 else { actorsEditCOMPONENT0VARIATIONListItem.Description = "~r~Not Available"; actorsEditCOMPONENT0ColorVARIATIONListItem.Description = "~r~Not Available"; } 
             }
         }

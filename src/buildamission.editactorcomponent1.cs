@@ -83,7 +83,7 @@ public partial class buildamission : Script
                 // The first native call returns whether this item and colour pair is valid for
                 // this actor in slot 1. The slot number 1 matches the comp1 lists. The trailing 2
                 // is passed identically to the apply call below.
-                k0 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds0[sncMax], 1, comp1, comp1Color, 2);
+                k0 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds0[sncMax], 1, comp1, comp1Color, 2);
                 // The apply call is gated on the check, so an invalid pair is never sent to the
                 // actor. When the check fails, the actor keeps whatever it was wearing before.
                 if (k0)
@@ -91,7 +91,7 @@ public partial class buildamission : Script
                     // The same actor, slot, item, colour and final argument are used as in the
                     // check. If any of these arguments changes here, it must change in the check
                     // too, or the check would validate a different outfit from the one applied.
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds0[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds0[sncMax], 1, comp1, comp1Color, 2);
                     // Both the item list and the colour list get the same description, because
                     // availability depends on the pair and not on either value alone. The ~g~
                     // prefix is NativeUI colour markup.
@@ -108,10 +108,10 @@ public partial class buildamission : Script
             // index and the list it reads from.
             if ((n == 1) && (sncMax <= my_peds1.Count - 1))
             {
-                k1 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds1[sncMax], 1, comp1, comp1Color, 2);
+                k1 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds1[sncMax], 1, comp1, comp1Color, 2);
                 if (k1)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds1[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds1[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -123,10 +123,10 @@ public partial class buildamission : Script
             // different sizes are each checked separately.
             if ((n == 2) && (sncMax <= my_peds2.Count - 1))
             {
-                k2 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds2[sncMax], 1, comp1, comp1Color, 2);
+                k2 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds2[sncMax], 1, comp1, comp1Color, 2);
                 if (k2)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds2[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds2[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -136,10 +136,10 @@ public partial class buildamission : Script
             }
             if ((n == 3) && (sncMax <= my_peds3.Count - 1))
             {
-                k3 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds3[sncMax], 1, comp1, comp1Color, 2);
+                k3 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds3[sncMax], 1, comp1, comp1Color, 2);
                 if (k3)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds3[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds3[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -149,10 +149,10 @@ public partial class buildamission : Script
             }
             if ((n == 4) && (sncMax <= my_peds4.Count - 1))
             {
-                k4 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds4[sncMax], 1, comp1, comp1Color, 2);
+                k4 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds4[sncMax], 1, comp1, comp1Color, 2);
                 if (k4)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds4[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds4[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -162,10 +162,10 @@ public partial class buildamission : Script
             }
             if ((n == 5) && (sncMax <= my_peds5.Count - 1))
             {
-                k5 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds5[sncMax], 1, comp1, comp1Color, 2);
+                k5 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds5[sncMax], 1, comp1, comp1Color, 2);
                 if (k5)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds5[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds5[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -175,10 +175,10 @@ public partial class buildamission : Script
             }
             if ((n == 6) && (sncMax <= my_peds6.Count - 1))
             {
-                k6 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds6[sncMax], 1, comp1, comp1Color, 2);
+                k6 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds6[sncMax], 1, comp1, comp1Color, 2);
                 if (k6)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds6[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds6[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -188,10 +188,10 @@ public partial class buildamission : Script
             }
             if ((n == 7) && (sncMax <= my_peds7.Count - 1))
             {
-                k7 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds7[sncMax], 1, comp1, comp1Color, 2);
+                k7 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds7[sncMax], 1, comp1, comp1Color, 2);
                 if (k7)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds7[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds7[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -201,10 +201,10 @@ public partial class buildamission : Script
             }
             if ((n == 8) && (sncMax <= my_peds8.Count - 1))
             {
-                k8 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds8[sncMax], 1, comp1, comp1Color, 2);
+                k8 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds8[sncMax], 1, comp1, comp1Color, 2);
                 if (k8)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds8[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds8[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -214,10 +214,10 @@ public partial class buildamission : Script
             }
             if ((n == 9) && (sncMax <= my_peds9.Count - 1))
             {
-                k9 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds9[sncMax], 1, comp1, comp1Color, 2);
+                k9 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds9[sncMax], 1, comp1, comp1Color, 2);
                 if (k9)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds9[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds9[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -227,10 +227,10 @@ public partial class buildamission : Script
             }
             if ((n == 10) && (sncMax <= my_peds10.Count - 1))
             {
-                k10 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds10[sncMax], 1, comp1, comp1Color, 2);
+                k10 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds10[sncMax], 1, comp1, comp1Color, 2);
                 if (k10)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds10[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds10[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -240,10 +240,10 @@ public partial class buildamission : Script
             }
             if ((n == 11) && (sncMax <= my_peds11.Count - 1))
             {
-                k11 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds11[sncMax], 1, comp1, comp1Color, 2);
+                k11 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds11[sncMax], 1, comp1, comp1Color, 2);
                 if (k11)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds11[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds11[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -253,10 +253,10 @@ public partial class buildamission : Script
             }
             if ((n == 12) && (sncMax <= my_peds12.Count - 1))
             {
-                k12 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds12[sncMax], 1, comp1, comp1Color, 2);
+                k12 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds12[sncMax], 1, comp1, comp1Color, 2);
                 if (k12)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds12[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds12[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -266,10 +266,10 @@ public partial class buildamission : Script
             }
             if ((n == 13) && (sncMax <= my_peds13.Count - 1))
             {
-                k13 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds13[sncMax], 1, comp1, comp1Color, 2);
+                k13 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds13[sncMax], 1, comp1, comp1Color, 2);
                 if (k13)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds13[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds13[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -279,10 +279,10 @@ public partial class buildamission : Script
             }
             if ((n == 14) && (sncMax <= my_peds14.Count - 1))
             {
-                k14 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds14[sncMax], 1, comp1, comp1Color, 2);
+                k14 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds14[sncMax], 1, comp1, comp1Color, 2);
                 if (k14)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds14[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds14[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -292,10 +292,10 @@ public partial class buildamission : Script
             }
             if ((n == 15) && (sncMax <= my_peds15.Count - 1))
             {
-                k15 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds15[sncMax], 1, comp1, comp1Color, 2);
+                k15 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds15[sncMax], 1, comp1, comp1Color, 2);
                 if (k15)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds15[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds15[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -305,10 +305,10 @@ public partial class buildamission : Script
             }
             if ((n == 16) && (sncMax <= my_peds16.Count - 1))
             {
-                k16 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds16[sncMax], 1, comp1, comp1Color, 2);
+                k16 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds16[sncMax], 1, comp1, comp1Color, 2);
                 if (k16)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds16[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds16[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -318,10 +318,10 @@ public partial class buildamission : Script
             }
             if ((n == 17) && (sncMax <= my_peds17.Count - 1))
             {
-                k17 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds17[sncMax], 1, comp1, comp1Color, 2);
+                k17 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds17[sncMax], 1, comp1, comp1Color, 2);
                 if (k17)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds17[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds17[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -331,10 +331,10 @@ public partial class buildamission : Script
             }
             if ((n == 18) && (sncMax <= my_peds18.Count - 1))
             {
-                k18 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds18[sncMax], 1, comp1, comp1Color, 2);
+                k18 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds18[sncMax], 1, comp1, comp1Color, 2);
                 if (k18)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds18[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds18[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else
@@ -346,10 +346,10 @@ public partial class buildamission : Script
             // block here, with its own list and bounds check.
             if ((n == 19) && (sncMax <= my_peds19.Count - 1))
             {
-                k19 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds19[sncMax], 1, comp1, comp1Color, 2);
+                k19 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds19[sncMax], 1, comp1, comp1Color, 2);
                 if (k19)
                 {
-                    Function.Call((Hash)0x262B14F48D29DE80, my_peds19[sncMax], 1, comp1, comp1Color, 2);
+                    Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds19[sncMax], 1, comp1, comp1Color, 2);
                     actorsEditCOMPONENT1VARIATIONListItem.Description = "~g~Available"; actorsEditCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
                 }
                 else

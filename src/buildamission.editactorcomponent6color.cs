@@ -67,14 +67,14 @@ public partial class buildamission : Script
 				// the actor does not accept is never applied. The check and the apply must get the
 				// same slot, style, colour and last argument, or the status shown could differ
 				// from what was applied.
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds0[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds0[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
 					// The style and the colour share one status, so both items are updated
 					// together. Otherwise the style item could still show a status from an earlier
 					// choice.
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds0[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds0[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -96,10 +96,10 @@ public partial class buildamission : Script
 			if (Cat == 1 & Ob <= my_peds1.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds1[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds1[Ob], 6, v, n, 2);
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds1[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds1[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -114,11 +114,11 @@ public partial class buildamission : Script
 			if (Cat == 2 & Ob <= my_peds2.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds2[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds2[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds2[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds2[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -134,11 +134,11 @@ public partial class buildamission : Script
 			if (Cat == 3 & Ob <= my_peds3.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds3[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds3[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds3[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds3[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -154,11 +154,11 @@ public partial class buildamission : Script
 			if (Cat == 4 & Ob <= my_peds4.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds4[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds4[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds4[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds4[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -174,11 +174,11 @@ public partial class buildamission : Script
 			if (Cat == 5 & Ob <= my_peds5.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds5[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds5[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds5[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds5[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 				}
@@ -192,11 +192,11 @@ public partial class buildamission : Script
 			if (Cat == 6 & Ob <= my_peds6.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds6[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds6[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds6[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds6[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -212,11 +212,11 @@ public partial class buildamission : Script
 			if (Cat == 7 & Ob <= my_peds7.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds7[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds7[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds7[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds7[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -231,11 +231,11 @@ public partial class buildamission : Script
 			if (Cat == 8 & Ob <= my_peds8.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds8[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds8[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds8[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds8[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -250,11 +250,11 @@ public partial class buildamission : Script
 			if (Cat == 9 & Ob <= my_peds9.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds9[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds9[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds9[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds9[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -270,11 +270,11 @@ public partial class buildamission : Script
 			if (Cat == 10 & Ob <= my_peds10.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds10[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds10[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds10[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds10[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -290,11 +290,11 @@ public partial class buildamission : Script
 			{
 
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds11[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds11[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds11[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds11[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 				}
@@ -310,11 +310,11 @@ public partial class buildamission : Script
 			if (Cat == 12 & Ob <= my_peds12.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds12[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds12[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds12[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds12[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 				}
@@ -328,11 +328,11 @@ public partial class buildamission : Script
 			if (Cat == 13 & Ob <= my_peds13.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds13[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds13[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds13[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds13[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 				}
@@ -346,11 +346,11 @@ public partial class buildamission : Script
 			if (Cat == 14 & Ob <= my_peds14.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds14[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds14[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds14[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds14[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -367,11 +367,11 @@ public partial class buildamission : Script
 			{
 
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds15[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds15[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds15[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds15[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 				}
@@ -385,11 +385,11 @@ public partial class buildamission : Script
 			if (Cat == 16 & Ob <= my_peds16.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds16[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds16[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds16[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds16[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 				}
@@ -403,11 +403,11 @@ public partial class buildamission : Script
 			if (Cat == 17 & Ob <= my_peds17.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds17[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds17[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds17[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds17[Ob], 6, v, n, 2);
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 				}
@@ -421,11 +421,11 @@ public partial class buildamission : Script
 			if (Cat == 18 & Ob <= my_peds18.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds18[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds18[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds18[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds18[Ob], 6, v, n, 2);
 
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
@@ -441,11 +441,11 @@ public partial class buildamission : Script
 			if (Cat == 19 & Ob <= my_peds19.Count - 1)
 			{
 
-				bool isValidVariation = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds19[Ob], 6, v, n, 2);
+				bool isValidVariation = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds19[Ob], 6, v, n, 2);
 
 				if (isValidVariation)
 				{
-					Function.Call((Hash)0x262B14F48D29DE80, my_peds19[Ob], 6, v, n, 2);
+					Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds19[Ob], 6, v, n, 2);
 
 					actorsEditCOMPONENT6VARIATIONListItem.Description = "~g~Available";
 					actorsEditCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";

@@ -61,7 +61,7 @@ public partial class buildamission : Script
                           temp_ped[0].Alpha = 225;
                           temp_ped[0].HasCollision = false;
                           temp_ped[0].CanBeTargetted = false;
-                          Function.Call((Hash)0x45EEE61580806D63, temp_ped[0].Handle);
+                          Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, temp_ped[0].Handle);
                       }
                       // The model is released in both branches, after the ped is created or when
                       // the model was rejected, because the ped keeps its own reference to the
@@ -322,7 +322,7 @@ public partial class buildamission : Script
                   temp_ped[0].Alpha = 225;
                   temp_ped[0].HasCollision = false;
                   temp_ped[0].CanBeTargetted = false;
-                  Function.Call((Hash)0x45EEE61580806D63, temp_ped[0].Handle);
+                  Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, temp_ped[0].Handle);
               }
               // Releases the model in both branches once the ped no longer needs it loaded.
               model.MarkAsNoLongerNeeded();

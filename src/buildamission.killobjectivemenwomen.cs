@@ -73,7 +73,7 @@ public partial class buildamission : GTA.Script
                         // arranges the objective.
                         temp_ped[0].HasCollision = false;
                         temp_ped[0].CanBeTargetted = false;
-                        Function.Call((Hash)0x45EEE61580806D63, temp_ped[0].Handle);
+                        Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, temp_ped[0].Handle);
                     
                     }
                 // The model is released only after CreatePed has used it. Releasing it before the
@@ -320,7 +320,7 @@ public partial class buildamission : GTA.Script
                         temp_ped[0].Alpha = 225;
                         temp_ped[0].HasCollision = false;
                         temp_ped[0].CanBeTargetted = false;
-                        Function.Call((Hash)0x45EEE61580806D63, temp_ped[0].Handle);
+                        Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, temp_ped[0].Handle);
                     
                 }
                 // The model request is released after the spawn, whether or not a ped was created.

@@ -55,7 +55,7 @@ public void OnKillActorWorkersListChange(UIMenu sender, UIMenuListItem list, int
      temp_ped[0].CanBeTargetted = false;
      // This native call takes the preview's handle, so it has to come after the ped is created and
      // its other flags are set.
-     Function.Call((Hash)0x45EEE61580806D63, temp_ped[0].Handle);
+     Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, temp_ped[0].Handle);
     }
 
     // Once the ped exists the model can be released. This runs whether or not the model was valid.

@@ -312,7 +312,7 @@ public partial class buildamission : Script
                 // Marking the vehicle as a mission entity keeps the game from removing it while
                 // the mission runs.
                 Function.Call(Hash.SET_ENTITY_AS_MISSION_ENTITY, my_Vecs, true, false);
-                Function.Call((Hash)0x8BA6F76BC53A1493, my_Vecs, 1, 1);
+                Function.Call(Hash.SET_VEHICLE_AUTOMATICALLY_ATTACHES, my_Vecs, 1, 1);
                 Function.Call((Hash)0x75DBEC174AEEAD10, my_Vecs, true);
                 // Collision loading is requested so a vehicle placed far from the player does not
                 // fall through unloaded ground.

@@ -263,9 +263,9 @@ public partial class buildamission : Script
                 // Making the vehicle a mission entity keeps the game from removing it while the
                 // mission still refers to it.
                 Function.Call(Hash.SET_ENTITY_AS_MISSION_ENTITY, vec.Handle, true, false);
-                Function.Call((Hash)0x8BA6F76BC53A1493, vec.Handle, 1, 1);
+                Function.Call(Hash.SET_VEHICLE_AUTOMATICALLY_ATTACHES, vec.Handle, 1, 1);
                 Function.Call((Hash)0x75DBEC174AEEAD10, vec.Handle, true);
-                Function.Call((Hash)0x0DC7CABAB1E9B67E, vec, true);
+                Function.Call(Hash.SET_ENTITY_LOAD_COLLISION_FLAG, vec, true);
                 // Health is set to 1000 so that every spawned vehicle starts in the same condition
                 // whatever its model default.
                 vec.Health = 1000;
@@ -460,17 +460,17 @@ public partial class buildamission : Script
                             // All props are cleared first, so that only the hat, glasses and ear
                             // slots (0, 1, 2) saved in the file remain.
                             Function.Call(Hash.CLEAR_ALL_PED_PROPS, temp_ped);
-                            bool drawableTexture15 = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, temp_ped, 0, my_peds_propHatDrawable9, my_peds_propHatTexture9, 2);
+                            bool drawableTexture15 = Function.Call<bool>(Hash._IS_PED_PROP_VALID, temp_ped, 0, my_peds_propHatDrawable9, my_peds_propHatTexture9, 2);
                             if (drawableTexture15 == true)
                             {
                                 Function.Call(Hash.SET_PED_PROP_INDEX, temp_ped, 0, my_peds_propHatDrawable9, my_peds_propHatTexture9, 2);
                             }
-                            bool drawableTexture16 = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, temp_ped, 1, my_peds_propGlassDrawable9, my_peds_propGlassTexture9, 2);
+                            bool drawableTexture16 = Function.Call<bool>(Hash._IS_PED_PROP_VALID, temp_ped, 1, my_peds_propGlassDrawable9, my_peds_propGlassTexture9, 2);
                             if (drawableTexture16 == true)
                             {
                                 Function.Call(Hash.SET_PED_PROP_INDEX, temp_ped, 1, my_peds_propGlassDrawable9, my_peds_propGlassTexture9, 2);
                             }
-                            bool drawableTexture17 = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, temp_ped, 2, my_peds_propEarDrawable9, my_peds_propEarTexture9, 2);
+                            bool drawableTexture17 = Function.Call<bool>(Hash._IS_PED_PROP_VALID, temp_ped, 2, my_peds_propEarDrawable9, my_peds_propEarTexture9, 2);
                             if (drawableTexture17 == true)
                             {
                                 Function.Call(Hash.SET_PED_PROP_INDEX, temp_ped, 2, my_peds_propEarDrawable9, my_peds_propEarTexture9, 2);

@@ -404,7 +404,7 @@ public partial class buildamission : Script
                 // Marks the vehicle as a mission entity so it stays in the world instead of being
                 // cleaned up as ambient traffic.
                 Function.Call(Hash.SET_ENTITY_AS_MISSION_ENTITY, veh2_02.Handle, true, false);
-                Function.Call((Hash)0x8BA6F76BC53A1493, veh2_02.Handle, 1, 1);
+                Function.Call(Hash.SET_VEHICLE_AUTOMATICALLY_ATTACHES, veh2_02.Handle, 1, 1);
                 Function.Call((Hash)0x75DBEC174AEEAD10, veh2_02.Handle, true);
                 // Collision is loaded around the vehicle so that one spawned far from the player
                 // does not fall through unloaded ground.
@@ -713,7 +713,7 @@ public partial class buildamission : Script
                             // Prop slots 0, 1 and 2 are hats, glasses and ears. Each one is
                             // checked before SET_PED_PROP_INDEX, in the same pattern as the
                             // clothing.
-                            bool cs12 = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, ped2, 0, ped_component_drawable_p_hats, ped_component_texture_p_hats, 2);
+                            bool cs12 = Function.Call<bool>(Hash._IS_PED_PROP_VALID, ped2, 0, ped_component_drawable_p_hats, ped_component_texture_p_hats, 2);
 
                             if (cs12)
                             {
@@ -722,7 +722,7 @@ public partial class buildamission : Script
                             }
 
 
-                            bool cs13 = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, ped2, 1, ped_component_drawable_p_glasses, ped_component_texture_p_glasses, 2);
+                            bool cs13 = Function.Call<bool>(Hash._IS_PED_PROP_VALID, ped2, 1, ped_component_drawable_p_glasses, ped_component_texture_p_glasses, 2);
 
                             if (cs13)
                             {
@@ -730,7 +730,7 @@ public partial class buildamission : Script
                                 Function.Call(Hash.SET_PED_PROP_INDEX, ped2, 1, ped_component_drawable_p_glasses, ped_component_texture_p_glasses, 2);
                             }
 
-                            bool cs14 = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, ped2, 2, ped_component_drawable_p_ears, ped_component_texture_p_ears, 2);
+                            bool cs14 = Function.Call<bool>(Hash._IS_PED_PROP_VALID, ped2, 2, ped_component_drawable_p_ears, ped_component_texture_p_ears, 2);
 
                             if (cs14)
                             {

@@ -249,9 +249,9 @@ public partial class buildamission : Script
                     // Marks the vehicle as a mission entity so the game keeps it instead of
                     // cleaning it up as ambient traffic.
                     Function.Call(Hash.SET_ENTITY_AS_MISSION_ENTITY, my_vecs.Handle, true, false);
-                    Function.Call((Hash)0x8BA6F76BC53A1493, my_vecs.Handle, 1, 1);
+                    Function.Call(Hash.SET_VEHICLE_AUTOMATICALLY_ATTACHES, my_vecs.Handle, 1, 1);
                     Function.Call((Hash)0x75DBEC174AEEAD10, my_vecs.Handle, true);
-                    Function.Call((Hash)0x0DC7CABAB1E9B67E, my_vecs, true);
+                    Function.Call(Hash.SET_ENTITY_LOAD_COLLISION_FLAG, my_vecs, true);
                     // The vehicle is given 1000 health regardless of what the model spawns with.
                     my_vecs.Health = 1000;
                     my_vecs.PrimaryColor = VechPrimaryColor;
@@ -385,7 +385,7 @@ public partial class buildamission : Script
                         case "Custom":
                             // SET_PED_COMPONENT_VARIATION
                             //                peds  0=head 2=hair,3=torso,4=legs,5=hands,6=feet,7=eyes,8=accessories 9=tasks,10=textures 11=torso2 drawable textuer colorindex
-                            bool randomhead = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds, 0, Pedheadcomp, Pedheadtextcomp, 2); 
+                            bool randomhead = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds, 0, Pedheadcomp, Pedheadtextcomp, 2); 
                             // Each saved pair is applied only when the check just above returns
                             // true. Otherwise that slot keeps what it had, so one bad value does
                             // not stop the rest of the outfit.
@@ -393,57 +393,57 @@ public partial class buildamission : Script
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds, 0, Pedheadcomp, Pedheadtextcomp, 2);
                             }
-                            bool randomhair = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds, 1, Pedmasks, Pedmaskstext, 2);
+                            bool randomhair = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds, 1, Pedmasks, Pedmaskstext, 2);
                             if (randomhair)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds, 1, Pedmasks, Pedmaskstext, 2);
                             }
-                            bool randomtorso = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds, 2, Pedhair, Pedhairtext, 2);
+                            bool randomtorso = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds, 2, Pedhair, Pedhairtext, 2);
                             if (randomtorso)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds, 2, Pedhair, Pedhairtext, 2);
                             }
-                            bool randomlegs = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds, 3, Pedtorsoc, Pedtorsotext, 2);
+                            bool randomlegs = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds, 3, Pedtorsoc, Pedtorsotext, 2);
                             if (randomlegs)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds, 3, Pedtorsoc, Pedtorsotext, 2);
                             }
-                            bool randomhands = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds, 4, Pedlegs, Pedlegstext, 2);
+                            bool randomhands = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds, 4, Pedlegs, Pedlegstext, 2);
                             if (randomhands)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds, 4, Pedlegs, Pedlegstext, 2);
                             }
-                            bool randomfeet = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds, 5, Pedhands, Pedhandstext, 2);
+                            bool randomfeet = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds, 5, Pedhands, Pedhandstext, 2);
                             if (randomfeet)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds, 5, Pedhands, Pedhandstext, 2);
                             }
-                            bool randomeyes = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds, 6, Pedfeet, Pedfeettext, 2);
+                            bool randomeyes = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds, 6, Pedfeet, Pedfeettext, 2);
                             if (randomeyes)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds, 6, Pedfeet, Pedfeettext, 2);
                             }
-                            bool randomaccessories = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds, 7, Pedeyes, Pedeyestext, 2);
+                            bool randomaccessories = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds, 7, Pedeyes, Pedeyestext, 2);
                             if (randomaccessories)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds, 7, Pedeyes, Pedeyestext, 2);
                             }
-                            bool randomtasks = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds, 8, Pedbag, Pedbagtext, 2);
+                            bool randomtasks = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds, 8, Pedbag, Pedbagtext, 2);
                             if (randomtasks)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds, 8, Pedbag, Pedbagtext, 2);
                             }
-                            bool randomtextures = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds, 9, PedparachuteT, PedparachuteTtext, 2);
+                            bool randomtextures = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds, 9, PedparachuteT, PedparachuteTtext, 2);
                             if (randomtextures)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds, 9, PedparachuteT, PedparachuteTtext, 2);
                             }
-                            bool randomtorso2 = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds, 10, PedparachuteB, PedparachuteBtext, 2);
+                            bool randomtorso2 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds, 10, PedparachuteB, PedparachuteBtext, 2);
                             if (randomtorso2)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds, 10, PedparachuteB, PedparachuteBtext, 2);
                             }
-                            bool randomshirt = Function.Call<bool>((Hash)0xE825F6B6CEA7671D, my_peds, 11, Pedshirt, Pedshirtext, 2);
+                            bool randomshirt = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, my_peds, 11, Pedshirt, Pedshirtext, 2);
                             if (randomshirt)
                             {
                                 Function.Call(Hash.SET_PED_COMPONENT_VARIATION, my_peds, 11, Pedshirt, Pedshirtext, 2);
@@ -453,17 +453,17 @@ public partial class buildamission : Script
                             // with no prop.
                             Function.Call(Hash.CLEAR_PED_PROPS, my_peds);
                             //SET_PED_PROP_INDEX 0 = hats,1 = glasses, 2 = ears
-                            bool randomhats = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, my_peds, 0, PedHats, PedHatstext, 2);
+                            bool randomhats = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds, 0, PedHats, PedHatstext, 2);
                             if (randomhats)
                             {
                                 Function.Call(Hash.SET_PED_PROP_INDEX, my_peds, 0, PedHats, PedHatstext, 2);
                             }
-                            bool randomglasses = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, my_peds, 1, PedGlasses, PedGlassestext, 2);
+                            bool randomglasses = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds, 1, PedGlasses, PedGlassestext, 2);
                             if (randomglasses)
                             {
                                 Function.Call(Hash.SET_PED_PROP_INDEX, my_peds, 1, PedGlasses, PedGlassestext, 2);
                             }
-                            bool randomears = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, my_peds, 2, PedEars, PedEarstext, 2);
+                            bool randomears = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds, 2, PedEars, PedEarstext, 2);
                             if (randomears)
                             {
                                 Function.Call(Hash.SET_PED_PROP_INDEX, my_peds, 2, PedEars, PedEarstext, 2);

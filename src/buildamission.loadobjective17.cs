@@ -326,7 +326,7 @@ public partial class buildamission : Script
                 // Marks the vehicle as a mission entity so the game does not clean it up on its
                 // own.
                 Function.Call(Hash.SET_ENTITY_AS_MISSION_ENTITY, myVEC.Handle, true, false);
-                Function.Call((Hash)0x8BA6F76BC53A1493, myVEC.Handle, 1, 1);
+                Function.Call(Hash.SET_VEHICLE_AUTOMATICALLY_ATTACHES, myVEC.Handle, 1, 1);
                 Function.Call((Hash)0x75DBEC174AEEAD10, myVEC.Handle, true);
                 // Requests collision around the vehicle so it rests on the ground where it spawns.
                 Function.Call(Hash.SET_ENTITY_LOAD_COLLISION_FLAG, myVEC, true);

@@ -275,7 +275,7 @@ public partial class buildamission : Script
 					ObjPropsLocation127.Y = Propsy127;
 					ObjPropsLocation127.Z = Propsz127;
 				
-					int test1 = Function.Call<int>((Hash)0xD24D37CC275948CC, Propsmodle127);
+					int test1 = Function.Call<int>(Hash.GET_HASH_KEY, Propsmodle127);
 					
 					var ObjProps127 = new Model(test1);
 					ObjProps127.Request(250);
@@ -363,23 +363,23 @@ public partial class buildamission : Script
 		
 					// The vehicle is created by a native call using the heading and both trailing
 					// arguments set to 0.
-					var dftdfdv127 = Function.Call<Vehicle>((Hash)0xAF35D0D2583051B0, ObjVec127, ObjVecLocation127.X, ObjVecLocation127.Y, ObjVecLocation127.Z, Vecsheading127, 0, 0);
+					var dftdfdv127 = Function.Call<Vehicle>(Hash.CREATE_VEHICLE, ObjVec127, ObjVecLocation127.X, ObjVecLocation127.Y, ObjVecLocation127.Z, Vecsheading127, 0, 0);
 					
 					
 					
 					
 		
 		
-					Function.Call((Hash)0xAD738C3085FE7E11, dftdfdv127.Handle, true, false);
+					Function.Call(Hash.SET_ENTITY_AS_MISSION_ENTITY, dftdfdv127.Handle, true, false);
 					
 					
-					Function.Call((Hash)0x8BA6F76BC53A1493, dftdfdv127.Handle, 1, 1);
+					Function.Call(Hash.SET_VEHICLE_AUTOMATICALLY_ATTACHES, dftdfdv127.Handle, 1, 1);
 					
 					
 					
 					Function.Call((Hash)0x75DBEC174AEEAD10, dftdfdv127.Handle, true);
 					
-					Function.Call((Hash)0x0DC7CABAB1E9B67E, dftdfdv127, true);
+					Function.Call(Hash.SET_ENTITY_LOAD_COLLISION_FLAG, dftdfdv127, true);
 			
 	
 					// Health, colors and livery are applied after the native setup calls, so they
@@ -583,12 +583,12 @@ public partial class buildamission : Script
 					switch (Pedsmy_peds_variation127)
                     {
                         case "Default":
-                            Function.Call((Hash)0x45EEE61580806D63, dftdfdv127);
+                            Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, dftdfdv127);
 
 							
                             break;
                         case "Random":
-                            Function.Call((Hash)0xC8A9481A01E63C28, dftdfdv127, true);
+                            Function.Call(Hash.SET_PED_RANDOM_COMPONENT_VARIATION, dftdfdv127, true);
 
 							
                             break;
@@ -598,85 +598,85 @@ public partial class buildamission : Script
 							// For each of the twelve component slots (0 to 11), the drawable and
 							// texture are applied only if the validity check passes. Otherwise
 							// that slot keeps its spawned look.
-							if (Function.Call<bool>((Hash)0xE825F6B6CEA7671D, dftdfdv127, 0, Pedsmy_peds_component0A_127, Pedsmy_peds_component0T_127, 2)) {
-								Function.Call((Hash)0x262B14F48D29DE80, dftdfdv127, 0, Pedsmy_peds_component0A_127, Pedsmy_peds_component0T_127, 2);
+							if (Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, dftdfdv127, 0, Pedsmy_peds_component0A_127, Pedsmy_peds_component0T_127, 2)) {
+								Function.Call(Hash.SET_PED_COMPONENT_VARIATION, dftdfdv127, 0, Pedsmy_peds_component0A_127, Pedsmy_peds_component0T_127, 2);
 							}
 
 			
-							if (Function.Call<bool>((Hash)0xE825F6B6CEA7671D, dftdfdv127, 1, Pedsmy_peds_component1A_127, Pedsmy_peds_component1T_127, 2)) {
-								Function.Call((Hash)0x262B14F48D29DE80, dftdfdv127, 1, Pedsmy_peds_component1A_127, Pedsmy_peds_component1T_127, 2);
+							if (Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, dftdfdv127, 1, Pedsmy_peds_component1A_127, Pedsmy_peds_component1T_127, 2)) {
+								Function.Call(Hash.SET_PED_COMPONENT_VARIATION, dftdfdv127, 1, Pedsmy_peds_component1A_127, Pedsmy_peds_component1T_127, 2);
 							}
 
 			
-							if (Function.Call<bool>((Hash)0xE825F6B6CEA7671D, dftdfdv127, 2, Pedsmy_peds_component2A_127, Pedsmy_peds_component2T_127, 2)) {
-								Function.Call((Hash)0x262B14F48D29DE80, dftdfdv127, 2, Pedsmy_peds_component2A_127, Pedsmy_peds_component2T_127, 2);
+							if (Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, dftdfdv127, 2, Pedsmy_peds_component2A_127, Pedsmy_peds_component2T_127, 2)) {
+								Function.Call(Hash.SET_PED_COMPONENT_VARIATION, dftdfdv127, 2, Pedsmy_peds_component2A_127, Pedsmy_peds_component2T_127, 2);
 							}
 
 			
-							if (Function.Call<bool>((Hash)0xE825F6B6CEA7671D, dftdfdv127, 3, Pedsmy_peds_component3A_127, Pedsmy_peds_component3T_127, 2)) {
-								Function.Call((Hash)0x262B14F48D29DE80, dftdfdv127, 3, Pedsmy_peds_component3A_127, Pedsmy_peds_component3T_127, 2);
+							if (Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, dftdfdv127, 3, Pedsmy_peds_component3A_127, Pedsmy_peds_component3T_127, 2)) {
+								Function.Call(Hash.SET_PED_COMPONENT_VARIATION, dftdfdv127, 3, Pedsmy_peds_component3A_127, Pedsmy_peds_component3T_127, 2);
 							}
 
 			
-							if (Function.Call<bool>((Hash)0xE825F6B6CEA7671D, dftdfdv127, 4, Pedsmy_peds_component4A_127, Pedsmy_peds_component4T_127, 2)) {
-								Function.Call((Hash)0x262B14F48D29DE80, dftdfdv127, 4, Pedsmy_peds_component4A_127, Pedsmy_peds_component4T_127, 2);
+							if (Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, dftdfdv127, 4, Pedsmy_peds_component4A_127, Pedsmy_peds_component4T_127, 2)) {
+								Function.Call(Hash.SET_PED_COMPONENT_VARIATION, dftdfdv127, 4, Pedsmy_peds_component4A_127, Pedsmy_peds_component4T_127, 2);
 							}
 
 			
-							if (Function.Call<bool>((Hash)0xE825F6B6CEA7671D, dftdfdv127, 5, Pedsmy_peds_component5A_127, Pedsmy_peds_component5T_127, 2)) {
-								Function.Call((Hash)0x262B14F48D29DE80, dftdfdv127, 5, Pedsmy_peds_component5A_127, Pedsmy_peds_component5T_127, 2);
+							if (Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, dftdfdv127, 5, Pedsmy_peds_component5A_127, Pedsmy_peds_component5T_127, 2)) {
+								Function.Call(Hash.SET_PED_COMPONENT_VARIATION, dftdfdv127, 5, Pedsmy_peds_component5A_127, Pedsmy_peds_component5T_127, 2);
 							}
 
 			
-							if (Function.Call<bool>((Hash)0xE825F6B6CEA7671D, dftdfdv127, 6, Pedsmy_peds_component6A_127, Pedsmy_peds_component6T_127, 2)) {
-								Function.Call((Hash)0x262B14F48D29DE80, dftdfdv127, 6, Pedsmy_peds_component6A_127, Pedsmy_peds_component6T_127, 2);
+							if (Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, dftdfdv127, 6, Pedsmy_peds_component6A_127, Pedsmy_peds_component6T_127, 2)) {
+								Function.Call(Hash.SET_PED_COMPONENT_VARIATION, dftdfdv127, 6, Pedsmy_peds_component6A_127, Pedsmy_peds_component6T_127, 2);
 							}
 
 			
-							if (Function.Call<bool>((Hash)0xE825F6B6CEA7671D, dftdfdv127, 7, Pedsmy_peds_component7A_127, Pedsmy_peds_component7T_127, 2)) {
-								Function.Call((Hash)0x262B14F48D29DE80, dftdfdv127, 7, Pedsmy_peds_component7A_127, Pedsmy_peds_component7T_127, 2);
+							if (Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, dftdfdv127, 7, Pedsmy_peds_component7A_127, Pedsmy_peds_component7T_127, 2)) {
+								Function.Call(Hash.SET_PED_COMPONENT_VARIATION, dftdfdv127, 7, Pedsmy_peds_component7A_127, Pedsmy_peds_component7T_127, 2);
 							}
 
 			
-							if (Function.Call<bool>((Hash)0xE825F6B6CEA7671D, dftdfdv127, 8, Pedsmy_peds_component8A_127, Pedsmy_peds_component8T_127, 2)) {
-								Function.Call((Hash)0x262B14F48D29DE80, dftdfdv127, 8, Pedsmy_peds_component8A_127, Pedsmy_peds_component8T_127, 2);
+							if (Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, dftdfdv127, 8, Pedsmy_peds_component8A_127, Pedsmy_peds_component8T_127, 2)) {
+								Function.Call(Hash.SET_PED_COMPONENT_VARIATION, dftdfdv127, 8, Pedsmy_peds_component8A_127, Pedsmy_peds_component8T_127, 2);
 							}
 
 			
-							if (Function.Call<bool>((Hash)0xE825F6B6CEA7671D, dftdfdv127, 9, Pedsmy_peds_component9A_127, Pedsmy_peds_component9T_127, 2)) {
-								Function.Call((Hash)0x262B14F48D29DE80, dftdfdv127, 9, Pedsmy_peds_component9A_127, Pedsmy_peds_component9T_127, 2);
+							if (Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, dftdfdv127, 9, Pedsmy_peds_component9A_127, Pedsmy_peds_component9T_127, 2)) {
+								Function.Call(Hash.SET_PED_COMPONENT_VARIATION, dftdfdv127, 9, Pedsmy_peds_component9A_127, Pedsmy_peds_component9T_127, 2);
 							}
 
 			
-							if (Function.Call<bool>((Hash)0xE825F6B6CEA7671D, dftdfdv127, 10, Pedsmy_peds_component10A_127, Pedsmy_peds_component10T_127, 2)) {
-								Function.Call((Hash)0x262B14F48D29DE80, dftdfdv127, 10, Pedsmy_peds_component10A_127, Pedsmy_peds_component10T_127, 2);
+							if (Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, dftdfdv127, 10, Pedsmy_peds_component10A_127, Pedsmy_peds_component10T_127, 2)) {
+								Function.Call(Hash.SET_PED_COMPONENT_VARIATION, dftdfdv127, 10, Pedsmy_peds_component10A_127, Pedsmy_peds_component10T_127, 2);
 							}
 
 			
-							if (Function.Call<bool>((Hash)0xE825F6B6CEA7671D, dftdfdv127, 11, Pedsmy_peds_component11A_127, Pedsmy_peds_component11T_127, 2)) {
-								Function.Call((Hash)0x262B14F48D29DE80, dftdfdv127, 11, Pedsmy_peds_component11A_127, Pedsmy_peds_component11T_127, 2);
+							if (Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, dftdfdv127, 11, Pedsmy_peds_component11A_127, Pedsmy_peds_component11T_127, 2)) {
+								Function.Call(Hash.SET_PED_COMPONENT_VARIATION, dftdfdv127, 11, Pedsmy_peds_component11A_127, Pedsmy_peds_component11T_127, 2);
 							}
 			
 			
 			
 							// The existing props are cleared before hat, glasses and ear props
 							// (slots 0 to 2) are each checked and applied.
-							Function.Call((Hash)0xCD8A7537A9B52F06, dftdfdv127);
+							Function.Call(Hash.CLEAR_ALL_PED_PROPS, dftdfdv127);
 
 							
 
-							if (Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, dftdfdv127, 0, Pedsmy_peds_hats_index127, Pedsmy_peds_hats_texture127, 2)) {
-								Function.Call((Hash)0x93376B65A266EB5F, dftdfdv127, 0, Pedsmy_peds_hats_index127, Pedsmy_peds_hats_texture127, 2);
+							if (Function.Call<bool>(Hash._IS_PED_PROP_VALID, dftdfdv127, 0, Pedsmy_peds_hats_index127, Pedsmy_peds_hats_texture127, 2)) {
+								Function.Call(Hash.SET_PED_PROP_INDEX, dftdfdv127, 0, Pedsmy_peds_hats_index127, Pedsmy_peds_hats_texture127, 2);
 							}
 
 
-							if (Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, dftdfdv127, 1, Pedsmy_peds_glasses_index127, Pedsmy_peds_glasses_texture127, 2)) {
-								Function.Call((Hash)0x93376B65A266EB5F, dftdfdv127, 1, Pedsmy_peds_glasses_index127, Pedsmy_peds_glasses_texture127, 2);
+							if (Function.Call<bool>(Hash._IS_PED_PROP_VALID, dftdfdv127, 1, Pedsmy_peds_glasses_index127, Pedsmy_peds_glasses_texture127, 2)) {
+								Function.Call(Hash.SET_PED_PROP_INDEX, dftdfdv127, 1, Pedsmy_peds_glasses_index127, Pedsmy_peds_glasses_texture127, 2);
 							}
 
 
-							if (Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, dftdfdv127, 2, Pedsmy_peds_Ears_index127, Pedsmy_peds_Ears_texture127, 2)) {
-								Function.Call((Hash)0x93376B65A266EB5F, dftdfdv127, 2, Pedsmy_peds_Ears_index127, Pedsmy_peds_Ears_texture127, 2);
+							if (Function.Call<bool>(Hash._IS_PED_PROP_VALID, dftdfdv127, 2, Pedsmy_peds_Ears_index127, Pedsmy_peds_Ears_texture127, 2)) {
+								Function.Call(Hash.SET_PED_PROP_INDEX, dftdfdv127, 2, Pedsmy_peds_Ears_index127, Pedsmy_peds_Ears_texture127, 2);
 							}
 							            break;
 
@@ -908,9 +908,9 @@ public partial class buildamission : Script
 							
                     dftdfdv127.RelationshipGroup = player_Relationship_group;
 
-                    Function.Call((Hash)0x9F7794730795E019, dftdfdv127, 46, true);
+                    Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, dftdfdv127, 46, true);
 
-					Function.Call((Hash)0x9F7794730795E019, dftdfdv127, 3, Pedsmy_peds_can_exit_vehicle127);
+					Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, dftdfdv127, 3, Pedsmy_peds_can_exit_vehicle127);
 
                     dftdfdv127.Task.FightAgainstHatedTargets(Pedsmy_peds_CombatEngaugeRange127);
 					
@@ -925,9 +925,9 @@ public partial class buildamission : Script
                             case 1:
                     dftdfdv127.RelationshipGroup = enemy_group_Relationship_group;
 
-                    Function.Call((Hash)0x9F7794730795E019, dftdfdv127, 46, true);
+                    Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, dftdfdv127, 46, true);
 
-					Function.Call((Hash)0x9F7794730795E019, dftdfdv127, 3, Pedsmy_peds_can_exit_vehicle127);
+					Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, dftdfdv127, 3, Pedsmy_peds_can_exit_vehicle127);
 
                     dftdfdv127.Task.FightAgainstHatedTargets(Pedsmy_peds_CombatEngaugeRange127);
 					
@@ -941,21 +941,21 @@ public partial class buildamission : Script
                             case 2:
                     dftdfdv127.RelationshipGroup = player_Relationship_group;
 
-                    Function.Call((Hash)0x9F7794730795E019, dftdfdv127, 46, true);
+                    Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, dftdfdv127, 46, true);
 
-					Function.Call((Hash)0x9F7794730795E019, dftdfdv127, 3, Pedsmy_peds_can_exit_vehicle127);
+					Function.Call(Hash.SET_PED_COMBAT_ATTRIBUTES, dftdfdv127, 3, Pedsmy_peds_can_exit_vehicle127);
 
                     // The player's group is looked up again for each group-2 ped, and the shared
                     // player_group field keeps the latest value.
-                    player_group = Function.Call<int>((Hash)0x0D127585F77030AF, Game.Player.Handle);
+                    player_group = Function.Call<int>(Hash.GET_PLAYER_GROUP, Game.Player.Handle);
 
-                    Function.Call((Hash)0x9F3480FE65DB31B5, dftdfdv127, player_group);
+                    Function.Call(Hash.SET_PED_AS_GROUP_MEMBER, dftdfdv127, player_group);
 					
-					Function.Call((Hash)0x3DBFC55D5C9BB447, dftdfdv127, true);
+					Function.Call(Hash.SET_PED_NEVER_LEAVES_GROUP, dftdfdv127, true);
 					
-					Function.Call((Hash)0x0BDDB8D9EC6BCF3C, dftdfdv127, seatpos127);
+					Function.Call(Hash.SET_PED_GROUP_MEMBER_PASSENGER_INDEX, dftdfdv127, seatpos127);
 					
-					Function.Call((Hash)0xCE2F5FC3AF7E8C1E, player_group, 0);
+					Function.Call(Hash.SET_GROUP_FORMATION, player_group, 0);
                     
 
 					dftdfdv127.Task.FightAgainstHatedTargets(Pedsmy_peds_CombatEngaugeRange127);
@@ -997,9 +997,9 @@ public partial class buildamission : Script
 			
 					dftdfdv127.DrivingSpeed = Pedsmy_peds_DrivingSpeed127;
 					
-					Function.Call((Hash)0xF29CF591C4BF6CEE, dftdfdv127, Pedsmy_peds_seeingRange127);
+					Function.Call(Hash.SET_PED_SEEING_RANGE, dftdfdv127, Pedsmy_peds_seeingRange127);
 
-					Function.Call((Hash)0x33A8F7F7D5F7F33C, dftdfdv127, Pedsmy_peds_hearingRange127);
+					Function.Call(Hash.SET_PED_HEARING_RANGE, dftdfdv127, Pedsmy_peds_hearingRange127);
 
 					// Only the exact texts "True" and "False" change invincibility.
 					switch (Pedsmy_peds_Invincible127)
@@ -1098,7 +1098,7 @@ public partial class buildamission : Script
 
 					// This hash is worked out but not used. The pickup below is created with a
 					// fixed pickup type instead.
-					int ObjehealthHashKey123 = Function.Call<int>((Hash)0xD24D37CC275948CC, "PICKUP_HEALTH_STANDARD");
+					int ObjehealthHashKey123 = Function.Call<int>(Hash.GET_HASH_KEY, "PICKUP_HEALTH_STANDARD");
 
 					var Objehealth123 = new Model("prop_ld_health_pack");
 					Objehealth123.Request(250);
@@ -1128,7 +1128,7 @@ public partial class buildamission : Script
 
 					// The blip is created at the saved point even when the pickup model failed to
 					// load, so my_health_Blips17 can hold more entries than my_pickups_health17.
-					var healthblip = Function.Call<Blip>((Hash)0x5A039BB0BCA604B6, Healthx123, Healthy123, Healthz123);
+					var healthblip = Function.Call<Blip>(Hash.ADD_BLIP_FOR_COORD, Healthx123, Healthy123, Healthz123);
 					healthblip.Sprite = (BlipSprite)153;
 					healthblip.Color = BlipColor.Green;
                     healthblip.Scale = 1f;

@@ -287,7 +287,7 @@ public partial class buildamission : Script
                     // Marking the vehicle as a mission entity stops the game from cleaning it up
                     // while the mission still refers to it.
                     Function.Call(Hash.SET_ENTITY_AS_MISSION_ENTITY, unchecked((InputArgument)SpecVec.Handle), (InputArgument)true, (InputArgument)false);
-                    Function.Call((Hash)0x8BA6F76BC53A1493, unchecked((InputArgument)SpecVec.Handle), (InputArgument)1, (InputArgument)1);
+                    Function.Call(Hash.SET_VEHICLE_AUTOMATICALLY_ATTACHES, unchecked((InputArgument)SpecVec.Handle), (InputArgument)1, (InputArgument)1);
                     Function.Call((Hash)0x75DBEC174AEEAD10, unchecked((InputArgument)SpecVec.Handle), (InputArgument)true);
                     // Collision loading is turned on so a vehicle placed away from the player does
                     // not fall through unloaded ground.
@@ -515,21 +515,21 @@ public partial class buildamission : Script
                                 // ear props remain. A slot whose saved values fail validation,
                                 // such as the -1 defaults, ends up with no prop.
                                 Function.Call(Hash.CLEAR_ALL_PED_PROPS, unchecked((InputArgument)ThePed));
-                                bool ha_prop = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, unchecked((InputArgument)ThePed), (InputArgument)0, my_peds_comp_24, my_peds_comp_25, 2);
+                                bool ha_prop = Function.Call<bool>(Hash._IS_PED_PROP_VALID, unchecked((InputArgument)ThePed), (InputArgument)0, my_peds_comp_24, my_peds_comp_25, 2);
 
                                 if (ha_prop)
                                 {
                                     Function.Call(Hash.SET_PED_PROP_INDEX, unchecked((InputArgument)ThePed), (InputArgument)0, my_peds_comp_24, my_peds_comp_25, 2);
                                 }
 
-                                bool gl_prop = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, unchecked((InputArgument)ThePed), (InputArgument)1, my_peds_comp_26, my_peds_comp_27, 2);
+                                bool gl_prop = Function.Call<bool>(Hash._IS_PED_PROP_VALID, unchecked((InputArgument)ThePed), (InputArgument)1, my_peds_comp_26, my_peds_comp_27, 2);
 
                                 if (gl_prop)
                                 {
                                     Function.Call(Hash.SET_PED_PROP_INDEX, unchecked((InputArgument)ThePed), (InputArgument)1, my_peds_comp_26, my_peds_comp_27, 2);
                                 }
 
-                                bool ea_prop = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, unchecked((InputArgument)ThePed), (InputArgument)2, my_peds_comp_28, my_peds_comp_29, 2);
+                                bool ea_prop = Function.Call<bool>(Hash._IS_PED_PROP_VALID, unchecked((InputArgument)ThePed), (InputArgument)2, my_peds_comp_28, my_peds_comp_29, 2);
 
                                 if (ea_prop)
                                 {

@@ -312,7 +312,7 @@ public partial class buildamission : Script {
                 // The vehicle is marked as a mission entity, so the game keeps it instead of
                 // treating it as ambient traffic.
                 Function.Call(Hash.SET_ENTITY_AS_MISSION_ENTITY, my_new_vecs1Proto.Handle, true, false);
-                Function.Call((Hash)0x8BA6F76BC53A1493, my_new_vecs1Proto.Handle, 1, 1);
+                Function.Call(Hash.SET_VEHICLE_AUTOMATICALLY_ATTACHES, my_new_vecs1Proto.Handle, 1, 1);
                 Function.Call((Hash)0x75DBEC174AEEAD10, my_new_vecs1Proto.Handle, true);
                 // Loading collision around the vehicle lets it rest on the ground when it is
                 // spawned away from the player.

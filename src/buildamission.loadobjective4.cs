@@ -248,7 +248,7 @@ public partial class buildamission : Script
 				// stage is running.
 				Vehicle veh3 = Function.Call<Vehicle> (Hash.CREATE_VEHICLE, model3, test3.X, test3.Y, test3.Z, vecHead3, false, false);
 				Function.Call (Hash.SET_ENTITY_AS_MISSION_ENTITY, veh3.Handle, true, false);
-				Function.Call ((Hash)0x8BA6F76BC53A1493, veh3.Handle, 1, 1);
+				Function.Call (Hash.SET_VEHICLE_AUTOMATICALLY_ATTACHES, veh3.Handle, 1, 1);
 				Function.Call ((Hash)0x75DBEC174AEEAD10, veh3.Handle, true);
 				// Loads collision around the vehicle so it does not fall through the world when it
 				// spawns far from the player.

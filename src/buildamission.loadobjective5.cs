@@ -319,7 +319,7 @@ public partial class buildamission : Script
                         // Marking the vehicle as a mission entity keeps the game from removing it
                         // while the mission runs.
                         Function.Call(Hash.SET_ENTITY_AS_MISSION_ENTITY, vehicle2.Handle, true, false);
-                        Function.Call((Hash)0x8BA6F76BC53A1493, vehicle2.Handle, 1, 1);
+                        Function.Call(Hash.SET_VEHICLE_AUTOMATICALLY_ATTACHES, vehicle2.Handle, 1, 1);
                         Function.Call((Hash)0x75DBEC174AEEAD10, vehicle2.Handle, true);
                         // This flag makes the game load collision around the vehicle, so it does
                         // not fall through the ground when spawned away from the player.

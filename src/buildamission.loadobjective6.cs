@@ -292,7 +292,7 @@ public partial class buildamission : Script
                 // the mission uses it.
                 Function.Call(Hash.SET_ENTITY_AS_MISSION_ENTITY, my_v.Handle, true, false);
 
-                Function.Call((Hash)0x8BA6F76BC53A1493, my_v.Handle, 1, 1);
+                Function.Call(Hash.SET_VEHICLE_AUTOMATICALLY_ATTACHES, my_v.Handle, 1, 1);
 
                
                 Function.Call((Hash)0x75DBEC174AEEAD10, my_v.Handle, true);

@@ -337,7 +337,7 @@ public partial class buildamission : Script
                 Function.Call(Hash.SET_ENTITY_AS_MISSION_ENTITY, my_vec0.Handle, true, false);
                 // These two raw native hashes are called on every vehicle with the arguments
                 // shown. Their effect is not named in this code.
-                Function.Call((Hash)0x8BA6F76BC53A1493, my_vec0.Handle, 1, 1);
+                Function.Call(Hash.SET_VEHICLE_AUTOMATICALLY_ATTACHES, my_vec0.Handle, 1, 1);
                 Function.Call((Hash)0x75DBEC174AEEAD10, my_vec0.Handle, true);
 
                 // Collision is loaded around the vehicle so that a vehicle placed far from the
@@ -605,19 +605,19 @@ public partial class buildamission : Script
                                 // SET_PED_PROP_INDEX and gates that call, in the same way as the
                                 // component validity checks above. The stored value -1 is passed
                                 // straight through.
-                                var component_prop_0 = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, my_ped, 0, my_ped_component_prop0, my_ped_component_prop1, 2);
+                                var component_prop_0 = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_ped, 0, my_ped_component_prop0, my_ped_component_prop1, 2);
                                 if (component_prop_0)
                                 {
                                     Function.Call(Hash.SET_PED_PROP_INDEX, my_ped, 0, my_ped_component_prop0, my_ped_component_prop1, 2);
                                 }
 
-                                var component_prop_1 = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, my_ped, 1, my_ped_component_prop2, my_ped_component_prop3, 2);
+                                var component_prop_1 = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_ped, 1, my_ped_component_prop2, my_ped_component_prop3, 2);
                                 if (component_prop_1)
                                 {
                                     Function.Call(Hash.SET_PED_PROP_INDEX, my_ped, 1, my_ped_component_prop2, my_ped_component_prop3, 2);
                                 }
 
-                                var component_prop_2 = Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, my_ped, 2, my_ped_component_prop6, my_ped_component_prop7, 2);
+                                var component_prop_2 = Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_ped, 2, my_ped_component_prop6, my_ped_component_prop7, 2);
                                 if (component_prop_2)
                                 {
                                     Function.Call(Hash.SET_PED_PROP_INDEX, my_ped, 2, my_ped_component_prop6, my_ped_component_prop7, 2);

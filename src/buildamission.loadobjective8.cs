@@ -296,9 +296,9 @@ public partial class buildamission : Script
                 Function.Call(Hash.SET_ENTITY_AS_MISSION_ENTITY, my_vecs.Handle, true, false);
                 // The three raw native hashes below are applied to every vehicle straight after
                 // creation and before its colours and livery are set.
-                Function.Call((Hash)0x8BA6F76BC53A1493, my_vecs.Handle, 1, 1);
+                Function.Call(Hash.SET_VEHICLE_AUTOMATICALLY_ATTACHES, my_vecs.Handle, 1, 1);
                 Function.Call((Hash)0x75DBEC174AEEAD10, my_vecs.Handle, true);
-                Function.Call((Hash)0x0DC7CABAB1E9B67E, my_vecs, true);
+                Function.Call(Hash.SET_ENTITY_LOAD_COLLISION_FLAG, my_vecs, true);
                 // Health is set to 1000 before the colours and livery are applied.
                 my_vecs.Health = 1000;
                 my_vecs.PrimaryColor = my_vecsPrimaryColor;
@@ -494,15 +494,15 @@ public partial class buildamission : Script
                                 // The raw hash in these checks tests a prop index and texture pair
                                 // before SET_PED_PROP_INDEX applies it. Slots 0, 1 and 2 hold
                                 // hats, glasses and ears.
-                                if (Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, my_peds, 0, PROP_HATS_INDEX, PROP_HATS_TEXTURE, 2))
+                                if (Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds, 0, PROP_HATS_INDEX, PROP_HATS_TEXTURE, 2))
                                 {
                                     Function.Call(Hash.SET_PED_PROP_INDEX, my_peds, 0, PROP_HATS_INDEX, PROP_HATS_TEXTURE, 2);
                                 }
-                                if (Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, my_peds, 1, PROP_GLASSES_INDEX, PROP_GLASSES_TEXTURE, 2))
+                                if (Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds, 1, PROP_GLASSES_INDEX, PROP_GLASSES_TEXTURE, 2))
                                 {
                                     Function.Call(Hash.SET_PED_PROP_INDEX, my_peds, 1, PROP_GLASSES_INDEX, PROP_GLASSES_TEXTURE, 2);
                                 }
-                                if (Function.Call<bool>((Hash)0x2B16A3BFF1FBCE49, my_peds, 2, PROP_EARS_INDEX, PROP_EARS_TEXTURE, 2))
+                                if (Function.Call<bool>(Hash._IS_PED_PROP_VALID, my_peds, 2, PROP_EARS_INDEX, PROP_EARS_TEXTURE, 2))
                                 {
                                     Function.Call(Hash.SET_PED_PROP_INDEX, my_peds, 2, PROP_EARS_INDEX, PROP_EARS_TEXTURE, 2);
                                 }

@@ -312,14 +312,14 @@ public partial class buildamission : Script
                 default:
                     break;
             }
-            Function.Call((Hash)0x202709F4C58A0424, "STRING");
-            Function.Call((Hash)0x6C188BE134E074AA, textcolor + propdata4);
-            Function.Call((Hash)0x5CBF7BADE20DB93E, propdata0, propdata0, true, 1, propdata2, "~c~" + propdata3, 1.25f, "");
+            Function.Call(Hash._SET_NOTIFICATION_TEXT_ENTRY, "STRING");
+            Function.Call(Hash._ADD_TEXT_COMPONENT_STRING, textcolor + propdata4);
+            Function.Call(Hash._SET_NOTIFICATION_MESSAGE_CLAN_TAG, propdata0, propdata0, true, 1, propdata2, "~c~" + propdata3, 1.25f, "");
             Function.Call((Hash)0x17430B918701C342, 0, 0, 0, 255);
-            Function.Call(unchecked((Hash)0xA4718A1419D18151));
-            Function.Call((Hash)0x013A80FC08F6E4F2, "Text_Arrive_Tone");
-            Function.Call((Hash)0x1F1F957154EC51DF, "Text_Arrive_Tone", "Phone_SoundSet_Default");
-            Function.Call((Hash)0x58FCE43488F9F5F4);
+            Function.Call(unchecked(Hash.STOP_STREAM));
+            Function.Call(Hash.START_AUDIO_SCENE, "Text_Arrive_Tone");
+            Function.Call(Hash.LOAD_STREAM, "Text_Arrive_Tone", "Phone_SoundSet_Default");
+            Function.Call(Hash.PLAY_STREAM_FRONTEND);
             int gameTimer = Game.GameTime + 200;
             while (gameTimer > Game.GameTime)
             {

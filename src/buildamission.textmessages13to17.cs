@@ -87,20 +87,20 @@ public partial class buildamission : Script
             }
             // The body text can only be attached between this call and the post below. If these
             // steps are reordered, the notification picks up no body or the wrong one.
-            Function.Call((Hash)0x202709F4C58A0424, "STRING");
+            Function.Call(Hash._SET_NOTIFICATION_TEXT_ENTRY, "STRING");
             // The colour code is put in front of the body, so the text colour follows the chosen
             // name even though the RGBA call is separate.
-            Function.Call((Hash)0x6C188BE134E074AA, textcolor + propdata4);
+            Function.Call(Hash._ADD_TEXT_COMPONENT_STRING, textcolor + propdata4);
             // The subject always gets a "~c~" prefix, so it shows in grey whatever colour was
             // picked. Sender and subject go through unchanged and may be empty.
-            Function.Call((Hash)0x5CBF7BADE20DB93E, propdata0, propdata0, true, 1, propdata2, "~c~" + propdata3, 1.25f, "");
+            Function.Call(Hash._SET_NOTIFICATION_MESSAGE_CLAN_TAG, propdata0, propdata0, true, 1, propdata2, "~c~" + propdata3, 1.25f, "");
             // Resets the RGBA state to opaque black after posting, so the chosen colour does not
             // carry over to later notifications.
             Function.Call((Hash)0x17430B918701C342, 0, 0, 0, 255);
-            Function.Call(unchecked((Hash)0xA4718A1419D18151));
-            Function.Call((Hash)0x013A80FC08F6E4F2, "Text_Arrive_Tone");
-            Function.Call((Hash)0x1F1F957154EC51DF, "Text_Arrive_Tone", "Phone_SoundSet_Default");
-            Function.Call((Hash)0x58FCE43488F9F5F4);
+            Function.Call(unchecked(Hash.STOP_STREAM));
+            Function.Call(Hash.START_AUDIO_SCENE, "Text_Arrive_Tone");
+            Function.Call(Hash.LOAD_STREAM, "Text_Arrive_Tone", "Phone_SoundSet_Default");
+            Function.Call(Hash.PLAY_STREAM_FRONTEND);
             // Wait(0) yields one frame per pass and keeps the game running, while the 200 ms gap
             // keeps arrival tones from stacking. GameTime is compared directly, with no check for
             // the timer wrapping around.
@@ -176,15 +176,15 @@ public partial class buildamission : Script
                 default:
                     break;
             }
-            Function.Call((Hash)0x202709F4C58A0424, "STRING");
-            Function.Call((Hash)0x6C188BE134E074AA, textcolor + propdata4);
-            Function.Call((Hash)0x5CBF7BADE20DB93E, propdata0, propdata0, true, 1, propdata2, "~c~" + propdata3, 1.25f, "");
+            Function.Call(Hash._SET_NOTIFICATION_TEXT_ENTRY, "STRING");
+            Function.Call(Hash._ADD_TEXT_COMPONENT_STRING, textcolor + propdata4);
+            Function.Call(Hash._SET_NOTIFICATION_MESSAGE_CLAN_TAG, propdata0, propdata0, true, 1, propdata2, "~c~" + propdata3, 1.25f, "");
             // Resets the RGBA state to black after posting, as in the other stages.
             Function.Call((Hash)0x17430B918701C342, 0, 0, 0, 255);
-            Function.Call(unchecked((Hash)0xA4718A1419D18151));
-            Function.Call((Hash)0x013A80FC08F6E4F2, "Text_Arrive_Tone");
-            Function.Call((Hash)0x1F1F957154EC51DF, "Text_Arrive_Tone", "Phone_SoundSet_Default");
-            Function.Call((Hash)0x58FCE43488F9F5F4);
+            Function.Call(unchecked(Hash.STOP_STREAM));
+            Function.Call(Hash.START_AUDIO_SCENE, "Text_Arrive_Tone");
+            Function.Call(Hash.LOAD_STREAM, "Text_Arrive_Tone", "Phone_SoundSet_Default");
+            Function.Call(Hash.PLAY_STREAM_FRONTEND);
             // Blocks this script for about 200 ms of game time per message, yielding each frame.
             int gameTimer = Game.GameTime + 200;
             while (gameTimer > Game.GameTime)
@@ -257,14 +257,14 @@ public partial class buildamission : Script
                     break;
             }
             // The body text has to be attached before the post call on the next line but one.
-            Function.Call((Hash)0x202709F4C58A0424, "STRING");
-            Function.Call((Hash)0x6C188BE134E074AA, textcolor + propdata4);
-            Function.Call((Hash)0x5CBF7BADE20DB93E, propdata0, propdata0, true, 1, propdata2, "~c~" + propdata3, 1.25f, "");
+            Function.Call(Hash._SET_NOTIFICATION_TEXT_ENTRY, "STRING");
+            Function.Call(Hash._ADD_TEXT_COMPONENT_STRING, textcolor + propdata4);
+            Function.Call(Hash._SET_NOTIFICATION_MESSAGE_CLAN_TAG, propdata0, propdata0, true, 1, propdata2, "~c~" + propdata3, 1.25f, "");
             Function.Call((Hash)0x17430B918701C342, 0, 0, 0, 255);
-            Function.Call(unchecked((Hash)0xA4718A1419D18151));
-            Function.Call((Hash)0x013A80FC08F6E4F2, "Text_Arrive_Tone");
-            Function.Call((Hash)0x1F1F957154EC51DF, "Text_Arrive_Tone", "Phone_SoundSet_Default");
-            Function.Call((Hash)0x58FCE43488F9F5F4);
+            Function.Call(unchecked(Hash.STOP_STREAM));
+            Function.Call(Hash.START_AUDIO_SCENE, "Text_Arrive_Tone");
+            Function.Call(Hash.LOAD_STREAM, "Text_Arrive_Tone", "Phone_SoundSet_Default");
+            Function.Call(Hash.PLAY_STREAM_FRONTEND);
             // Gives a 200 ms gap between notifications, so the tone plays once per message.
             int gameTimer = Game.GameTime + 200;
             while (gameTimer > Game.GameTime)
@@ -336,15 +336,15 @@ public partial class buildamission : Script
                 default:
                     break;
             }
-            Function.Call((Hash)0x202709F4C58A0424, "STRING");
-            Function.Call((Hash)0x6C188BE134E074AA, textcolor + propdata4);
+            Function.Call(Hash._SET_NOTIFICATION_TEXT_ENTRY, "STRING");
+            Function.Call(Hash._ADD_TEXT_COMPONENT_STRING, textcolor + propdata4);
             // The subject is always forced to grey with "~c~", whatever colour was chosen.
-            Function.Call((Hash)0x5CBF7BADE20DB93E, propdata0, propdata0, true, 1, propdata2, "~c~" + propdata3, 1.25f, "");
+            Function.Call(Hash._SET_NOTIFICATION_MESSAGE_CLAN_TAG, propdata0, propdata0, true, 1, propdata2, "~c~" + propdata3, 1.25f, "");
             Function.Call((Hash)0x17430B918701C342, 0, 0, 0, 255);
-            Function.Call(unchecked((Hash)0xA4718A1419D18151));
-            Function.Call((Hash)0x013A80FC08F6E4F2, "Text_Arrive_Tone");
-            Function.Call((Hash)0x1F1F957154EC51DF, "Text_Arrive_Tone", "Phone_SoundSet_Default");
-            Function.Call((Hash)0x58FCE43488F9F5F4);
+            Function.Call(unchecked(Hash.STOP_STREAM));
+            Function.Call(Hash.START_AUDIO_SCENE, "Text_Arrive_Tone");
+            Function.Call(Hash.LOAD_STREAM, "Text_Arrive_Tone", "Phone_SoundSet_Default");
+            Function.Call(Hash.PLAY_STREAM_FRONTEND);
             // Holds the script for about 200 ms of game time per message.
             int gameTimer = Game.GameTime + 200;
             while (gameTimer > Game.GameTime)
@@ -416,16 +416,16 @@ public partial class buildamission : Script
                 default:
                     break;
             }
-            Function.Call((Hash)0x202709F4C58A0424, "STRING");
-            Function.Call((Hash)0x6C188BE134E074AA, textcolor + propdata4);
-            Function.Call((Hash)0x5CBF7BADE20DB93E, propdata0, propdata0, true, 1, propdata2, "~c~" + propdata3, 1.25f, "");
+            Function.Call(Hash._SET_NOTIFICATION_TEXT_ENTRY, "STRING");
+            Function.Call(Hash._ADD_TEXT_COMPONENT_STRING, textcolor + propdata4);
+            Function.Call(Hash._SET_NOTIFICATION_MESSAGE_CLAN_TAG, propdata0, propdata0, true, 1, propdata2, "~c~" + propdata3, 1.25f, "");
             // Resets the RGBA state to black after posting, so a message with an unknown colour
             // name gets no leftover colour.
             Function.Call((Hash)0x17430B918701C342, 0, 0, 0, 255);
-            Function.Call(unchecked((Hash)0xA4718A1419D18151));
-            Function.Call((Hash)0x013A80FC08F6E4F2, "Text_Arrive_Tone");
-            Function.Call((Hash)0x1F1F957154EC51DF, "Text_Arrive_Tone", "Phone_SoundSet_Default");
-            Function.Call((Hash)0x58FCE43488F9F5F4);
+            Function.Call(unchecked(Hash.STOP_STREAM));
+            Function.Call(Hash.START_AUDIO_SCENE, "Text_Arrive_Tone");
+            Function.Call(Hash.LOAD_STREAM, "Text_Arrive_Tone", "Phone_SoundSet_Default");
+            Function.Call(Hash.PLAY_STREAM_FRONTEND);
             // Gives a 200 ms pause after each message before the next entry is read.
             int gameTimer = Game.GameTime + 200;
             while (gameTimer > Game.GameTime)

@@ -89,23 +89,23 @@ public partial class buildamission : Script
                 // These calls run in a fixed order. The "STRING" call comes first, then the
                 // coloured body text, then the notification call that carries the picture, sender
                 // and subject. Reordering them would change what the notification is built from.
-                Call((Hash)0x202709F4C58A0424, "STRING");
+                Call(Hash._SET_NOTIFICATION_TEXT_ENTRY, "STRING");
                 // Only the body gets the configured colour token. An empty message still produces
                 // a notification holding just the token.
-                Call((Hash)0x6C188BE134E074AA, my_text_color + my_text_message_message);
+                Call(Hash._ADD_TEXT_COMPONENT_STRING, my_text_color + my_text_message_message);
                 // The subject is always shown with "~c~" in front of it, whatever colour was
                 // chosen for the body.
-                Call((Hash)0x5CBF7BADE20DB93E, my_text_image_image, my_text_image_image, true, 1, my_text_message_sender, "~c~" + my_text_message_subject, 1.250000f, "");
+                Call(Hash._SET_NOTIFICATION_MESSAGE_CLAN_TAG, my_text_image_image, my_text_image_image, true, 1, my_text_message_sender, "~c~" + my_text_message_subject, 1.250000f, "");
                 // After each notification the colour is set back to black with full alpha. The
                 // next message therefore starts from a known value.
                 Call((Hash)0x17430B918701C342, 0, 0, 0, 255);
 
-                Call((Hash)0xA4718A1419D18151);
+                Call(Hash.STOP_STREAM);
                 // Each message plays Text_Arrive_Tone from Phone_SoundSet_Default. The sound name
                 // is passed twice: once on its own, then together with its sound set.
-                Call((Hash)0x013A80FC08F6E4F2, "Text_Arrive_Tone");
-                Call((Hash)0x1F1F957154EC51DF, "Text_Arrive_Tone", "Phone_SoundSet_Default");
-                Call((Hash)0x58FCE43488F9F5F4);
+                Call(Hash.START_AUDIO_SCENE, "Text_Arrive_Tone");
+                Call(Hash.LOAD_STREAM, "Text_Arrive_Tone", "Phone_SoundSet_Default");
+                Call(Hash.PLAY_STREAM_FRONTEND);
 
                 // Game.GameTime counts milliseconds, so this gives a 200 ms gap. Messages start at
                 // least 200 ms apart, and this loop also runs after the last message.
@@ -182,19 +182,19 @@ public partial class buildamission : Script
                         my_text_color = "~c~";
                         break;
                 }
-                Call((Hash)0x202709F4C58A0424, "STRING");
-                Call((Hash)0x6C188BE134E074AA, my_text_color + my_text_message_message);
+                Call(Hash._SET_NOTIFICATION_TEXT_ENTRY, "STRING");
+                Call(Hash._ADD_TEXT_COMPONENT_STRING, my_text_color + my_text_message_message);
                 // Sender and subject may be empty strings when their keys are missing. The subject
                 // still gets the "~c~" prefix.
-                Call((Hash)0x5CBF7BADE20DB93E, my_text_image_image, my_text_image_image, true, 1, my_text_message_sender, "~c~" + my_text_message_subject, 1.250000f, "");
+                Call(Hash._SET_NOTIFICATION_MESSAGE_CLAN_TAG, my_text_image_image, my_text_image_image, true, 1, my_text_message_sender, "~c~" + my_text_message_subject, 1.250000f, "");
                 // The colour is reset to black so that the next message starts from a known
                 // colour.
                 Call((Hash)0x17430B918701C342, 0, 0, 0, 255);
 
-                Call((Hash)0xA4718A1419D18151);
-                Call((Hash)0x013A80FC08F6E4F2, "Text_Arrive_Tone");
-                Call((Hash)0x1F1F957154EC51DF, "Text_Arrive_Tone", "Phone_SoundSet_Default");
-                Call((Hash)0x58FCE43488F9F5F4);
+                Call(Hash.STOP_STREAM);
+                Call(Hash.START_AUDIO_SCENE, "Text_Arrive_Tone");
+                Call(Hash.LOAD_STREAM, "Text_Arrive_Tone", "Phone_SoundSet_Default");
+                Call(Hash.PLAY_STREAM_FRONTEND);
 
                 // There is at least a 200 ms pause between messages, including after the last one
                 // in this set.
@@ -268,17 +268,17 @@ public partial class buildamission : Script
                         my_text_color = "~c~";
                         break;
                 }
-                Call((Hash)0x202709F4C58A0424, "STRING");
-                Call((Hash)0x6C188BE134E074AA, my_text_color + my_text_message_message);
+                Call(Hash._SET_NOTIFICATION_TEXT_ENTRY, "STRING");
+                Call(Hash._ADD_TEXT_COMPONENT_STRING, my_text_color + my_text_message_message);
                 // The picture string is used twice here, with the sender, and with the subject
                 // shown after "~c~".
-                Call((Hash)0x5CBF7BADE20DB93E, my_text_image_image, my_text_image_image, true, 1, my_text_message_sender, "~c~" + my_text_message_subject, 1.250000f, "");
+                Call(Hash._SET_NOTIFICATION_MESSAGE_CLAN_TAG, my_text_image_image, my_text_image_image, true, 1, my_text_message_sender, "~c~" + my_text_message_subject, 1.250000f, "");
                 Call((Hash)0x17430B918701C342, 0, 0, 0, 255);
 
-                Call((Hash)0xA4718A1419D18151);
-                Call((Hash)0x013A80FC08F6E4F2, "Text_Arrive_Tone");
-                Call((Hash)0x1F1F957154EC51DF, "Text_Arrive_Tone", "Phone_SoundSet_Default");
-                Call((Hash)0x58FCE43488F9F5F4);
+                Call(Hash.STOP_STREAM);
+                Call(Hash.START_AUDIO_SCENE, "Text_Arrive_Tone");
+                Call(Hash.LOAD_STREAM, "Text_Arrive_Tone", "Phone_SoundSet_Default");
+                Call(Hash.PLAY_STREAM_FRONTEND);
 
                 // The 200 ms gap is measured on the game clock, not on wall-clock time.
                 int waitTime = Game.GameTime + 200;
@@ -352,17 +352,17 @@ public partial class buildamission : Script
                         my_text_color = "~c~";
                         break;
                 }
-                Call((Hash)0x202709F4C58A0424, "STRING");
-                Call((Hash)0x6C188BE134E074AA, my_text_color + my_text_message_message);
-                Call((Hash)0x5CBF7BADE20DB93E, my_text_image_image, my_text_image_image, true, 1, my_text_message_sender, "~c~" + my_text_message_subject, 1.250000f, "");
+                Call(Hash._SET_NOTIFICATION_TEXT_ENTRY, "STRING");
+                Call(Hash._ADD_TEXT_COMPONENT_STRING, my_text_color + my_text_message_message);
+                Call(Hash._SET_NOTIFICATION_MESSAGE_CLAN_TAG, my_text_image_image, my_text_image_image, true, 1, my_text_message_sender, "~c~" + my_text_message_subject, 1.250000f, "");
                 // The colour is reset to black after the notification, so the next message starts
                 // from a known colour.
                 Call((Hash)0x17430B918701C342, 0, 0, 0, 255);
 
-                Call((Hash)0xA4718A1419D18151);
-                Call((Hash)0x013A80FC08F6E4F2, "Text_Arrive_Tone");
-                Call((Hash)0x1F1F957154EC51DF, "Text_Arrive_Tone", "Phone_SoundSet_Default");
-                Call((Hash)0x58FCE43488F9F5F4);
+                Call(Hash.STOP_STREAM);
+                Call(Hash.START_AUDIO_SCENE, "Text_Arrive_Tone");
+                Call(Hash.LOAD_STREAM, "Text_Arrive_Tone", "Phone_SoundSet_Default");
+                Call(Hash.PLAY_STREAM_FRONTEND);
 
                 // This wait keeps the notifications and tones at least 200 ms apart.
                 int waitTime = Game.GameTime + 200;
@@ -436,17 +436,17 @@ public partial class buildamission : Script
                         my_text_color = "~c~";
                         break;
                 }
-                Call((Hash)0x202709F4C58A0424, "STRING");
-                Call((Hash)0x6C188BE134E074AA, my_text_color + my_text_message_message);
+                Call(Hash._SET_NOTIFICATION_TEXT_ENTRY, "STRING");
+                Call(Hash._ADD_TEXT_COMPONENT_STRING, my_text_color + my_text_message_message);
                 // The subject is always shown in grey through its "~c~" prefix, separate from the
                 // body colour.
-                Call((Hash)0x5CBF7BADE20DB93E, my_text_image_image, my_text_image_image, true, 1, my_text_message_sender, "~c~" + my_text_message_subject, 1.250000f, "");
+                Call(Hash._SET_NOTIFICATION_MESSAGE_CLAN_TAG, my_text_image_image, my_text_image_image, true, 1, my_text_message_sender, "~c~" + my_text_message_subject, 1.250000f, "");
                 Call((Hash)0x17430B918701C342, 0, 0, 0, 255);
 
-                Call((Hash)0xA4718A1419D18151);
-                Call((Hash)0x013A80FC08F6E4F2, "Text_Arrive_Tone");
-                Call((Hash)0x1F1F957154EC51DF, "Text_Arrive_Tone", "Phone_SoundSet_Default");
-                Call((Hash)0x58FCE43488F9F5F4);
+                Call(Hash.STOP_STREAM);
+                Call(Hash.START_AUDIO_SCENE, "Text_Arrive_Tone");
+                Call(Hash.LOAD_STREAM, "Text_Arrive_Tone", "Phone_SoundSet_Default");
+                Call(Hash.PLAY_STREAM_FRONTEND);
 
                 // Every message in the set adds at least 200 ms to how long this method takes.
                 int waitTime = Game.GameTime + 200;

@@ -88,7 +88,7 @@ public partial class buildamission : Script
             this.temp_ped[0].HasCollision = false;
             this.temp_ped[0].CanBeTargetted = false;
 
-            GTA.Native.Function.Call((Hash)0x45EEE61580806D63, this.temp_ped[0].Handle);
+            GTA.Native.Function.Call(Hash.SET_PED_DEFAULT_COMPONENT_VARIATION, this.temp_ped[0].Handle);
         }
 
         // Make sure we mark the Models as no longer needed
