@@ -80,7 +80,7 @@ public partial class buildamission : Script
                     // first native and applied with the second only if the check returns true.
                     // Both calls take the same slot index, drawable, texture and trailing 2, so
                     // the combination that is checked is the combination that is applied.
-                    bool COMPONENT0 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], (int)0, COMPONENT0VARIATION, COMPONENT0ColorVARIATION, 2);
+                    bool COMPONENT0 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 0, COMPONENT0VARIATION, COMPONENT0ColorVARIATION, 2);
                     // A slot that fails the check is skipped, not reset. The actor keeps its
                     // previous clothing in that slot, and processing carries on with the next
                     // slot.
@@ -89,7 +89,7 @@ public partial class buildamission : Script
                         // Both the drawable list and the texture list of a slot are marked,
                         // because the check covers the pair. The ~g~ prefix is NativeUI colour
                         // markup for green text.
-                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], (int)0, COMPONENT0VARIATION, COMPONENT0ColorVARIATION, 2);
+                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 0, COMPONENT0VARIATION, COMPONENT0ColorVARIATION, 2);
                         actorsCOMPONENT0VARIATIONListItem.Description = "~g~Available";
                         actorsCOMPONENT0ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -107,12 +107,12 @@ public partial class buildamission : Script
 
                     //////////////////////////////////////////////////////////////////  COMPONENT1 VARIATION
 
-                    bool COMPONENT1 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], (int)1, COMPONENT1VARIATION, COMPONENT1ColorVARIATION, 2);
+                    bool COMPONENT1 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 1, COMPONENT1VARIATION, COMPONENT1ColorVARIATION, 2);
                     // Each slot's check does not depend on any other slot's result. A failure in
                     // one slot does not stop later slots from being applied.
                     if (COMPONENT1)
                     {
-                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], (int)1, COMPONENT1VARIATION, COMPONENT1ColorVARIATION, 2);
+                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 1, COMPONENT1VARIATION, COMPONENT1ColorVARIATION, 2);
                         actorsCOMPONENT1VARIATIONListItem.Description = "~g~Available";
                         actorsCOMPONENT1ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -126,10 +126,10 @@ public partial class buildamission : Script
 
                     //////////////////////////////////////////////////////////////////  COMPONENT2 VARIATION
 
-                    bool COMPONENT2 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], (int)2, COMPONENT2VARIATION, COMPONENT2ColorVARIATION, 2);
+                    bool COMPONENT2 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 2, COMPONENT2VARIATION, COMPONENT2ColorVARIATION, 2);
                     if (COMPONENT2)
                     {
-                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], (int)2, COMPONENT2VARIATION, COMPONENT2ColorVARIATION, 2);
+                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 2, COMPONENT2VARIATION, COMPONENT2ColorVARIATION, 2);
                         actorsCOMPONENT2VARIATIONListItem.Description = "~g~Available";
                         actorsCOMPONENT2ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -144,10 +144,10 @@ public partial class buildamission : Script
 
                     //////////////////////////////////////////////////////////////////  COMPONENT3 VARIATION
 
-                    bool COMPONENT3 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], (int)3, COMPONENT3VARIATION, COMPONENT3ColorVARIATION, 2);
+                    bool COMPONENT3 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 3, COMPONENT3VARIATION, COMPONENT3ColorVARIATION, 2);
                     if (COMPONENT3)
                     {
-                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], (int)3, COMPONENT3VARIATION, COMPONENT3ColorVARIATION, 2);
+                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 3, COMPONENT3VARIATION, COMPONENT3ColorVARIATION, 2);
                         actorsCOMPONENT3VARIATIONListItem.Description = "~g~Available";
                         actorsCOMPONENT3ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -162,10 +162,10 @@ public partial class buildamission : Script
 
                     //////////////////////////////////////////////////////////////////  COMPONENT4 VARIATION
 
-                    bool COMPONENT4 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], (int)4, COMPONENT4VARIATION, COMPONENT4ColorVARIATION, 2);
+                    bool COMPONENT4 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 4, COMPONENT4VARIATION, COMPONENT4ColorVARIATION, 2);
                     if (COMPONENT4)
                     {
-                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], (int)4, COMPONENT4VARIATION, COMPONENT4ColorVARIATION, 2);
+                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 4, COMPONENT4VARIATION, COMPONENT4ColorVARIATION, 2);
                         actorsCOMPONENT4VARIATIONListItem.Description = "~g~Available";
                         actorsCOMPONENT4ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -180,10 +180,10 @@ public partial class buildamission : Script
 
                     //////////////////////////////////////////////////////////////////  COMPONENT5 VARIATION
 
-                    bool COMPONENT5 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], (int)5, COMPONENT5VARIATION, COMPONENT5ColorVARIATION, 2);
+                    bool COMPONENT5 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 5, COMPONENT5VARIATION, COMPONENT5ColorVARIATION, 2);
                     if (COMPONENT5)
                     {
-                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], (int)5, COMPONENT5VARIATION, COMPONENT5ColorVARIATION, 2);
+                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 5, COMPONENT5VARIATION, COMPONENT5ColorVARIATION, 2);
                         actorsCOMPONENT5VARIATIONListItem.Description = "~g~Available";
                         actorsCOMPONENT5ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -198,10 +198,10 @@ public partial class buildamission : Script
 
                     //////////////////////////////////////////////////////////////////  COMPONENT6 VARIATION
 
-                    bool COMPONENT6 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], (int)6, COMPONENT6VARIATION, COMPONENT6ColorVARIATION, 2);
+                    bool COMPONENT6 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 6, COMPONENT6VARIATION, COMPONENT6ColorVARIATION, 2);
                     if (COMPONENT6)
                     {
-                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], (int)6, COMPONENT6VARIATION, COMPONENT6ColorVARIATION, 2);
+                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 6, COMPONENT6VARIATION, COMPONENT6ColorVARIATION, 2);
                         actorsCOMPONENT6VARIATIONListItem.Description = "~g~Available";
                         actorsCOMPONENT6ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -216,10 +216,10 @@ public partial class buildamission : Script
 
                     //////////////////////////////////////////////////////////////////  COMPONENT7 VARIATION
 
-                    bool COMPONENT7 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], (int)7, COMPONENT7VARIATION, COMPONENT7ColorVARIATION, 2);
+                    bool COMPONENT7 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 7, COMPONENT7VARIATION, COMPONENT7ColorVARIATION, 2);
                     if (COMPONENT7)
                     {
-                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], (int)7, COMPONENT7VARIATION, COMPONENT7ColorVARIATION, 2);
+                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 7, COMPONENT7VARIATION, COMPONENT7ColorVARIATION, 2);
                         actorsCOMPONENT7VARIATIONListItem.Description = "~g~Available";
                         actorsCOMPONENT7ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -235,12 +235,12 @@ public partial class buildamission : Script
 
                     //////////////////////////////////////////////////////////////////  COMPONENT8 VARIATION
 
-                    bool COMPONENT8 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], (int)8, COMPONENT8VARIATION, COMPONENT8ColorVARIATION, 2);
+                    bool COMPONENT8 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 8, COMPONENT8VARIATION, COMPONENT8ColorVARIATION, 2);
                     // This slot is tied to the list that triggers the handler. Its own description
                     // is therefore refreshed on every run of Custom mode.
                     if (COMPONENT8)
                     {
-                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], (int)8, COMPONENT8VARIATION, COMPONENT8ColorVARIATION, 2);
+                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 8, COMPONENT8VARIATION, COMPONENT8ColorVARIATION, 2);
                         actorsCOMPONENT8VARIATIONListItem.Description = "~g~Available";
                         actorsCOMPONENT8ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -255,10 +255,10 @@ public partial class buildamission : Script
 
                     //////////////////////////////////////////////////////////////////  COMPONENT9 VARIATION
 
-                    bool COMPONENT9 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], (int)9, COMPONENT9VARIATION, COMPONENT9ColorVARIATION, 2);
+                    bool COMPONENT9 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 9, COMPONENT9VARIATION, COMPONENT9ColorVARIATION, 2);
                     if (COMPONENT9)
                     {
-                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], (int)9, COMPONENT9VARIATION, COMPONENT9ColorVARIATION, 2);
+                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 9, COMPONENT9VARIATION, COMPONENT9ColorVARIATION, 2);
                         actorsCOMPONENT9VARIATIONListItem.Description = "~g~Available";
                         actorsCOMPONENT9ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -272,10 +272,10 @@ public partial class buildamission : Script
 
                     //////////////////////////////////////////////////////////////////  COMPONENT10 VARIATION
 
-                    bool COMPONENT10 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], (int)10, COMPONENT10VARIATION, COMPONENT10ColorVARIATION, 2);
+                    bool COMPONENT10 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 10, COMPONENT10VARIATION, COMPONENT10ColorVARIATION, 2);
                     if (COMPONENT10)
                     {
-                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], (int)10, COMPONENT10VARIATION, COMPONENT10ColorVARIATION, 2);
+                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 10, COMPONENT10VARIATION, COMPONENT10ColorVARIATION, 2);
                         actorsCOMPONENT10VARIATIONListItem.Description = "~g~Available";
                         actorsCOMPONENT10ColorVARIATIONListItem.Description = "~g~Available";
 
@@ -290,12 +290,12 @@ public partial class buildamission : Script
 
                     //////////////////////////////////////////////////////////////////  COMPONENT11 VARIATION
 
-                    bool COMPONENT11 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], (int)11, COMPONENT11VARIATION, COMPONENT11ColorVARIATION, 2);
+                    bool COMPONENT11 = Function.Call<bool>(Hash.IS_PED_COMPONENT_VARIATION_VALID, temp_ped[0], 11, COMPONENT11VARIATION, COMPONENT11ColorVARIATION, 2);
                     // Slot 11 is the last slot handled. Adding more slots means reading their list
                     // values above and adding a matching block here.
                     if (COMPONENT11)
                     {
-                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], (int)11, COMPONENT11VARIATION, COMPONENT11ColorVARIATION, 2);
+                        Function.Call(Hash.SET_PED_COMPONENT_VARIATION, temp_ped[0], 11, COMPONENT11VARIATION, COMPONENT11ColorVARIATION, 2);
                         actorsCOMPONENT11VARIATIONListItem.Description = "~g~Available";
                         actorsCOMPONENT11ColorVARIATIONListItem.Description = "~g~Available";
 

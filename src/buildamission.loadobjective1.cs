@@ -27,7 +27,7 @@ public partial class buildamission : Script
             string my_objective_pedsModel = missionData.GetValue<string>("settings", "my_Objective_pedsModel[1]Type", "");
 
             // The objective ped task defaults to 1 when the key is absent.
-            int my_objectivePed_task = missionData.GetValue<int>("settings", "my_Objectivepeds_Task[1]Type", (int)1);
+            int my_objectivePed_task = missionData.GetValue<int>("settings", "my_Objectivepeds_Task[1]Type", 1);
 
             VehicleColor my_objectivevec_primary = missionData.GetValue("settings", "my_vecs[1]PrimaryColor", VehicleColor.Blue);
             VehicleColor my_objectivevec_secondary = missionData.GetValue("settings", "my_vecs[1]SecondaryColor", VehicleColor.Blue);
