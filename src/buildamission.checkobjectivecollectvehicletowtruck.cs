@@ -60,7 +60,7 @@ public partial class buildamission : Script
                 bool inside;
                 // The tow truck argument is the player's current vehicle, so the check can only be
                 // true while the player sits in the vehicle that has this car hooked up.
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs0[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs0[i]);
                 if (inside == true)
                 {
 
@@ -108,7 +108,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs1[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs1[i]);
                 if (inside == true)
                 {
 
@@ -147,7 +147,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs2[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs2[i]);
                 if (inside == true)
                 {
 
@@ -186,7 +186,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs3[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs3[i]);
                 if (inside == true)
                 {
 
@@ -225,7 +225,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs4[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs4[i]);
                 if (inside == true)
                 {
 
@@ -264,7 +264,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs5[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs5[i]);
                 if (inside == true)
                 {
 
@@ -303,7 +303,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs6[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs6[i]);
                 if (inside == true)
                 {
 
@@ -342,7 +342,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs7[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs7[i]);
                 if (inside == true)
                 {
 
@@ -381,7 +381,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs8[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs8[i]);
                 if (inside == true)
                 {
 
@@ -419,7 +419,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs9[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs9[i]);
                 if (inside == true)
                 {
 
@@ -457,7 +457,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs10[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs10[i]);
                 if (inside == true)
                 {
 
@@ -496,7 +496,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs11[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs11[i]);
                 if (inside == true)
                 {
 
@@ -535,7 +535,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs12[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs12[i]);
                 if (inside == true)
                 {
 
@@ -574,7 +574,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs13[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs13[i]);
                 if (inside == true)
                 {
 
@@ -613,7 +613,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs14[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs14[i]);
                 if (inside == true)
                 {
 
@@ -652,7 +652,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs15[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs15[i]);
                 if (inside == true)
                 {
 
@@ -691,7 +691,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs16[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs16[i]);
                 if (inside == true)
                 {
 
@@ -730,7 +730,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs17[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs17[i]);
                 if (inside == true)
                 {
 
@@ -769,7 +769,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs18[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs18[i]);
                 if (inside == true)
                 {
 
@@ -809,7 +809,7 @@ public partial class buildamission : Script
                 count = count + 1;
 
                 bool inside;
-                inside = Game.Player.Character.CurrentVehicle != null && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs19[i]);
+                inside = Game.Player.Character.IsInVehicle() && Function.Call<bool>(Hash.IS_VEHICLE_ATTACHED_TO_TOW_TRUCK, Game.Player.Character.CurrentVehicle, my_vecs19[i]);
                 if (inside == true)
                 {
 
