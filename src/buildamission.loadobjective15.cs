@@ -421,7 +421,7 @@ public partial class buildamission : Script
 
 
                 // my_vecs14, my_vecs_modle14 and my_vecsNumber14 are parallel lists. Each gets
-                // exactly one entry per saved vehicle, in file order.
+                // exactly one entry per vehicle created, in file order.
                 my_vecs14.Add(veh2_02);
 
                 my_vecs_modle14.Add(my_loaded_model_02);

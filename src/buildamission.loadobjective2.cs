@@ -274,10 +274,9 @@ public partial class buildamission : Script {
         missionVecData = GTA.ScriptSettings.Load("scripts//bam//missions//" + TITLE + "//my_vecs1.txt");     
             TotalVehicles1 = missionVecData.GetValue<int>("settings", "my_vecs1Count", 0);
 
-            // Unlike props and peds, only the wait below sits inside the model check.
-            // CREATE_VEHICLE and the three list adds run for every counted entry. That means
-            // my_vecs1, my_vecs_modle1 and my_vecsNumber1 always each gain exactly TotalVehicles1
-            // items, in file order.
+            // As with props and peds, CREATE_VEHICLE and the three list adds sit inside the model
+            // check, so an entry whose model fails it is skipped. my_vecs1, my_vecs_modle1 and
+            // my_vecsNumber1 each gain one item per vehicle created, in file order.
             for (int my_vecs1CounterProto = 0; my_vecs1CounterProto < TotalVehicles1; my_vecs1CounterProto++) {
 
 

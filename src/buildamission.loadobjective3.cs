@@ -263,7 +263,7 @@ public partial class buildamission : Script
                 // to it.
                 this.my_vecs2.Add(my_vecs2);
                 // Model name and number lists stay index-aligned with this.my_vecs2, one entry per
-                // loop pass.
+                // vehicle created.
                 my_vecs_modle2.Add(my_vecs2model);
                 my_vecsNumber2.Add(my_vecs_number);
                 }

@@ -216,9 +216,8 @@ public partial class buildamission : Script
 				}
 				model3.MarkAsNoLongerNeeded ();
 			}
-			// Vehicles are created even when the model check fails. In that case the wait is
-			// skipped and CREATE_VEHICLE is called with a model that is not loaded, so veh3 may
-			// not be a valid vehicle when its properties are set below.
+			// A vehicle whose model fails the check below is skipped, so CREATE_VEHICLE is only
+			// called with a loaded model.
 			missionVecData = ScriptSettings.Load ("scripts//bam//missions//" + TITLE + "//my_vecs3.txt");
 			TotalVehicles3 = missionVecData.GetValue<int> ("settings", "my_vecs3Count", 0);
 			for (int vecNumb = 0; vecNumb < TotalVehicles3; vecNumb++) {
@@ -257,7 +256,7 @@ public partial class buildamission : Script
 				veh3.PrimaryColor = vecPrimaryColor3;
 				veh3.SecondaryColor = vecSecondaryColor3;
 				veh3.Livery = vecLivery_1;
-				// my_vecs3, my_vecs_modle3 and my_vecsNumber3 are appended on every pass, so they
+				// my_vecs3, my_vecs_modle3 and my_vecsNumber3 are appended for every vehicle, so they
 				// stay index-aligned with each other.
 				my_vecs3.Add (veh3);
 				my_vecs_modle3.Add (vecModel3);
