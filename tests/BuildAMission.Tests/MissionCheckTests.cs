@@ -141,16 +141,20 @@ public class MissionCheckTests
         }
     }
 
-    // A vehicle entry whose model is not valid spawns nothing, so it is no target that can never be destroyed.
+    // A vehicle entry whose model is not valid spawns nothing, so it is no target that can never be destroyed, whichever objective loads it.
     [Fact]
     public void AVehicleEntryWithoutAModelIsNoTarget()
     {
         using (var game = new Session())
         {
-            game.Mission("Wreck", "Objectives.txt", Obj(1, "DestroyVehicles"));
-            game.Mission("Wreck", "my_vecs0.txt", Spawn("my_vecs0", " 20 1", "adder 30 1"));
+            int[] wrecks = { 1, 2, 9, 13 };
+            game.Mission("Wreck", "Objectives.txt", string.Concat(Enumerable.Range(1, 13).Select(n => wrecks.Contains(n) ? Obj(n, "DestroyVehicles") : Obj(n, "Checkpoint", n * 10))));
+            foreach (int n in wrecks)
+                game.Mission("Wreck", $"my_vecs{n - 1}.txt", Spawn($"my_vecs{n - 1}", $" 20 {n}", $"adder 30 {n}"));
             game.Start();
             Load(game, "Wreck");
+            for (int n = 1; n < 13; n++)
+                Next(game, n + 1, wrecks.Contains(n) ? (System.Action)(() => Find<Vehicle>("adder").Health = 0) : () => Host.MovePlayer(new Vector3(n * 10, 0, 0)));
             Assert.Contains("subtitle: ~y~Mission Passed", Do(game, () => Find<Vehicle>("adder").Health = 0));
         }
     }
